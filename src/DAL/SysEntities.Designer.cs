@@ -1,0 +1,25 @@
+using System.Data.Objects;
+
+namespace DAL
+{
+    public class SysEntities : ObjectContext
+    {
+        public SysEntities()
+            : base("name=SysEntities", "SysEntities")
+        {
+            this.ContextOptions.LazyLoadingEnabled = true;
+        }
+
+        public SysEntities(string connectionString)
+            : base(connectionString, "SysEntities")
+        {
+            this.ContextOptions.LazyLoadingEnabled = true;
+        }
+
+        public SysEntities(System.Data.EntityClient.EntityConnection connection)
+            : base(connection, "SysEntities")
+        {
+            this.ContextOptions.LazyLoadingEnabled = true;
+        }
+    }
+}

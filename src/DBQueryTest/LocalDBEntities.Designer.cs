@@ -1,0 +1,30 @@
+using System.Data.EntityClient;
+using System.Data.Objects;
+using System.Data.Objects.DataClasses;
+using System.Xml.Serialization;
+
+namespace DBQueryTest
+{
+    public class LocalDBEntities : ObjectContext
+    {
+        #region Constructors
+        public LocalDBEntities()
+            : base("name=LocalDBEntities", "LocalDBEntities")
+        {
+            this.ContextOptions.LazyLoadingEnabled = true;
+        }
+
+        public LocalDBEntities(string connectionString)
+            : base(connectionString, "LocalDBEntities")
+        {
+            this.ContextOptions.LazyLoadingEnabled = true;
+        }
+
+        public LocalDBEntities(EntityConnection connection)
+            : base(connection, "LocalDBEntities")
+        {
+            this.ContextOptions.LazyLoadingEnabled = true;
+        }
+        #endregion
+    }
+}

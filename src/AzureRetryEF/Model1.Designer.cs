@@ -1,8 +1,8 @@
 namespace AzureRetryEF {
     using System;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
     using System.Runtime.Serialization;
     
     public class testEntities : ObjectContext {

@@ -1,4 +1,4 @@
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 namespace DAL
 {
@@ -16,7 +16,7 @@ namespace DAL
             this.ContextOptions.LazyLoadingEnabled = true;
         }
 
-        public SysEntities(System.Data.EntityClient.EntityConnection connection)
+        public SysEntities(System.Data.Entity.Core.EntityClient.EntityConnection connection)
             : base(connection, "SysEntities")
         {
             this.ContextOptions.LazyLoadingEnabled = true;

@@ -1,10 +1,18 @@
 using System;
 using System.ComponentModel;
-using System.Data.EntityClient;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
+
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("TestDbModel", "FK_DiscountedBikes_Bikes", "Bikes", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::DataAccessLayer.Bike), "DiscountedBikes", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::DataAccessLayer.DiscountedBike), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("TestDbModel", "FK_PreOwnedBikes_Bikes", "Bikes", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::DataAccessLayer.Bike), "PreOwnedBikes", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::DataAccessLayer.PreOwnedBike), true)]
+
+#endregion
 
 namespace DataAccessLayer
 {

@@ -4,12 +4,12 @@ namespace EDM {
     /// <summary>
     /// Es wurde ein neues ObjectContext für den Namespace FirmaEDM erstellt.
     /// </summary>
-    public partial class FirmaEDM : global::System.Data.Objects.ObjectContext {
+    public partial class FirmaEDM : global::System.Data.Entity.Core.Objects.ObjectContext {
         #region ObjectSet-Eigenschaften
         /// <summary>
         /// Es ist keine Dokumentation für diesen ObjectSet verfügbar.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Mitarbeiter> Mitarbeiter {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Mitarbeiter> Mitarbeiter {
             get {
                 if ((this._Mitarbeiter == null)) {
                     this._Mitarbeiter = base.CreateObjectSet<Mitarbeiter>("Mitarbeiter");
@@ -17,7 +17,7 @@ namespace EDM {
                 return this._Mitarbeiter;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Mitarbeiter> _Mitarbeiter;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Mitarbeiter> _Mitarbeiter;
         #endregion
         #region Konstruktoren
         
@@ -42,7 +42,7 @@ namespace EDM {
         /// <summary>
         /// Initialisiert ein neues FirmaEDM-Objekt unter Verwendung der angegebenen EntityConnection.
         /// </summary>
-        public FirmaEDM(global::System.Data.EntityClient.EntityConnection connection) : 
+        public FirmaEDM(global::System.Data.Entity.Core.EntityClient.EntityConnection connection) : 
                 base(connection, "FirmaEDM") {
             this.ContextOptions.LazyLoadingEnabled = true;
             this.OnContextCreated();
@@ -67,10 +67,10 @@ namespace EDM {
     /// <summary>
     /// Kein Dokumentationskommentar für Datentyp "Mitarbeiter" verfügbar
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Model1", Name="Mitarbeiter")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Model1", Name="Mitarbeiter")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Mitarbeiter : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class Mitarbeiter : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         #region Factory-Methode
         
         /// <summary>
@@ -92,7 +92,7 @@ namespace EDM {
         /// <summary>
         /// Kein Dokumentationskommentar für Eigenschaft "ID" verfügbar
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ID {
             get {
@@ -102,7 +102,7 @@ namespace EDM {
                 if ((this._ID != value)) {
                     this.OnIDChanging(value);
                     this.ReportPropertyChanging("ID");
-                    this._ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ID");
                     this.OnIDChanged();
                 }
@@ -115,7 +115,7 @@ namespace EDM {
         /// <summary>
         /// Kein Dokumentationskommentar für Eigenschaft "Nachname" verfügbar
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Nachname {
             get {
@@ -124,7 +124,7 @@ namespace EDM {
             set {
                 this.OnNachnameChanging(value);
                 this.ReportPropertyChanging("Nachname");
-                this._Nachname = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Nachname = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Nachname");
                 this.OnNachnameChanged();
             }
@@ -136,7 +136,7 @@ namespace EDM {
         /// <summary>
         /// Kein Dokumentationskommentar für Eigenschaft "Vorname" verfügbar
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Vorname {
             get {
@@ -145,7 +145,7 @@ namespace EDM {
             set {
                 this.OnVornameChanging(value);
                 this.ReportPropertyChanging("Vorname");
-                this._Vorname = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Vorname = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Vorname");
                 this.OnVornameChanged();
             }

@@ -1,3 +1,11 @@
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("AdventureWorks2008Model", "FK_Employee_Person_BusinessEntityID", "Employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::EFDemo.Employee), "Person", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::EFDemo.Person), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("AdventureWorks2008Model", "FK_Person_BusinessEntity_BusinessEntityID", "BusinessEntity", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::EFDemo.BusinessEntity), "Person", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::EFDemo.Person), true)]
+
+#endregion
+
 namespace EFDemo {
     
     
@@ -6,7 +14,7 @@ namespace EFDemo {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    public class AdventureWorks2008Entities : global::System.Data.Objects.ObjectContext {
+    public class AdventureWorks2008Entities : global::System.Data.Entity.Core.Objects.ObjectContext {
         #region Constructors
         /// <summary>
         /// Initializes a new AdventureWorks2008Entities object using the connection string found in the 'AdventureWorks2008Entities' section of the application configuration file.
@@ -27,7 +35,7 @@ namespace EFDemo {
         /// <summary>
         /// Initialize a new AdventureWorks2008Entities object.
         /// </summary>
-        public AdventureWorks2008Entities(global::System.Data.EntityClient.EntityConnection connection) : 
+        public AdventureWorks2008Entities(global::System.Data.Entity.Core.EntityClient.EntityConnection connection) : 
                 base(connection, "AdventureWorks2008Entities") {
             this.ContextOptions.LazyLoadingEnabled = true;
         }
@@ -36,7 +44,7 @@ namespace EFDemo {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Employee> Employees {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Employee> Employees {
             get {
                 if ((this._Employees == null)) {
                     this._Employees = base.CreateObjectSet<Employee>("Employees");
@@ -44,12 +52,12 @@ namespace EFDemo {
                 return this._Employees;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Employee> _Employees;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Employee> _Employees;
         
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<BusinessEntity> BusinessEntities {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<BusinessEntity> BusinessEntities {
             get {
                 if ((this._BusinessEntities == null)) {
                     this._BusinessEntities = base.CreateObjectSet<BusinessEntity>("BusinessEntities");
@@ -57,12 +65,12 @@ namespace EFDemo {
                 return this._BusinessEntities;
             }
         }
-        private global::System.Data.Objects.ObjectSet<BusinessEntity> _BusinessEntities;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<BusinessEntity> _BusinessEntities;
         
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Person> People {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Person> People {
             get {
                 if ((this._People == null)) {
                     this._People = base.CreateObjectSet<Person>("People");
@@ -70,12 +78,12 @@ namespace EFDemo {
                 return this._People;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Person> _People;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Person> _People;
         
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<vEmployee> vEmployees {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<vEmployee> vEmployees {
             get {
                 if ((this._vEmployees == null)) {
                     this._vEmployees = base.CreateObjectSet<vEmployee>("vEmployees");
@@ -83,12 +91,12 @@ namespace EFDemo {
                 return this._vEmployees;
             }
         }
-        private global::System.Data.Objects.ObjectSet<vEmployee> _vEmployees;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<vEmployee> _vEmployees;
         
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<vAdditionalContactInfo> vAdditionalContactInfoes {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<vAdditionalContactInfo> vAdditionalContactInfoes {
             get {
                 if ((this._vAdditionalContactInfoes == null)) {
                     this._vAdditionalContactInfoes = base.CreateObjectSet<vAdditionalContactInfo>("vAdditionalContactInfoes");
@@ -96,12 +104,12 @@ namespace EFDemo {
                 return this._vAdditionalContactInfoes;
             }
         }
-        private global::System.Data.Objects.ObjectSet<vAdditionalContactInfo> _vAdditionalContactInfoes;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<vAdditionalContactInfo> _vAdditionalContactInfoes;
         
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<vPersonDemographic> vPersonDemographics {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<vPersonDemographic> vPersonDemographics {
             get {
                 if ((this._vPersonDemographics == null)) {
                     this._vPersonDemographics = base.CreateObjectSet<vPersonDemographic>("vPersonDemographics");
@@ -109,7 +117,7 @@ namespace EFDemo {
                 return this._vPersonDemographics;
             }
         }
-        private global::System.Data.Objects.ObjectSet<vPersonDemographic> _vPersonDemographics;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<vPersonDemographic> _vPersonDemographics;
         #endregion
 
         #region AddTo Methods
@@ -163,10 +171,10 @@ namespace EFDemo {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AdventureWorks2008Model", Name="BusinessEntity")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AdventureWorks2008Model", Name="BusinessEntity")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class BusinessEntity : global::System.Data.Objects.DataClasses.EntityObject {
+    public class BusinessEntity : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         #region Factory Method
         
         /// <summary>
@@ -188,7 +196,7 @@ namespace EFDemo {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int BusinessEntityID {
             get {
@@ -197,7 +205,7 @@ namespace EFDemo {
             set {
                 if (_BusinessEntityID != value) {
                     ReportPropertyChanging("BusinessEntityID");
-                    _BusinessEntityID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _BusinessEntityID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("BusinessEntityID");
                 }
             }
@@ -207,7 +215,7 @@ namespace EFDemo {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid rowguid {
             get {
@@ -215,7 +223,7 @@ namespace EFDemo {
             }
             set {
                 ReportPropertyChanging("rowguid");
-                _rowguid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _rowguid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("rowguid");
             }
         }
@@ -224,7 +232,7 @@ namespace EFDemo {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime ModifiedDate {
             get {
@@ -232,7 +240,7 @@ namespace EFDemo {
             }
             set {
                 ReportPropertyChanging("ModifiedDate");
-                _ModifiedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ModifiedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ModifiedDate");
             }
         }
@@ -243,16 +251,16 @@ namespace EFDemo {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("AdventureWorks2008Model", "FK_Person_BusinessEntity_BusinessEntityID", "Person")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("AdventureWorks2008Model", "FK_Person_BusinessEntity_BusinessEntityID", "Person")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Person Person {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Person>("AdventureWorks2008Model.FK_Person_BusinessEntity_BusinessEntityID", "Person").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Person>("AdventureWorks2008Model.FK_Person_BusinessEntity_BusinessEntityID", "Person").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Person>("AdventureWorks2008Model.FK_Person_BusinessEntity_BusinessEntityID", "Person").Value = value;;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Person>("AdventureWorks2008Model.FK_Person_BusinessEntity_BusinessEntityID", "Person").Value = value;;
             }
         }
         /// <summary>
@@ -260,13 +268,13 @@ namespace EFDemo {
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Person> PersonReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Person> PersonReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Person>("AdventureWorks2008Model.FK_Person_BusinessEntity_BusinessEntityID", "Person");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Person>("AdventureWorks2008Model.FK_Person_BusinessEntity_BusinessEntityID", "Person");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Person>("AdventureWorks2008Model.FK_Person_BusinessEntity_BusinessEntityID", "Person", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Person>("AdventureWorks2008Model.FK_Person_BusinessEntity_BusinessEntityID", "Person", value);
                 }
             }
         }
@@ -276,10 +284,10 @@ namespace EFDemo {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AdventureWorks2008Model", Name="Employee")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AdventureWorks2008Model", Name="Employee")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class Employee : global::System.Data.Objects.DataClasses.EntityObject {
+    public class Employee : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         #region Factory Method
         
         /// <summary>
@@ -323,7 +331,7 @@ namespace EFDemo {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int BusinessEntityID {
             get {
@@ -332,7 +340,7 @@ namespace EFDemo {
             set {
                 if (_BusinessEntityID != value) {
                     ReportPropertyChanging("BusinessEntityID");
-                    _BusinessEntityID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _BusinessEntityID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("BusinessEntityID");
                 }
             }
@@ -342,7 +350,7 @@ namespace EFDemo {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string NationalIDNumber {
             get {
@@ -350,7 +358,7 @@ namespace EFDemo {
             }
             set {
                 ReportPropertyChanging("NationalIDNumber");
-                _NationalIDNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _NationalIDNumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("NationalIDNumber");
             }
         }
@@ -359,7 +367,7 @@ namespace EFDemo {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string LoginID {
             get {
@@ -367,7 +375,7 @@ namespace EFDemo {
             }
             set {
                 ReportPropertyChanging("LoginID");
-                _LoginID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _LoginID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("LoginID");
             }
         }
@@ -376,7 +384,7 @@ namespace EFDemo {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<short> OrganizationLevel {
             get {
@@ -384,7 +392,7 @@ namespace EFDemo {
             }
             set {
                 ReportPropertyChanging("OrganizationLevel");
-                _OrganizationLevel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OrganizationLevel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("OrganizationLevel");
             }
         }
@@ -393,7 +401,7 @@ namespace EFDemo {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string JobTitle {
             get {
@@ -401,7 +409,7 @@ namespace EFDemo {
             }
             set {
                 ReportPropertyChanging("JobTitle");
-                _JobTitle = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _JobTitle = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("JobTitle");
             }
         }
@@ -410,7 +418,7 @@ namespace EFDemo {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime BirthDate {
             get {
@@ -418,7 +426,7 @@ namespace EFDemo {
             }
             set {
                 ReportPropertyChanging("BirthDate");
-                _BirthDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BirthDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BirthDate");
             }
         }
@@ -427,7 +435,7 @@ namespace EFDemo {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string MaritalStatus {
             get {
@@ -435,7 +443,7 @@ namespace EFDemo {
             }
             set {
                 ReportPropertyChanging("MaritalStatus");
-                _MaritalStatus = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _MaritalStatus = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("MaritalStatus");
             }
         }
@@ -444,7 +452,7 @@ namespace EFDemo {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Gender {
             get {
@@ -452,7 +460,7 @@ namespace EFDemo {
             }
             set {
                 ReportPropertyChanging("Gender");
-                _Gender = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Gender = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Gender");
             }
         }
@@ -461,7 +469,7 @@ namespace EFDemo {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime HireDate {
             get {
@@ -469,7 +477,7 @@ namespace EFDemo {
             }
             set {
                 ReportPropertyChanging("HireDate");
-                _HireDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HireDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HireDate");
             }
         }
@@ -478,7 +486,7 @@ namespace EFDemo {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool SalariedFlag {
             get {
@@ -486,7 +494,7 @@ namespace EFDemo {
             }
             set {
                 ReportPropertyChanging("SalariedFlag");
-                _SalariedFlag = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SalariedFlag = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SalariedFlag");
             }
         }
@@ -495,7 +503,7 @@ namespace EFDemo {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public short VacationHours {
             get {
@@ -503,7 +511,7 @@ namespace EFDemo {
             }
             set {
                 ReportPropertyChanging("VacationHours");
-                _VacationHours = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _VacationHours = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("VacationHours");
             }
         }
@@ -512,7 +520,7 @@ namespace EFDemo {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public short SickLeaveHours {
             get {
@@ -520,7 +528,7 @@ namespace EFDemo {
             }
             set {
                 ReportPropertyChanging("SickLeaveHours");
-                _SickLeaveHours = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SickLeaveHours = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SickLeaveHours");
             }
         }
@@ -529,7 +537,7 @@ namespace EFDemo {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool CurrentFlag {
             get {
@@ -537,7 +545,7 @@ namespace EFDemo {
             }
             set {
                 ReportPropertyChanging("CurrentFlag");
-                _CurrentFlag = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CurrentFlag = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CurrentFlag");
             }
         }
@@ -546,7 +554,7 @@ namespace EFDemo {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid rowguid {
             get {
@@ -554,7 +562,7 @@ namespace EFDemo {
             }
             set {
                 ReportPropertyChanging("rowguid");
-                _rowguid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _rowguid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("rowguid");
             }
         }
@@ -563,7 +571,7 @@ namespace EFDemo {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime ModifiedDate {
             get {
@@ -571,7 +579,7 @@ namespace EFDemo {
             }
             set {
                 ReportPropertyChanging("ModifiedDate");
-                _ModifiedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ModifiedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ModifiedDate");
             }
         }
@@ -582,16 +590,16 @@ namespace EFDemo {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("AdventureWorks2008Model", "FK_Employee_Person_BusinessEntityID", "Person")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("AdventureWorks2008Model", "FK_Employee_Person_BusinessEntityID", "Person")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Person Person {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Person>("AdventureWorks2008Model.FK_Employee_Person_BusinessEntityID", "Person").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Person>("AdventureWorks2008Model.FK_Employee_Person_BusinessEntityID", "Person").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Person>("AdventureWorks2008Model.FK_Employee_Person_BusinessEntityID", "Person").Value = value;;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Person>("AdventureWorks2008Model.FK_Employee_Person_BusinessEntityID", "Person").Value = value;;
             }
         }
         /// <summary>
@@ -599,13 +607,13 @@ namespace EFDemo {
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Person> PersonReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Person> PersonReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Person>("AdventureWorks2008Model.FK_Employee_Person_BusinessEntityID", "Person");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Person>("AdventureWorks2008Model.FK_Employee_Person_BusinessEntityID", "Person");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Person>("AdventureWorks2008Model.FK_Employee_Person_BusinessEntityID", "Person", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Person>("AdventureWorks2008Model.FK_Employee_Person_BusinessEntityID", "Person", value);
                 }
             }
         }

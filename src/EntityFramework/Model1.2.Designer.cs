@@ -9,10 +9,10 @@ namespace EntityFramework
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Model", Name="ORDERDETAILS")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Model", Name="ORDERDETAILS")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class ORDERDETAILS : global::System.Data.Objects.DataClasses.EntityObject
+    public class ORDERDETAILS : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -42,7 +42,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ORDERID
         {
@@ -53,7 +53,7 @@ namespace EntityFramework
             set
             {
                 this.ReportPropertyChanging("ORDERID");
-                _ORDERID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ORDERID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ORDERID");
             }
         }
@@ -63,7 +63,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PRODUCTID
         {
@@ -74,7 +74,7 @@ namespace EntityFramework
             set
             {
                 this.ReportPropertyChanging("PRODUCTID");
-                _PRODUCTID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PRODUCTID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PRODUCTID");
             }
         }
@@ -84,7 +84,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int16 QUANTITY
         {
@@ -95,7 +95,7 @@ namespace EntityFramework
             set
             {
                 this.ReportPropertyChanging("QUANTITY");
-                _QUANTITY = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _QUANTITY = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("QUANTITY");
             }
         }
@@ -105,7 +105,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Double DISCOUNT
         {
@@ -116,7 +116,7 @@ namespace EntityFramework
             set
             {
                 this.ReportPropertyChanging("DISCOUNT");
-                _DISCOUNT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DISCOUNT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DISCOUNT");
             }
         }
@@ -128,7 +128,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Model", "FK_ORDERDETAILS_ORDERID_ORDERS_ORDERID", "ORDERS")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Model", "FK_ORDERDETAILS_ORDERID_ORDERS_ORDERID", "ORDERS")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -136,11 +136,11 @@ namespace EntityFramework
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ORDERS>("Model.FK_ORDERDETAILS_ORDERID_ORDERS_ORDERID", "ORDERS").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ORDERS>("Model.FK_ORDERDETAILS_ORDERID_ORDERS_ORDERID", "ORDERS").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ORDERS>("Model.FK_ORDERDETAILS_ORDERID_ORDERS_ORDERID", "ORDERS").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ORDERS>("Model.FK_ORDERDETAILS_ORDERID_ORDERS_ORDERID", "ORDERS").Value = value;
             }
         }
         /// <summary>
@@ -148,24 +148,24 @@ namespace EntityFramework
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<ORDERS> ORDERSReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ORDERS> ORDERSReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ORDERS>("Model.FK_ORDERDETAILS_ORDERID_ORDERS_ORDERID", "ORDERS");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ORDERS>("Model.FK_ORDERDETAILS_ORDERID_ORDERS_ORDERID", "ORDERS");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ORDERS>("Model.FK_ORDERDETAILS_ORDERID_ORDERS_ORDERID", "ORDERS", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ORDERS>("Model.FK_ORDERDETAILS_ORDERID_ORDERS_ORDERID", "ORDERS", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Model", "FK_ORDERDETAILS_PRODUCTID_PRODUCTS_PRODUCTID", "PRODUCTS")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Model", "FK_ORDERDETAILS_PRODUCTID_PRODUCTS_PRODUCTID", "PRODUCTS")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -173,11 +173,11 @@ namespace EntityFramework
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PRODUCTS>("Model.FK_ORDERDETAILS_PRODUCTID_PRODUCTS_PRODUCTID", "PRODUCTS").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PRODUCTS>("Model.FK_ORDERDETAILS_PRODUCTID_PRODUCTS_PRODUCTID", "PRODUCTS").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PRODUCTS>("Model.FK_ORDERDETAILS_PRODUCTID_PRODUCTS_PRODUCTID", "PRODUCTS").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PRODUCTS>("Model.FK_ORDERDETAILS_PRODUCTID_PRODUCTS_PRODUCTID", "PRODUCTS").Value = value;
             }
         }
         /// <summary>
@@ -185,17 +185,17 @@ namespace EntityFramework
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<PRODUCTS> PRODUCTSReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<PRODUCTS> PRODUCTSReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PRODUCTS>("Model.FK_ORDERDETAILS_PRODUCTID_PRODUCTS_PRODUCTID", "PRODUCTS");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PRODUCTS>("Model.FK_ORDERDETAILS_PRODUCTID_PRODUCTS_PRODUCTID", "PRODUCTS");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<PRODUCTS>("Model.FK_ORDERDETAILS_PRODUCTID_PRODUCTS_PRODUCTID", "PRODUCTS", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<PRODUCTS>("Model.FK_ORDERDETAILS_PRODUCTID_PRODUCTS_PRODUCTID", "PRODUCTS", value);
                 }
             }
         }
@@ -206,10 +206,10 @@ namespace EntityFramework
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Model", Name="ORDERS")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Model", Name="ORDERS")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class ORDERS : global::System.Data.Objects.DataClasses.EntityObject
+    public class ORDERS : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -233,7 +233,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ORDERID
         {
@@ -244,7 +244,7 @@ namespace EntityFramework
             set
             {
                 this.ReportPropertyChanging("ORDERID");
-                _ORDERID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ORDERID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ORDERID");
             }
         }
@@ -254,7 +254,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> EMPLOYEEID
         {
@@ -265,7 +265,7 @@ namespace EntityFramework
             set
             {
                 this.ReportPropertyChanging("EMPLOYEEID");
-                _EMPLOYEEID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EMPLOYEEID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EMPLOYEEID");
             }
         }
@@ -275,7 +275,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> ORDERDATE
         {
@@ -286,7 +286,7 @@ namespace EntityFramework
             set
             {
                 this.ReportPropertyChanging("ORDERDATE");
-                _ORDERDATE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ORDERDATE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ORDERDATE");
             }
         }
@@ -296,7 +296,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> REQUIREDDATE
         {
@@ -307,7 +307,7 @@ namespace EntityFramework
             set
             {
                 this.ReportPropertyChanging("REQUIREDDATE");
-                _REQUIREDDATE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _REQUIREDDATE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("REQUIREDDATE");
             }
         }
@@ -317,7 +317,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> SHIPPEDDATE
         {
@@ -328,7 +328,7 @@ namespace EntityFramework
             set
             {
                 this.ReportPropertyChanging("SHIPPEDDATE");
-                _SHIPPEDDATE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SHIPPEDDATE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SHIPPEDDATE");
             }
         }
@@ -338,7 +338,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SHIPNAME
         {
@@ -349,7 +349,7 @@ namespace EntityFramework
             set
             {
                 this.ReportPropertyChanging("SHIPNAME");
-                _SHIPNAME = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SHIPNAME = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("SHIPNAME");
             }
         }
@@ -359,7 +359,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SHIPADDRESS
         {
@@ -370,7 +370,7 @@ namespace EntityFramework
             set
             {
                 this.ReportPropertyChanging("SHIPADDRESS");
-                _SHIPADDRESS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SHIPADDRESS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("SHIPADDRESS");
             }
         }
@@ -380,7 +380,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SHIPCITY
         {
@@ -391,7 +391,7 @@ namespace EntityFramework
             set
             {
                 this.ReportPropertyChanging("SHIPCITY");
-                _SHIPCITY = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SHIPCITY = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("SHIPCITY");
             }
         }
@@ -401,7 +401,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SHIPREGION
         {
@@ -412,7 +412,7 @@ namespace EntityFramework
             set
             {
                 this.ReportPropertyChanging("SHIPREGION");
-                _SHIPREGION = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SHIPREGION = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("SHIPREGION");
             }
         }
@@ -422,7 +422,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SHIPPOSTALCODE
         {
@@ -433,7 +433,7 @@ namespace EntityFramework
             set
             {
                 this.ReportPropertyChanging("SHIPPOSTALCODE");
-                _SHIPPOSTALCODE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SHIPPOSTALCODE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("SHIPPOSTALCODE");
             }
         }
@@ -443,7 +443,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SHIPCOUNTRY
         {
@@ -454,7 +454,7 @@ namespace EntityFramework
             set
             {
                 this.ReportPropertyChanging("SHIPCOUNTRY");
-                _SHIPCOUNTRY = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SHIPCOUNTRY = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("SHIPCOUNTRY");
             }
         }
@@ -466,7 +466,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Model", "FK_ORDERS_CUSTOMERID_CUSTOMERS_CUSTOMERID", "CUSTOMERS")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Model", "FK_ORDERS_CUSTOMERID_CUSTOMERS_CUSTOMERID", "CUSTOMERS")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -474,11 +474,11 @@ namespace EntityFramework
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CUSTOMERS>("Model.FK_ORDERS_CUSTOMERID_CUSTOMERS_CUSTOMERID", "CUSTOMERS").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CUSTOMERS>("Model.FK_ORDERS_CUSTOMERID_CUSTOMERS_CUSTOMERID", "CUSTOMERS").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CUSTOMERS>("Model.FK_ORDERS_CUSTOMERID_CUSTOMERS_CUSTOMERID", "CUSTOMERS").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CUSTOMERS>("Model.FK_ORDERS_CUSTOMERID_CUSTOMERS_CUSTOMERID", "CUSTOMERS").Value = value;
             }
         }
         /// <summary>
@@ -486,24 +486,24 @@ namespace EntityFramework
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<CUSTOMERS> CUSTOMERSReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<CUSTOMERS> CUSTOMERSReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CUSTOMERS>("Model.FK_ORDERS_CUSTOMERID_CUSTOMERS_CUSTOMERID", "CUSTOMERS");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<CUSTOMERS>("Model.FK_ORDERS_CUSTOMERID_CUSTOMERS_CUSTOMERID", "CUSTOMERS");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<CUSTOMERS>("Model.FK_ORDERS_CUSTOMERID_CUSTOMERS_CUSTOMERID", "CUSTOMERS", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<CUSTOMERS>("Model.FK_ORDERS_CUSTOMERID_CUSTOMERS_CUSTOMERID", "CUSTOMERS", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Model", "FK_INTERNATIONALORDERS_ORDERID_ORDERS_ORDERID", "INTERNATIONALORDERS")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Model", "FK_INTERNATIONALORDERS_ORDERID_ORDERS_ORDERID", "INTERNATIONALORDERS")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -511,11 +511,11 @@ namespace EntityFramework
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<INTERNATIONALORDERS>("Model.FK_INTERNATIONALORDERS_ORDERID_ORDERS_ORDERID", "INTERNATIONALORDERS").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<INTERNATIONALORDERS>("Model.FK_INTERNATIONALORDERS_ORDERID_ORDERS_ORDERID", "INTERNATIONALORDERS").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<INTERNATIONALORDERS>("Model.FK_INTERNATIONALORDERS_ORDERID_ORDERS_ORDERID", "INTERNATIONALORDERS").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<INTERNATIONALORDERS>("Model.FK_INTERNATIONALORDERS_ORDERID_ORDERS_ORDERID", "INTERNATIONALORDERS").Value = value;
             }
         }
         /// <summary>
@@ -523,38 +523,38 @@ namespace EntityFramework
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<INTERNATIONALORDERS> INTERNATIONALORDERSReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<INTERNATIONALORDERS> INTERNATIONALORDERSReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<INTERNATIONALORDERS>("Model.FK_INTERNATIONALORDERS_ORDERID_ORDERS_ORDERID", "INTERNATIONALORDERS");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<INTERNATIONALORDERS>("Model.FK_INTERNATIONALORDERS_ORDERID_ORDERS_ORDERID", "INTERNATIONALORDERS");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<INTERNATIONALORDERS>("Model.FK_INTERNATIONALORDERS_ORDERID_ORDERS_ORDERID", "INTERNATIONALORDERS", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<INTERNATIONALORDERS>("Model.FK_INTERNATIONALORDERS_ORDERID_ORDERS_ORDERID", "INTERNATIONALORDERS", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Model", "FK_ORDERDETAILS_ORDERID_ORDERS_ORDERID", "ORDERDETAILS")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Model", "FK_ORDERDETAILS_ORDERID_ORDERS_ORDERID", "ORDERDETAILS")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<ORDERDETAILS> ORDERDETAILS
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ORDERDETAILS> ORDERDETAILS
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ORDERDETAILS>("Model.FK_ORDERDETAILS_ORDERID_ORDERS_ORDERID", "ORDERDETAILS");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ORDERDETAILS>("Model.FK_ORDERDETAILS_ORDERID_ORDERS_ORDERID", "ORDERDETAILS");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ORDERDETAILS>("Model.FK_ORDERDETAILS_ORDERID_ORDERS_ORDERID", "ORDERDETAILS", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ORDERDETAILS>("Model.FK_ORDERDETAILS_ORDERID_ORDERS_ORDERID", "ORDERDETAILS", value);
                 }
             }
         }
@@ -565,10 +565,10 @@ namespace EntityFramework
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Model", Name="PREVIOUSEMPLOYEES")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Model", Name="PREVIOUSEMPLOYEES")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class PREVIOUSEMPLOYEES : global::System.Data.Objects.DataClasses.EntityObject
+    public class PREVIOUSEMPLOYEES : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -596,7 +596,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 EMPLOYEEID
         {
@@ -607,7 +607,7 @@ namespace EntityFramework
             set
             {
                 this.ReportPropertyChanging("EMPLOYEEID");
-                _EMPLOYEEID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EMPLOYEEID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EMPLOYEEID");
             }
         }
@@ -617,7 +617,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LASTNAME
         {
@@ -628,7 +628,7 @@ namespace EntityFramework
             set
             {
                 this.ReportPropertyChanging("LASTNAME");
-                _LASTNAME = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _LASTNAME = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("LASTNAME");
             }
         }
@@ -638,7 +638,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FIRSTNAME
         {
@@ -649,7 +649,7 @@ namespace EntityFramework
             set
             {
                 this.ReportPropertyChanging("FIRSTNAME");
-                _FIRSTNAME = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _FIRSTNAME = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("FIRSTNAME");
             }
         }
@@ -659,7 +659,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TITLE
         {
@@ -670,7 +670,7 @@ namespace EntityFramework
             set
             {
                 this.ReportPropertyChanging("TITLE");
-                _TITLE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TITLE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("TITLE");
             }
         }
@@ -680,7 +680,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TITLEOFCOURTESY
         {
@@ -691,7 +691,7 @@ namespace EntityFramework
             set
             {
                 this.ReportPropertyChanging("TITLEOFCOURTESY");
-                _TITLEOFCOURTESY = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TITLEOFCOURTESY = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("TITLEOFCOURTESY");
             }
         }
@@ -701,7 +701,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> BIRTHDATE
         {
@@ -712,7 +712,7 @@ namespace EntityFramework
             set
             {
                 this.ReportPropertyChanging("BIRTHDATE");
-                _BIRTHDATE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BIRTHDATE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("BIRTHDATE");
             }
         }
@@ -722,7 +722,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> HIREDATE
         {
@@ -733,7 +733,7 @@ namespace EntityFramework
             set
             {
                 this.ReportPropertyChanging("HIREDATE");
-                _HIREDATE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HIREDATE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("HIREDATE");
             }
         }
@@ -743,7 +743,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ADDRESS
         {
@@ -754,7 +754,7 @@ namespace EntityFramework
             set
             {
                 this.ReportPropertyChanging("ADDRESS");
-                _ADDRESS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ADDRESS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ADDRESS");
             }
         }
@@ -764,7 +764,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CITY
         {
@@ -775,7 +775,7 @@ namespace EntityFramework
             set
             {
                 this.ReportPropertyChanging("CITY");
-                _CITY = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CITY = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("CITY");
             }
         }
@@ -785,7 +785,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String REGION
         {
@@ -796,7 +796,7 @@ namespace EntityFramework
             set
             {
                 this.ReportPropertyChanging("REGION");
-                _REGION = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _REGION = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("REGION");
             }
         }
@@ -806,7 +806,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String POSTALCODE
         {
@@ -817,7 +817,7 @@ namespace EntityFramework
             set
             {
                 this.ReportPropertyChanging("POSTALCODE");
-                _POSTALCODE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _POSTALCODE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("POSTALCODE");
             }
         }
@@ -827,7 +827,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String COUNTRY
         {
@@ -838,7 +838,7 @@ namespace EntityFramework
             set
             {
                 this.ReportPropertyChanging("COUNTRY");
-                _COUNTRY = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _COUNTRY = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("COUNTRY");
             }
         }
@@ -848,7 +848,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String HOMEPHONE
         {
@@ -859,7 +859,7 @@ namespace EntityFramework
             set
             {
                 this.ReportPropertyChanging("HOMEPHONE");
-                _HOMEPHONE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _HOMEPHONE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("HOMEPHONE");
             }
         }
@@ -869,7 +869,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EXTENSION
         {
@@ -880,7 +880,7 @@ namespace EntityFramework
             set
             {
                 this.ReportPropertyChanging("EXTENSION");
-                _EXTENSION = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EXTENSION = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("EXTENSION");
             }
         }
@@ -890,18 +890,18 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte[] PHOTO
         {
             get
             {
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_PHOTO);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_PHOTO);
             }
             set
             {
                 this.ReportPropertyChanging("PHOTO");
-                _PHOTO = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PHOTO = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("PHOTO");
             }
         }
@@ -911,7 +911,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NOTES
         {
@@ -922,7 +922,7 @@ namespace EntityFramework
             set
             {
                 this.ReportPropertyChanging("NOTES");
-                _NOTES = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NOTES = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("NOTES");
             }
         }
@@ -932,7 +932,7 @@ namespace EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PHOTOPATH
         {
@@ -943,7 +943,7 @@ namespace EntityFramework
             set
             {
                 this.ReportPropertyChanging("PHOTOPATH");
-                _PHOTOPATH = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PHOTOPATH = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("PHOTOPATH");
             }
         }

@@ -1,10 +1,22 @@
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("Model", "EMPLOYEESTERRITORIES", "EMPLOYEES", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::EntityFramework.EMPLOYEES), "TERRITORIES", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::EntityFramework.TERRITORIES))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("Model", "FK_INTERNATIONALORDERS_ORDERID_ORDERS_ORDERID", "INTERNATIONALORDERS", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::EntityFramework.INTERNATIONALORDERS), "ORDERS", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::EntityFramework.ORDERS), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("Model", "FK_ORDERDETAILS_ORDERID_ORDERS_ORDERID", "ORDERDETAILS", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::EntityFramework.ORDERDETAILS), "ORDERS", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::EntityFramework.ORDERS), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("Model", "FK_ORDERDETAILS_PRODUCTID_PRODUCTS_PRODUCTID", "ORDERDETAILS", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::EntityFramework.ORDERDETAILS), "PRODUCTS", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::EntityFramework.PRODUCTS), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("Model", "FK_ORDERS_CUSTOMERID_CUSTOMERS_CUSTOMERID", "CUSTOMERS", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::EntityFramework.CUSTOMERS), "ORDERS", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::EntityFramework.ORDERS))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("Model", "FK_PRODUCTS_CATEGORYID_CATEGORIES_CATEGORYID", "CATEGORIES", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::EntityFramework.CATEGORIES), "PRODUCTS", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::EntityFramework.PRODUCTS))]
+
+#endregion
+
 namespace EntityFramework
 {
     using System;
     using System.ComponentModel;
-    using System.Data.EntityClient;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
 

@@ -4,9 +4,9 @@ namespace ExampleRadGrid {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    public class DetailTableEntities : global::System.Data.Objects.ObjectContext {
-		 private global::System.Data.Objects.ObjectSet<Cities> _Cities;
-		 private global::System.Data.Objects.ObjectSet<States> _States;
+    public class DetailTableEntities : global::System.Data.Entity.Core.Objects.ObjectContext {
+		 private global::System.Data.Entity.Core.Objects.ObjectSet<Cities> _Cities;
+		 private global::System.Data.Entity.Core.Objects.ObjectSet<States> _States;
 		
         #region Constructors
     
@@ -27,7 +27,7 @@ namespace ExampleRadGrid {
         /// <summary>
         /// Initialize a new DetailTableEntities object.
         /// </summary>
-        public DetailTableEntities(global::System.Data.EntityClient.EntityConnection connection) : base(connection, "DetailTableEntities") {
+        public DetailTableEntities(global::System.Data.Entity.Core.EntityClient.EntityConnection connection) : base(connection, "DetailTableEntities") {
             this.ContextOptions.LazyLoadingEnabled = true;
         }
         #endregion
@@ -36,7 +36,7 @@ namespace ExampleRadGrid {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Cities> Cities {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Cities> Cities {
             get {
                 if ((_Cities == null)) {
                     _Cities = base.CreateObjectSet<Cities>("Cities");
@@ -47,7 +47,7 @@ namespace ExampleRadGrid {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<States> States {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<States> States {
             get {
                 if ((_States == null)) {
                     _States = base.CreateObjectSet<States>("States");
@@ -85,8 +85,8 @@ namespace ExampleRadGrid {
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DetailTableModel", Name="Cities")]
-    public class Cities : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DetailTableModel", Name="Cities")]
+    public class Cities : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new Cities object.
         /// </summary>
@@ -106,7 +106,7 @@ namespace ExampleRadGrid {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 CityID {
             get {
                 return _CityID;
@@ -114,7 +114,7 @@ namespace ExampleRadGrid {
             set {
                 if (_CityID != value) {
                     this.ReportPropertyChanging("CityID");
-                    _CityID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _CityID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("CityID");
                 }
             }
@@ -126,7 +126,7 @@ namespace ExampleRadGrid {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 StateID {
             get {
@@ -134,14 +134,14 @@ namespace ExampleRadGrid {
             }
             set {
                 this.ReportPropertyChanging("StateID");
-                _StateID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _StateID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("StateID");
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CityName {
             get {
@@ -149,7 +149,7 @@ namespace ExampleRadGrid {
             }
             set {
                 this.ReportPropertyChanging("CityName");
-                _CityName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _CityName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("CityName");
             }
         }
@@ -162,8 +162,8 @@ namespace ExampleRadGrid {
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DetailTableModel", Name="States")]
-    public class States : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DetailTableModel", Name="States")]
+    public class States : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new States object.
         /// </summary>
@@ -181,7 +181,7 @@ namespace ExampleRadGrid {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 StateID {
             get {
                 return _StateID;
@@ -189,7 +189,7 @@ namespace ExampleRadGrid {
             set {
                 if (_StateID != value) {
                     this.ReportPropertyChanging("StateID");
-                    _StateID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _StateID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("StateID");
                 }
             }
@@ -200,7 +200,7 @@ namespace ExampleRadGrid {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String StateName {
             get {
@@ -208,7 +208,7 @@ namespace ExampleRadGrid {
             }
             set {
                 this.ReportPropertyChanging("StateName");
-                _StateName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _StateName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("StateName");
             }
         }

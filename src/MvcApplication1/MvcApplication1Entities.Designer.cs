@@ -1,9 +1,9 @@
 namespace MvcApplication1 {
     
     
-    public class MvcApplication1Entities : global::System.Data.Objects.ObjectContext {
-        private global::System.Data.Objects.ObjectSet<Activity> _Activity;
-        private global::System.Data.Objects.ObjectSet<ActivityType> _ActivityTypes;
+    public class MvcApplication1Entities : global::System.Data.Entity.Core.Objects.ObjectContext {
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Activity> _Activity;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<ActivityType> _ActivityTypes;
         /// <summary>
         /// Initializes a new MvcApplication1Entities object using the connection string found in the 'MvcApplication1Entities' section of the application configuration file.
         /// </summary>
@@ -23,11 +23,11 @@ namespace MvcApplication1 {
         /// <summary>
         /// Initialize a new MvcApplication1Entities object.
         /// </summary>
-        public MvcApplication1Entities(global::System.Data.EntityClient.EntityConnection connection) : 
+        public MvcApplication1Entities(global::System.Data.Entity.Core.EntityClient.EntityConnection connection) : 
                 base(connection, "MvcApplication1Entities") {
             this.ContextOptions.LazyLoadingEnabled = false;
         }
-        public global::System.Data.Objects.ObjectSet<Activity> Activity {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Activity> Activity {
             get {
                 if ((this._Activity == null)) {
                     this._Activity = base.CreateObjectSet<Activity>("Activity");
@@ -35,7 +35,7 @@ namespace MvcApplication1 {
                 return this._Activity;
             }
         }
-        public global::System.Data.Objects.ObjectSet<ActivityType> ActivityTypes {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<ActivityType> ActivityTypes {
             get {
                 if ((this._ActivityTypes == null)) {
                     this._ActivityTypes = base.CreateObjectSet<ActivityType>("ActivityTypes");

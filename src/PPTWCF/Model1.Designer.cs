@@ -1,13 +1,13 @@
 namespace PPTWCF {
     using System;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     
     
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PTTModel", Name="City")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PTTModel", Name="City")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public class City : EntityObject {
@@ -54,7 +54,7 @@ namespace PPTWCF {
 
     }
     
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PTTModel", Name="Vehicle")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PTTModel", Name="Vehicle")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public class Vehicle : EntityObject {
@@ -115,7 +115,7 @@ namespace PPTWCF {
 
     }
     
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PTTModel", Name="ActualPos")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PTTModel", Name="ActualPos")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public class ActualPos : EntityObject {
@@ -224,7 +224,7 @@ namespace PPTWCF {
 
     }
     
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PTTModel", Name="Station")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PTTModel", Name="Station")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public class Station : EntityObject {
@@ -303,7 +303,7 @@ namespace PPTWCF {
 
     }
     
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PTTModel", Name="Travel")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PTTModel", Name="Travel")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public class Travel : EntityObject {

@@ -1,10 +1,19 @@
 using System;
 using System.ComponentModel;
-using System.Data.EntityClient;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
+
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("pmsModel", "FK_ProjectDetails_ProjectInfo", "ProjectInfo", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::Project_management_system.ProjectInfo), "ProjectDetails", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::Project_management_system.ProjectDetail))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("pmsModel", "FK_ProjectInfo_Category", "ProjectInfo", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::Project_management_system.ProjectInfo), "Category", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::Project_management_system.Category), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("pmsModel", "FK_ProjectInfo_Employee", "ProjectInfo", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::Project_management_system.ProjectInfo), "Employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::Project_management_system.Employee))]
+
+#endregion
 
 namespace Project_management_system
 {

@@ -1,4 +1,10 @@
-#pragma warning disable 1591
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("payrollModel", "FK_Employees_Departments", "Departments", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::QueryDemo.Department), "Employees", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::QueryDemo.Employee), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("payrollModel", "FK_TimesheetEntries_Employees", "Employees", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::QueryDemo.Employee), "TimesheetEntries", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::QueryDemo.TimesheetEntry), true)]
+
+#endregion
 
 namespace QueryDemo
 {
@@ -7,7 +13,7 @@ namespace QueryDemo
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    public partial class Entities : global::System.Data.Objects.ObjectContext
+    public partial class Entities : global::System.Data.Entity.Core.Objects.ObjectContext
     {
         #region Constructors
     
@@ -32,7 +38,7 @@ namespace QueryDemo
         /// <summary>
         /// Initialize a new Entities object.
         /// </summary>
-        public Entities(global::System.Data.EntityClient.EntityConnection connection) : base(connection, "Entities")
+        public Entities(global::System.Data.Entity.Core.EntityClient.EntityConnection connection) : base(connection, "Entities")
         {
             this.ContextOptions.LazyLoadingEnabled = true;
             OnContextCreated();
@@ -47,11 +53,11 @@ namespace QueryDemo
         #endregion
 
         #region ObjectSet Properties
-        private global::System.Data.Objects.ObjectSet<Department> _Departments;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Department> _Departments;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Department> Departments
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Department> Departments
         {
             get
             {
@@ -62,11 +68,11 @@ namespace QueryDemo
                 return this._Departments;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Employee> _Employees;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Employee> _Employees;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Employee> Employees
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Employee> Employees
         {
             get
             {
@@ -77,11 +83,11 @@ namespace QueryDemo
                 return this._Employees;
             }
         }
-        private global::System.Data.Objects.ObjectSet<TimesheetEntry> _TimesheetEntries;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<TimesheetEntry> _TimesheetEntries;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<TimesheetEntry> TimesheetEntries
+        public global::System.Data.Entity.Core.Objects.ObjectSet<TimesheetEntry> TimesheetEntries
         {
             get
             {
@@ -130,10 +136,10 @@ namespace QueryDemo
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="payrollModel", Name="Department")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="payrollModel", Name="Department")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Department : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Department : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -156,7 +162,7 @@ namespace QueryDemo
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String departmentname
         {
             get
@@ -169,7 +175,7 @@ namespace QueryDemo
                 {
                     OndepartmentnameChanging(value);
                     ReportPropertyChanging("departmentname");
-                    _departmentname = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _departmentname = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("departmentname");
                     OndepartmentnameChanged();
                 }
@@ -188,20 +194,20 @@ namespace QueryDemo
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("payrollModel", "FK_Employees_Departments", "Employees")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("payrollModel", "FK_Employees_Departments", "Employees")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Employee> Employees
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Employee> Employees
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Employee>("payrollModel.FK_Employees_Departments", "Employees");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Employee>("payrollModel.FK_Employees_Departments", "Employees");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Employee>("payrollModel.FK_Employees_Departments", "Employees", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Employee>("payrollModel.FK_Employees_Departments", "Employees", value);
                 }
             }
         }
@@ -212,10 +218,10 @@ namespace QueryDemo
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="payrollModel", Name="Employee")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="payrollModel", Name="Employee")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Employee : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Employee : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -238,7 +244,7 @@ namespace QueryDemo
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 employeeid
         {
             get
@@ -251,7 +257,7 @@ namespace QueryDemo
                 {
                     OnemployeeidChanging(value);
                     ReportPropertyChanging("employeeid");
-                    _employeeid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _employeeid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("employeeid");
                     OnemployeeidChanged();
                 }
@@ -265,7 +271,7 @@ namespace QueryDemo
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String employeename
         {
             get
@@ -276,7 +282,7 @@ namespace QueryDemo
             {
                 OnemployeenameChanging(value);
                 ReportPropertyChanging("employeename");
-                _employeename = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _employeename = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("employeename");
                 OnemployeenameChanged();
             }
@@ -289,7 +295,7 @@ namespace QueryDemo
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String username
         {
             get
@@ -300,7 +306,7 @@ namespace QueryDemo
             {
                 OnusernameChanging(value);
                 ReportPropertyChanging("username");
-                _username = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _username = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("username");
                 OnusernameChanged();
             }
@@ -313,7 +319,7 @@ namespace QueryDemo
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String phonenumber
         {
             get
@@ -324,7 +330,7 @@ namespace QueryDemo
             {
                 OnphonenumberChanging(value);
                 ReportPropertyChanging("phonenumber");
-                _phonenumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _phonenumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("phonenumber");
                 OnphonenumberChanged();
             }
@@ -337,7 +343,7 @@ namespace QueryDemo
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String location
         {
             get
@@ -348,7 +354,7 @@ namespace QueryDemo
             {
                 OnlocationChanging(value);
                 ReportPropertyChanging("location");
-                _location = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _location = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("location");
                 OnlocationChanged();
             }
@@ -361,7 +367,7 @@ namespace QueryDemo
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String department
         {
             get
@@ -372,7 +378,7 @@ namespace QueryDemo
             {
                 OndepartmentChanging(value);
                 ReportPropertyChanging("department");
-                _department = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _department = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("department");
                 OndepartmentChanged();
             }
@@ -390,18 +396,18 @@ namespace QueryDemo
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("payrollModel", "FK_Employees_Departments", "Departments")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("payrollModel", "FK_Employees_Departments", "Departments")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public Department Department1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Department>("payrollModel.FK_Employees_Departments", "Departments").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Department>("payrollModel.FK_Employees_Departments", "Departments").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Department>("payrollModel.FK_Employees_Departments", "Departments").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Department>("payrollModel.FK_Employees_Departments", "Departments").Value = value;
             }
         }
         /// <summary>
@@ -409,17 +415,17 @@ namespace QueryDemo
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Department> Department1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Department> Department1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Department>("payrollModel.FK_Employees_Departments", "Departments");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Department>("payrollModel.FK_Employees_Departments", "Departments");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Department>("payrollModel.FK_Employees_Departments", "Departments", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Department>("payrollModel.FK_Employees_Departments", "Departments", value);
                 }
             }
         }
@@ -427,20 +433,20 @@ namespace QueryDemo
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("payrollModel", "FK_TimesheetEntries_Employees", "TimesheetEntries")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("payrollModel", "FK_TimesheetEntries_Employees", "TimesheetEntries")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<TimesheetEntry> TimesheetEntries
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<TimesheetEntry> TimesheetEntries
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TimesheetEntry>("payrollModel.FK_TimesheetEntries_Employees", "TimesheetEntries");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TimesheetEntry>("payrollModel.FK_TimesheetEntries_Employees", "TimesheetEntries");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TimesheetEntry>("payrollModel.FK_TimesheetEntries_Employees", "TimesheetEntries", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TimesheetEntry>("payrollModel.FK_TimesheetEntries_Employees", "TimesheetEntries", value);
                 }
             }
         }
@@ -451,10 +457,10 @@ namespace QueryDemo
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="payrollModel", Name="TimesheetEntry")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="payrollModel", Name="TimesheetEntry")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class TimesheetEntry : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class TimesheetEntry : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -477,7 +483,7 @@ namespace QueryDemo
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 entryid
         {
             get
@@ -490,7 +496,7 @@ namespace QueryDemo
                 {
                     OnentryidChanging(value);
                     ReportPropertyChanging("entryid");
-                    _entryid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _entryid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("entryid");
                     OnentryidChanged();
                 }
@@ -504,7 +510,7 @@ namespace QueryDemo
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> entrydate
         {
             get
@@ -515,7 +521,7 @@ namespace QueryDemo
             {
                 OnentrydateChanging(value);
                 ReportPropertyChanging("entrydate");
-                _entrydate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _entrydate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("entrydate");
                 OnentrydateChanged();
             }
@@ -528,7 +534,7 @@ namespace QueryDemo
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> employeeid
         {
             get
@@ -539,7 +545,7 @@ namespace QueryDemo
             {
                 OnemployeeidChanging(value);
                 ReportPropertyChanging("employeeid");
-                _employeeid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _employeeid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("employeeid");
                 OnemployeeidChanged();
             }
@@ -552,7 +558,7 @@ namespace QueryDemo
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> hours
         {
             get
@@ -563,7 +569,7 @@ namespace QueryDemo
             {
                 OnhoursChanging(value);
                 ReportPropertyChanging("hours");
-                _hours = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _hours = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("hours");
                 OnhoursChanged();
             }
@@ -581,18 +587,18 @@ namespace QueryDemo
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("payrollModel", "FK_TimesheetEntries_Employees", "Employees")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("payrollModel", "FK_TimesheetEntries_Employees", "Employees")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public Employee Employee
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Employee>("payrollModel.FK_TimesheetEntries_Employees", "Employees").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Employee>("payrollModel.FK_TimesheetEntries_Employees", "Employees").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Employee>("payrollModel.FK_TimesheetEntries_Employees", "Employees").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Employee>("payrollModel.FK_TimesheetEntries_Employees", "Employees").Value = value;
             }
         }
         /// <summary>
@@ -600,17 +606,17 @@ namespace QueryDemo
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Employee> EmployeeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Employee> EmployeeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Employee>("payrollModel.FK_TimesheetEntries_Employees", "Employees");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Employee>("payrollModel.FK_TimesheetEntries_Employees", "Employees");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Employee>("payrollModel.FK_TimesheetEntries_Employees", "Employees", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Employee>("payrollModel.FK_TimesheetEntries_Employees", "Employees", value);
                 }
             }
         }

@@ -1,6 +1,22 @@
 #pragma warning disable 1591
 
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
+
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("ContabilidadModel", "FK_DetalleFacturas_Facturas", "DetalleFacturas", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::SIF_2.DetalleFacturas), "Facturas", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::SIF_2.Facturas), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("ContabilidadModel", "FK_DetalleFacturas_Productos", "DetalleFacturas", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::SIF_2.DetalleFacturas), "Productos", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::SIF_2.Productos))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("ContabilidadModel", "FK_Devoluciones_Facturas", "Devoluciones", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::SIF_2.Devoluciones), "Facturas", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::SIF_2.Facturas))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("ContabilidadModel", "FK_Devoluciones_Productos", "Devoluciones", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::SIF_2.Devoluciones), "Productos", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::SIF_2.Productos))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("ContabilidadModel", "FK_Entradas_Productos", "Entradas", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::SIF_2.Entradas), "Productos", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::SIF_2.Productos))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("ContabilidadModel", "FK_Facturas_Clientes", "Clientes", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::SIF_2.Clientes), "Facturas", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::SIF_2.Facturas), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("ContabilidadModel", "FK_Productos_LineaDeProductos", "LineaDeProductos", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::SIF_2.LineaDeProductos), "Productos", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::SIF_2.Productos))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("ContabilidadModel", "FK_Productos_Proveedores", "Productos", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::SIF_2.Productos), "Proveedores", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::SIF_2.Proveedores))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("ContabilidadModel", "FK_Salidas_Facturas", "Facturas", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::SIF_2.Facturas), "Salidas", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::SIF_2.Salidas))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("ContabilidadModel", "FK_Salidas_Productos", "Productos", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::SIF_2.Productos), "Salidas", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::SIF_2.Salidas))]
+
+#endregion
 
 namespace SIF_2
 {
@@ -9,7 +25,7 @@ namespace SIF_2
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    public partial class ContabilidadEntities : global::System.Data.Objects.ObjectContext
+    public partial class ContabilidadEntities : global::System.Data.Entity.Core.Objects.ObjectContext
     {
         #region Constructors
     
@@ -34,7 +50,7 @@ namespace SIF_2
         /// <summary>
         /// Initialize a new ContabilidadEntities object.
         /// </summary>
-        public ContabilidadEntities(global::System.Data.EntityClient.EntityConnection connection) : base(connection, "ContabilidadEntities")
+        public ContabilidadEntities(global::System.Data.Entity.Core.EntityClient.EntityConnection connection) : base(connection, "ContabilidadEntities")
         {
             this.ContextOptions.LazyLoadingEnabled = true;
             OnContextCreated();
@@ -53,7 +69,7 @@ namespace SIF_2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Clientes> Clientes
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Clientes> Clientes
         {
             get
             {
@@ -64,12 +80,12 @@ namespace SIF_2
                 return _Clientes;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Clientes> _Clientes;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Clientes> _Clientes;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<DetalleFacturas> DetalleFacturas
+        public global::System.Data.Entity.Core.Objects.ObjectSet<DetalleFacturas> DetalleFacturas
         {
             get
             {
@@ -80,12 +96,12 @@ namespace SIF_2
                 return _DetalleFacturas;
             }
         }
-        private global::System.Data.Objects.ObjectSet<DetalleFacturas> _DetalleFacturas;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<DetalleFacturas> _DetalleFacturas;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Devoluciones> Devoluciones
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Devoluciones> Devoluciones
         {
             get
             {
@@ -96,12 +112,12 @@ namespace SIF_2
                 return _Devoluciones;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Devoluciones> _Devoluciones;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Devoluciones> _Devoluciones;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Entradas> Entradas
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Entradas> Entradas
         {
             get
             {
@@ -112,12 +128,12 @@ namespace SIF_2
                 return _Entradas;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Entradas> _Entradas;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Entradas> _Entradas;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Facturas> Facturas
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Facturas> Facturas
         {
             get
             {
@@ -128,12 +144,12 @@ namespace SIF_2
                 return _Facturas;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Facturas> _Facturas;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Facturas> _Facturas;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<LineaDeProductos> LineaDeProductos
+        public global::System.Data.Entity.Core.Objects.ObjectSet<LineaDeProductos> LineaDeProductos
         {
             get
             {
@@ -144,12 +160,12 @@ namespace SIF_2
                 return _LineaDeProductos;
             }
         }
-        private global::System.Data.Objects.ObjectSet<LineaDeProductos> _LineaDeProductos;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<LineaDeProductos> _LineaDeProductos;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Productos> Productos
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Productos> Productos
         {
             get
             {
@@ -160,12 +176,12 @@ namespace SIF_2
                 return _Productos;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Productos> _Productos;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Productos> _Productos;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Proveedores> Proveedores
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Proveedores> Proveedores
         {
             get
             {
@@ -176,12 +192,12 @@ namespace SIF_2
                 return _Proveedores;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Proveedores> _Proveedores;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Proveedores> _Proveedores;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Salidas> Salidas
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Salidas> Salidas
         {
             get
             {
@@ -192,12 +208,12 @@ namespace SIF_2
                 return _Salidas;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Salidas> _Salidas;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Salidas> _Salidas;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<sysdiagrams> sysdiagrams
+        public global::System.Data.Entity.Core.Objects.ObjectSet<sysdiagrams> sysdiagrams
         {
             get
             {
@@ -208,12 +224,12 @@ namespace SIF_2
                 return _sysdiagrams;
             }
         }
-        private global::System.Data.Objects.ObjectSet<sysdiagrams> _sysdiagrams;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<sysdiagrams> _sysdiagrams;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<UsuarioM> UsuarioM
+        public global::System.Data.Entity.Core.Objects.ObjectSet<UsuarioM> UsuarioM
         {
             get
             {
@@ -224,12 +240,12 @@ namespace SIF_2
                 return _UsuarioM;
             }
         }
-        private global::System.Data.Objects.ObjectSet<UsuarioM> _UsuarioM;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<UsuarioM> _UsuarioM;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<UsuarioP> UsuarioP
+        public global::System.Data.Entity.Core.Objects.ObjectSet<UsuarioP> UsuarioP
         {
             get
             {
@@ -240,12 +256,12 @@ namespace SIF_2
                 return _UsuarioP;
             }
         }
-        private global::System.Data.Objects.ObjectSet<UsuarioP> _UsuarioP;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<UsuarioP> _UsuarioP;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Usuarios> Usuarios
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Usuarios> Usuarios
         {
             get
             {
@@ -256,7 +272,7 @@ namespace SIF_2
                 return _Usuarios;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Usuarios> _Usuarios;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Usuarios> _Usuarios;
 
         #endregion
 
@@ -378,9 +394,9 @@ namespace SIF_2
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ContabilidadModel", Name="Clientes")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ContabilidadModel", Name="Clientes")]
     [global::System.Serializable()]
-    public partial class Clientes : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Clientes : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -401,7 +417,7 @@ namespace SIF_2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Id
         {
@@ -428,7 +444,7 @@ namespace SIF_2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Nombre
         {
@@ -452,7 +468,7 @@ namespace SIF_2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Apellido
         {
@@ -476,7 +492,7 @@ namespace SIF_2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Telefono
         {
@@ -500,7 +516,7 @@ namespace SIF_2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Cedula
         {
@@ -524,7 +540,7 @@ namespace SIF_2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Direccion
         {
@@ -548,7 +564,7 @@ namespace SIF_2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Email
         {
@@ -579,19 +595,19 @@ namespace SIF_2
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ContabilidadModel", "FK_Facturas_Clientes", "Facturas")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ContabilidadModel", "FK_Facturas_Clientes", "Facturas")]
         [global::System.Xml.Serialization.SoapIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Facturas> Facturas
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Facturas> Facturas
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Facturas>("ContabilidadModel.FK_Facturas_Clientes", "Facturas");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Facturas>("ContabilidadModel.FK_Facturas_Clientes", "Facturas");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Facturas>("ContabilidadModel.FK_Facturas_Clientes", "Facturas", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Facturas>("ContabilidadModel.FK_Facturas_Clientes", "Facturas", value);
                 }
             }
         }
@@ -603,9 +619,9 @@ namespace SIF_2
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ContabilidadModel", Name="DetalleFacturas")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ContabilidadModel", Name="DetalleFacturas")]
     [global::System.Serializable()]
-    public partial class DetalleFacturas : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class DetalleFacturas : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -634,7 +650,7 @@ namespace SIF_2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 IdDetalleFactura
         {
@@ -661,7 +677,7 @@ namespace SIF_2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 IdFactura
         {
@@ -685,7 +701,7 @@ namespace SIF_2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String IdProducto
         {
@@ -709,7 +725,7 @@ namespace SIF_2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Cantidad
         {
@@ -733,7 +749,7 @@ namespace SIF_2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Importe
         {
@@ -763,17 +779,17 @@ namespace SIF_2
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ContabilidadModel", "FK_DetalleFacturas_Facturas", "Facturas")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ContabilidadModel", "FK_DetalleFacturas_Facturas", "Facturas")]
         [global::System.Xml.Serialization.SoapIgnore()]
         public Facturas Facturas
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Facturas>("ContabilidadModel.FK_DetalleFacturas_Facturas", "Facturas").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Facturas>("ContabilidadModel.FK_DetalleFacturas_Facturas", "Facturas").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Facturas>("ContabilidadModel.FK_DetalleFacturas_Facturas", "Facturas").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Facturas>("ContabilidadModel.FK_DetalleFacturas_Facturas", "Facturas").Value = value;
             }
         }
         /// <summary>
@@ -781,17 +797,17 @@ namespace SIF_2
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Facturas> FacturasReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Facturas> FacturasReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Facturas>("ContabilidadModel.FK_DetalleFacturas_Facturas", "Facturas");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Facturas>("ContabilidadModel.FK_DetalleFacturas_Facturas", "Facturas");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Facturas>("ContabilidadModel.FK_DetalleFacturas_Facturas", "Facturas", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Facturas>("ContabilidadModel.FK_DetalleFacturas_Facturas", "Facturas", value);
                 }
             }
         }
@@ -800,17 +816,17 @@ namespace SIF_2
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ContabilidadModel", "FK_DetalleFacturas_Productos", "Productos")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ContabilidadModel", "FK_DetalleFacturas_Productos", "Productos")]
         [global::System.Xml.Serialization.SoapIgnore()]
         public Productos Productos
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Productos>("ContabilidadModel.FK_DetalleFacturas_Productos", "Productos").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Productos>("ContabilidadModel.FK_DetalleFacturas_Productos", "Productos").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Productos>("ContabilidadModel.FK_DetalleFacturas_Productos", "Productos").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Productos>("ContabilidadModel.FK_DetalleFacturas_Productos", "Productos").Value = value;
             }
         }
         /// <summary>
@@ -818,17 +834,17 @@ namespace SIF_2
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Productos> ProductosReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Productos> ProductosReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Productos>("ContabilidadModel.FK_DetalleFacturas_Productos", "Productos");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Productos>("ContabilidadModel.FK_DetalleFacturas_Productos", "Productos");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Productos>("ContabilidadModel.FK_DetalleFacturas_Productos", "Productos", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Productos>("ContabilidadModel.FK_DetalleFacturas_Productos", "Productos", value);
                 }
             }
         }
@@ -840,9 +856,9 @@ namespace SIF_2
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ContabilidadModel", Name="Devoluciones")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ContabilidadModel", Name="Devoluciones")]
     [global::System.Serializable()]
-    public partial class Devoluciones : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Devoluciones : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -871,7 +887,7 @@ namespace SIF_2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 NumeroDeFactura
         {
@@ -898,7 +914,7 @@ namespace SIF_2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CodigoDelProducto
         {
@@ -925,7 +941,7 @@ namespace SIF_2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Cantidad
         {
@@ -952,7 +968,7 @@ namespace SIF_2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MotivoDeLaDevolucion
         {
@@ -979,7 +995,7 @@ namespace SIF_2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime Fecha
         {
@@ -1012,17 +1028,17 @@ namespace SIF_2
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ContabilidadModel", "FK_Devoluciones_Facturas", "Facturas")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ContabilidadModel", "FK_Devoluciones_Facturas", "Facturas")]
         [global::System.Xml.Serialization.SoapIgnore()]
         public Facturas Facturas
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Facturas>("ContabilidadModel.FK_Devoluciones_Facturas", "Facturas").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Facturas>("ContabilidadModel.FK_Devoluciones_Facturas", "Facturas").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Facturas>("ContabilidadModel.FK_Devoluciones_Facturas", "Facturas").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Facturas>("ContabilidadModel.FK_Devoluciones_Facturas", "Facturas").Value = value;
             }
         }
         /// <summary>
@@ -1030,17 +1046,17 @@ namespace SIF_2
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Facturas> FacturasReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Facturas> FacturasReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Facturas>("ContabilidadModel.FK_Devoluciones_Facturas", "Facturas");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Facturas>("ContabilidadModel.FK_Devoluciones_Facturas", "Facturas");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Facturas>("ContabilidadModel.FK_Devoluciones_Facturas", "Facturas", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Facturas>("ContabilidadModel.FK_Devoluciones_Facturas", "Facturas", value);
                 }
             }
         }
@@ -1049,17 +1065,17 @@ namespace SIF_2
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ContabilidadModel", "FK_Devoluciones_Productos", "Productos")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ContabilidadModel", "FK_Devoluciones_Productos", "Productos")]
         [global::System.Xml.Serialization.SoapIgnore()]
         public Productos Productos
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Productos>("ContabilidadModel.FK_Devoluciones_Productos", "Productos").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Productos>("ContabilidadModel.FK_Devoluciones_Productos", "Productos").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Productos>("ContabilidadModel.FK_Devoluciones_Productos", "Productos").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Productos>("ContabilidadModel.FK_Devoluciones_Productos", "Productos").Value = value;
             }
         }
         /// <summary>
@@ -1067,17 +1083,17 @@ namespace SIF_2
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Productos> ProductosReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Productos> ProductosReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Productos>("ContabilidadModel.FK_Devoluciones_Productos", "Productos");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Productos>("ContabilidadModel.FK_Devoluciones_Productos", "Productos");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Productos>("ContabilidadModel.FK_Devoluciones_Productos", "Productos", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Productos>("ContabilidadModel.FK_Devoluciones_Productos", "Productos", value);
                 }
             }
         }
@@ -1089,9 +1105,9 @@ namespace SIF_2
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ContabilidadModel", Name="Entradas")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ContabilidadModel", Name="Entradas")]
     [global::System.Serializable()]
-    public partial class Entradas : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Entradas : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -1122,7 +1138,7 @@ namespace SIF_2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Conduce
         {
@@ -1149,7 +1165,7 @@ namespace SIF_2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CodigoDelProducto
         {
@@ -1176,7 +1192,7 @@ namespace SIF_2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Cantidad
         {
@@ -1203,7 +1219,7 @@ namespace SIF_2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal PrecioTotal
         {
@@ -1230,7 +1246,7 @@ namespace SIF_2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal PrecioPorUnidad
         {
@@ -1257,7 +1273,7 @@ namespace SIF_2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime Fecha
         {
@@ -1290,17 +1306,17 @@ namespace SIF_2
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ContabilidadModel", "FK_Entradas_Productos", "Productos")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ContabilidadModel", "FK_Entradas_Productos", "Productos")]
         [global::System.Xml.Serialization.SoapIgnore()]
         public Productos Productos
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Productos>("ContabilidadModel.FK_Entradas_Productos", "Productos").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Productos>("ContabilidadModel.FK_Entradas_Productos", "Productos").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Productos>("ContabilidadModel.FK_Entradas_Productos", "Productos").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Productos>("ContabilidadModel.FK_Entradas_Productos", "Productos").Value = value;
             }
         }
         /// <summary>
@@ -1308,17 +1324,17 @@ namespace SIF_2
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Productos> ProductosReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Productos> ProductosReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Productos>("ContabilidadModel.FK_Entradas_Productos", "Productos");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Productos>("ContabilidadModel.FK_Entradas_Productos", "Productos");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Productos>("ContabilidadModel.FK_Entradas_Productos", "Productos", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Productos>("ContabilidadModel.FK_Entradas_Productos", "Productos", value);
                 }
             }
         }

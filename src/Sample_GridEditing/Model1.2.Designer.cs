@@ -1,8 +1,8 @@
 namespace Sample_GridEditing {
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="InsurableRiskModel", Name="ExpenseLedgerPlan")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="InsurableRiskModel", Name="ExpenseLedgerPlan")]
     [global::System.Serializable()]
-    public partial class ExpenseLedgerPlan : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class ExpenseLedgerPlan : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         public static ExpenseLedgerPlan CreateExpenseLedgerPlan(int expenseLedgerPlanKey, int planYear, int planLengthInYrs, int numberOfLobAllocations, string subAllocationLabel1, string auditUser, global::System.DateTime auditDate) {
             ExpenseLedgerPlan expenseLedgerPlan = new ExpenseLedgerPlan();
             expenseLedgerPlan.ExpenseLedgerPlanKey = expenseLedgerPlanKey;
@@ -14,7 +14,7 @@ namespace Sample_GridEditing {
             expenseLedgerPlan.AuditDate = auditDate;
             return expenseLedgerPlan;
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ExpenseLedgerPlanKey {
             get {
@@ -24,7 +24,7 @@ namespace Sample_GridEditing {
                 if (_ExpenseLedgerPlanKey != value) {
                     OnExpenseLedgerPlanKeyChanging(value);
                     ReportPropertyChanging("ExpenseLedgerPlanKey");
-                    _ExpenseLedgerPlanKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ExpenseLedgerPlanKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ExpenseLedgerPlanKey");
                     OnExpenseLedgerPlanKeyChanged();
                 }
@@ -33,7 +33,7 @@ namespace Sample_GridEditing {
         private int _ExpenseLedgerPlanKey;
         partial void OnExpenseLedgerPlanKeyChanging(int value);
         partial void OnExpenseLedgerPlanKeyChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int PlanYear {
             get {
@@ -42,7 +42,7 @@ namespace Sample_GridEditing {
             set {
                 OnPlanYearChanging(value);
                 ReportPropertyChanging("PlanYear");
-                _PlanYear = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PlanYear = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PlanYear");
                 OnPlanYearChanged();
             }
@@ -50,7 +50,7 @@ namespace Sample_GridEditing {
         private int _PlanYear;
         partial void OnPlanYearChanging(int value);
         partial void OnPlanYearChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int PlanLengthInYrs {
             get {
@@ -59,7 +59,7 @@ namespace Sample_GridEditing {
             set {
                 OnPlanLengthInYrsChanging(value);
                 ReportPropertyChanging("PlanLengthInYrs");
-                _PlanLengthInYrs = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PlanLengthInYrs = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PlanLengthInYrs");
                 OnPlanLengthInYrsChanged();
             }
@@ -67,7 +67,7 @@ namespace Sample_GridEditing {
         private int _PlanLengthInYrs;
         partial void OnPlanLengthInYrsChanging(int value);
         partial void OnPlanLengthInYrsChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int NumberOfLobAllocations {
             get {
@@ -76,7 +76,7 @@ namespace Sample_GridEditing {
             set {
                 OnNumberOfLobAllocationsChanging(value);
                 ReportPropertyChanging("NumberOfLobAllocations");
-                _NumberOfLobAllocations = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NumberOfLobAllocations = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NumberOfLobAllocations");
                 OnNumberOfLobAllocationsChanged();
             }
@@ -84,7 +84,7 @@ namespace Sample_GridEditing {
         private int _NumberOfLobAllocations;
         partial void OnNumberOfLobAllocationsChanging(int value);
         partial void OnNumberOfLobAllocationsChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string SubAllocationLabel1 {
             get {
@@ -93,7 +93,7 @@ namespace Sample_GridEditing {
             set {
                 OnSubAllocationLabel1Changing(value);
                 ReportPropertyChanging("SubAllocationLabel1");
-                _SubAllocationLabel1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _SubAllocationLabel1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("SubAllocationLabel1");
                 OnSubAllocationLabel1Changed();
             }
@@ -101,7 +101,7 @@ namespace Sample_GridEditing {
         private string _SubAllocationLabel1;
         partial void OnSubAllocationLabel1Changing(string value);
         partial void OnSubAllocationLabel1Changed();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string SubAllocationLabel2 {
             get {
@@ -110,7 +110,7 @@ namespace Sample_GridEditing {
             set {
                 OnSubAllocationLabel2Changing(value);
                 ReportPropertyChanging("SubAllocationLabel2");
-                _SubAllocationLabel2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SubAllocationLabel2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SubAllocationLabel2");
                 OnSubAllocationLabel2Changed();
             }
@@ -118,7 +118,7 @@ namespace Sample_GridEditing {
         private string _SubAllocationLabel2;
         partial void OnSubAllocationLabel2Changing(string value);
         partial void OnSubAllocationLabel2Changed();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string SubAllocationLabel3 {
             get {
@@ -127,7 +127,7 @@ namespace Sample_GridEditing {
             set {
                 OnSubAllocationLabel3Changing(value);
                 ReportPropertyChanging("SubAllocationLabel3");
-                _SubAllocationLabel3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SubAllocationLabel3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SubAllocationLabel3");
                 OnSubAllocationLabel3Changed();
             }
@@ -135,7 +135,7 @@ namespace Sample_GridEditing {
         private string _SubAllocationLabel3;
         partial void OnSubAllocationLabel3Changing(string value);
         partial void OnSubAllocationLabel3Changed();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string SubAllocationLabel4 {
             get {
@@ -144,7 +144,7 @@ namespace Sample_GridEditing {
             set {
                 OnSubAllocationLabel4Changing(value);
                 ReportPropertyChanging("SubAllocationLabel4");
-                _SubAllocationLabel4 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SubAllocationLabel4 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SubAllocationLabel4");
                 OnSubAllocationLabel4Changed();
             }
@@ -152,7 +152,7 @@ namespace Sample_GridEditing {
         private string _SubAllocationLabel4;
         partial void OnSubAllocationLabel4Changing(string value);
         partial void OnSubAllocationLabel4Changed();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string SubAllocationLabel5 {
             get {
@@ -161,7 +161,7 @@ namespace Sample_GridEditing {
             set {
                 OnSubAllocationLabel5Changing(value);
                 ReportPropertyChanging("SubAllocationLabel5");
-                _SubAllocationLabel5 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SubAllocationLabel5 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SubAllocationLabel5");
                 OnSubAllocationLabel5Changed();
             }
@@ -169,7 +169,7 @@ namespace Sample_GridEditing {
         private string _SubAllocationLabel5;
         partial void OnSubAllocationLabel5Changing(string value);
         partial void OnSubAllocationLabel5Changed();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string SubAllocationLabel6 {
             get {
@@ -178,7 +178,7 @@ namespace Sample_GridEditing {
             set {
                 OnSubAllocationLabel6Changing(value);
                 ReportPropertyChanging("SubAllocationLabel6");
-                _SubAllocationLabel6 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SubAllocationLabel6 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SubAllocationLabel6");
                 OnSubAllocationLabel6Changed();
             }
@@ -186,7 +186,7 @@ namespace Sample_GridEditing {
         private string _SubAllocationLabel6;
         partial void OnSubAllocationLabel6Changing(string value);
         partial void OnSubAllocationLabel6Changed();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string SubAllocationLabel7 {
             get {
@@ -195,7 +195,7 @@ namespace Sample_GridEditing {
             set {
                 OnSubAllocationLabel7Changing(value);
                 ReportPropertyChanging("SubAllocationLabel7");
-                _SubAllocationLabel7 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SubAllocationLabel7 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SubAllocationLabel7");
                 OnSubAllocationLabel7Changed();
             }
@@ -203,7 +203,7 @@ namespace Sample_GridEditing {
         private string _SubAllocationLabel7;
         partial void OnSubAllocationLabel7Changing(string value);
         partial void OnSubAllocationLabel7Changed();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string SubAllocationLabel8 {
             get {
@@ -212,7 +212,7 @@ namespace Sample_GridEditing {
             set {
                 OnSubAllocationLabel8Changing(value);
                 ReportPropertyChanging("SubAllocationLabel8");
-                _SubAllocationLabel8 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SubAllocationLabel8 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SubAllocationLabel8");
                 OnSubAllocationLabel8Changed();
             }
@@ -220,7 +220,7 @@ namespace Sample_GridEditing {
         private string _SubAllocationLabel8;
         partial void OnSubAllocationLabel8Changing(string value);
         partial void OnSubAllocationLabel8Changed();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string SubAllocationLabel9 {
             get {
@@ -229,7 +229,7 @@ namespace Sample_GridEditing {
             set {
                 OnSubAllocationLabel9Changing(value);
                 ReportPropertyChanging("SubAllocationLabel9");
-                _SubAllocationLabel9 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SubAllocationLabel9 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SubAllocationLabel9");
                 OnSubAllocationLabel9Changed();
             }
@@ -237,7 +237,7 @@ namespace Sample_GridEditing {
         private string _SubAllocationLabel9;
         partial void OnSubAllocationLabel9Changing(string value);
         partial void OnSubAllocationLabel9Changed();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string AuditUser {
             get {
@@ -246,7 +246,7 @@ namespace Sample_GridEditing {
             set {
                 OnAuditUserChanging(value);
                 ReportPropertyChanging("AuditUser");
-                _AuditUser = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _AuditUser = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("AuditUser");
                 OnAuditUserChanged();
             }
@@ -254,7 +254,7 @@ namespace Sample_GridEditing {
         private string _AuditUser;
         partial void OnAuditUserChanging(string value);
         partial void OnAuditUserChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime AuditDate {
             get {
@@ -263,7 +263,7 @@ namespace Sample_GridEditing {
             set {
                 OnAuditDateChanging(value);
                 ReportPropertyChanging("AuditDate");
-                _AuditDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _AuditDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("AuditDate");
                 OnAuditDateChanged();
             }
@@ -272,53 +272,53 @@ namespace Sample_GridEditing {
         partial void OnAuditDateChanging(global::System.DateTime value);
         partial void OnAuditDateChanged();
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerItem_ExpenseLedgerPlanKey", "ExpenseLedgerItem")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerItem_ExpenseLedgerPlanKey", "ExpenseLedgerItem")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<ExpenseLedgerItem> ExpenseLedgerItems {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ExpenseLedgerItem> ExpenseLedgerItems {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<ExpenseLedgerItem>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlanKey", "ExpenseLedgerItem");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<ExpenseLedgerItem>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlanKey", "ExpenseLedgerItem");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<ExpenseLedgerItem>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlanKey", "ExpenseLedgerItem", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<ExpenseLedgerItem>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlanKey", "ExpenseLedgerItem", value);
                 }
             }
         }
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlanSchedLow")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlanSchedLow")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<ExpenseLedgerPlanSchedLow> ExpenseLedgerPlanSchedLows {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ExpenseLedgerPlanSchedLow> ExpenseLedgerPlanSchedLows {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<ExpenseLedgerPlanSchedLow>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlanSchedLow");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<ExpenseLedgerPlanSchedLow>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlanSchedLow");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<ExpenseLedgerPlanSchedLow>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlanSchedLow", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<ExpenseLedgerPlanSchedLow>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlanSchedLow", value);
                 }
             }
         }
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_LobAllocation_ExpenseLedgerPlan", "LobAllocation")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_LobAllocation_ExpenseLedgerPlan", "LobAllocation")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<LobAllocation> LobAllocations {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<LobAllocation> LobAllocations {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<LobAllocation>("InsurableRiskModel.FK_LobAllocation_ExpenseLedgerPlan", "LobAllocation");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<LobAllocation>("InsurableRiskModel.FK_LobAllocation_ExpenseLedgerPlan", "LobAllocation");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<LobAllocation>("InsurableRiskModel.FK_LobAllocation_ExpenseLedgerPlan", "LobAllocation", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<LobAllocation>("InsurableRiskModel.FK_LobAllocation_ExpenseLedgerPlan", "LobAllocation", value);
                 }
             }
         }
     }
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="InsurableRiskModel", Name="ExpenseLedgerPlanSchedLow")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="InsurableRiskModel", Name="ExpenseLedgerPlanSchedLow")]
     [global::System.Serializable()]
-    public partial class ExpenseLedgerPlanSchedLow : global::System.Data.Objects.DataClasses.EntityObject {
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+    public partial class ExpenseLedgerPlanSchedLow : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ExpenseLedgerPlanSchedLowKey {
             get {
@@ -328,7 +328,7 @@ namespace Sample_GridEditing {
                 if ((_ExpenseLedgerPlanSchedLowKey != value)) {
                     OnExpenseLedgerPlanSchedLowKeyChanging(value);
                     ReportPropertyChanging("ExpenseLedgerPlanSchedLowKey");
-                    _ExpenseLedgerPlanSchedLowKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ExpenseLedgerPlanSchedLowKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ExpenseLedgerPlanSchedLowKey");
                     OnExpenseLedgerPlanSchedLowKeyChanged();
                 }
@@ -337,7 +337,7 @@ namespace Sample_GridEditing {
         private int _ExpenseLedgerPlanSchedLowKey;
         partial void OnExpenseLedgerPlanSchedLowKeyChanging(int value);
         partial void OnExpenseLedgerPlanSchedLowKeyChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ExpenseLedgerPlanKey {
             get {
@@ -346,7 +346,7 @@ namespace Sample_GridEditing {
             set {
                 OnExpenseLedgerPlanKeyChanging(value);
                 ReportPropertyChanging("ExpenseLedgerPlanKey");
-                _ExpenseLedgerPlanKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ExpenseLedgerPlanKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ExpenseLedgerPlanKey");
                 OnExpenseLedgerPlanKeyChanged();
             }
@@ -354,7 +354,7 @@ namespace Sample_GridEditing {
         private int _ExpenseLedgerPlanKey;
         partial void OnExpenseLedgerPlanKeyChanging(int value);
         partial void OnExpenseLedgerPlanKeyChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ScheduleTitleKey {
             get {
@@ -363,7 +363,7 @@ namespace Sample_GridEditing {
             set {
                 OnScheduleTitleKeyChanging(value);
                 ReportPropertyChanging("ScheduleTitleKey");
-                _ScheduleTitleKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ScheduleTitleKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ScheduleTitleKey");
                 OnScheduleTitleKeyChanged();
             }
@@ -371,7 +371,7 @@ namespace Sample_GridEditing {
         private int _ScheduleTitleKey;
         partial void OnScheduleTitleKeyChanging(int value);
         partial void OnScheduleTitleKeyChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ProgramInterestKey {
             get {
@@ -380,7 +380,7 @@ namespace Sample_GridEditing {
             set {
                 OnProgramInterestKeyChanging(value);
                 ReportPropertyChanging("ProgramInterestKey");
-                _ProgramInterestKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ProgramInterestKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ProgramInterestKey");
                 OnProgramInterestKeyChanged();
             }
@@ -388,7 +388,7 @@ namespace Sample_GridEditing {
         private int _ProgramInterestKey;
         partial void OnProgramInterestKeyChanging(int value);
         partial void OnProgramInterestKeyChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int PlanResponsibilityKey {
             get {
@@ -397,7 +397,7 @@ namespace Sample_GridEditing {
             set {
                 OnPlanResponsibilityKeyChanging(value);
                 ReportPropertyChanging("PlanResponsibilityKey");
-                _PlanResponsibilityKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PlanResponsibilityKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PlanResponsibilityKey");
                 OnPlanResponsibilityKeyChanged();
             }
@@ -405,7 +405,7 @@ namespace Sample_GridEditing {
         private int _PlanResponsibilityKey;
         partial void OnPlanResponsibilityKeyChanging(int value);
         partial void OnPlanResponsibilityKeyChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int PlanResponsibilityManagerKey {
             get {
@@ -414,7 +414,7 @@ namespace Sample_GridEditing {
             set {
                 OnPlanResponsibilityManagerKeyChanging(value);
                 ReportPropertyChanging("PlanResponsibilityManagerKey");
-                _PlanResponsibilityManagerKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PlanResponsibilityManagerKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PlanResponsibilityManagerKey");
                 OnPlanResponsibilityManagerKeyChanged();
             }
@@ -422,7 +422,7 @@ namespace Sample_GridEditing {
         private int _PlanResponsibilityManagerKey;
         partial void OnPlanResponsibilityManagerKeyChanging(int value);
         partial void OnPlanResponsibilityManagerKeyChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime PlanAddedDate {
             get {
@@ -431,7 +431,7 @@ namespace Sample_GridEditing {
             set {
                 OnPlanAddedDateChanging(value);
                 ReportPropertyChanging("PlanAddedDate");
-                _PlanAddedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PlanAddedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PlanAddedDate");
                 OnPlanAddedDateChanged();
             }
@@ -439,7 +439,7 @@ namespace Sample_GridEditing {
         private global::System.DateTime _PlanAddedDate;
         partial void OnPlanAddedDateChanging(global::System.DateTime value);
         partial void OnPlanAddedDateChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string AuditUser {
             get {
@@ -448,7 +448,7 @@ namespace Sample_GridEditing {
             set {
                 OnAuditUserChanging(value);
                 ReportPropertyChanging("AuditUser");
-                _AuditUser = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _AuditUser = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("AuditUser");
                 OnAuditUserChanged();
             }
@@ -456,7 +456,7 @@ namespace Sample_GridEditing {
         private string _AuditUser;
         partial void OnAuditUserChanging(string value);
         partial void OnAuditUserChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime AuditDate {
             get {
@@ -465,7 +465,7 @@ namespace Sample_GridEditing {
             set {
                 OnAuditDateChanging(value);
                 ReportPropertyChanging("AuditDate");
-                _AuditDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _AuditDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("AuditDate");
                 OnAuditDateChanged();
             }
@@ -474,112 +474,112 @@ namespace Sample_GridEditing {
         partial void OnAuditDateChanging(global::System.DateTime value);
         partial void OnAuditDateChanged();
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlan")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlan")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public ExpenseLedgerPlan ExpenseLedgerPlan {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<ExpenseLedgerPlan>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlan").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<ExpenseLedgerPlan>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlan").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<ExpenseLedgerPlan>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlan").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<ExpenseLedgerPlan>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlan").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<ExpenseLedgerPlan> ExpenseLedgerPlanReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ExpenseLedgerPlan> ExpenseLedgerPlanReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<ExpenseLedgerPlan>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlan");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<ExpenseLedgerPlan>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlan");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<ExpenseLedgerPlan>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlan", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<ExpenseLedgerPlan>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlan", value);
                 }
             }
         }
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerItem_ExpenseLedgerPlanSchedLow", "ExpenseLedgerItem")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerItem_ExpenseLedgerPlanSchedLow", "ExpenseLedgerItem")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<ExpenseLedgerItem> ExpenseLedgerItems {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ExpenseLedgerItem> ExpenseLedgerItems {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<ExpenseLedgerItem>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlanSchedLow", "ExpenseLedgerItem");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<ExpenseLedgerItem>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlanSchedLow", "ExpenseLedgerItem");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<ExpenseLedgerItem>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlanSchedLow", "ExpenseLedgerItem", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<ExpenseLedgerItem>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlanSchedLow", "ExpenseLedgerItem", value);
                 }
             }
         }
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerPlanSchedLow_PlanResponsibility", "GenericListItem")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerPlanSchedLow_PlanResponsibility", "GenericListItem")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public GenericListItem GenericListItem {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibility", "GenericListItem").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibility", "GenericListItem").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibility", "GenericListItem").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibility", "GenericListItem").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<GenericListItem> GenericListItemReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<GenericListItem> GenericListItemReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibility", "GenericListItem");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibility", "GenericListItem");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibility", "GenericListItem", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibility", "GenericListItem", value);
                 }
             }
         }
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerPlanSchedLow_PlanResponsibilityManager", "GenericListItem")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerPlanSchedLow_PlanResponsibilityManager", "GenericListItem")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public GenericListItem GenericListItem1 {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibilityManager", "GenericListItem").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibilityManager", "GenericListItem").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibilityManager", "GenericListItem").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibilityManager", "GenericListItem").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<GenericListItem> GenericListItem1Reference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<GenericListItem> GenericListItem1Reference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibilityManager", "GenericListItem");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibilityManager", "GenericListItem");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibilityManager", "GenericListItem", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibilityManager", "GenericListItem", value);
                 }
             }
         }
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerPlanSchedLow_ScheduleLow", "ScheduleTitle")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerPlanSchedLow_ScheduleLow", "ScheduleTitle")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public ScheduleTitle ScheduleTitle {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<ScheduleTitle>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ScheduleLow", "ScheduleTitle").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<ScheduleTitle>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ScheduleLow", "ScheduleTitle").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<ScheduleTitle>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ScheduleLow", "ScheduleTitle").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<ScheduleTitle>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ScheduleLow", "ScheduleTitle").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<ScheduleTitle> ScheduleTitleReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ScheduleTitle> ScheduleTitleReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<ScheduleTitle>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ScheduleLow", "ScheduleTitle");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<ScheduleTitle>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ScheduleLow", "ScheduleTitle");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<ScheduleTitle>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ScheduleLow", "ScheduleTitle", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<ScheduleTitle>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ScheduleLow", "ScheduleTitle", value);
                 }
             }
         }

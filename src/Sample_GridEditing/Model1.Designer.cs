@@ -1,4 +1,16 @@
-#pragma warning disable 1591
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("InsurableRiskModel", "FK_ExpenseLedgerItem_ExpenseLedgerPlanKey", "ExpenseLedgerItem", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::Sample_GridEditing.ExpenseLedgerItem), "ExpenseLedgerPlan", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::Sample_GridEditing.ExpenseLedgerPlan), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("InsurableRiskModel", "FK_ExpenseLedgerItem_ExpenseLedgerPlanSchedLow", "ExpenseLedgerItem", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::Sample_GridEditing.ExpenseLedgerItem), "ExpenseLedgerPlanSchedLow", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::Sample_GridEditing.ExpenseLedgerPlanSchedLow), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("InsurableRiskModel", "FK_ExpenseLedgerItem_LobAllocationKey", "ExpenseLedgerItem", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::Sample_GridEditing.ExpenseLedgerItem), "LobAllocation", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::Sample_GridEditing.LobAllocation), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("InsurableRiskModel", "FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlan", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::Sample_GridEditing.ExpenseLedgerPlan), "ExpenseLedgerPlanSchedLow", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::Sample_GridEditing.ExpenseLedgerPlanSchedLow), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("InsurableRiskModel", "FK_ExpenseLedgerPlanSchedLow_PlanResponsibility", "ExpenseLedgerPlanSchedLow", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::Sample_GridEditing.ExpenseLedgerPlanSchedLow), "GenericListItem", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::Sample_GridEditing.GenericListItem))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("InsurableRiskModel", "FK_ExpenseLedgerPlanSchedLow_PlanResponsibilityManager", "ExpenseLedgerPlanSchedLow", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::Sample_GridEditing.ExpenseLedgerPlanSchedLow), "GenericListItem", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::Sample_GridEditing.GenericListItem))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("InsurableRiskModel", "FK_ExpenseLedgerPlanSchedLow_ScheduleLow", "ExpenseLedgerPlanSchedLow", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::Sample_GridEditing.ExpenseLedgerPlanSchedLow), "ScheduleTitle", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::Sample_GridEditing.ScheduleTitle), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("InsurableRiskModel", "FK_LobAllocation_ExpenseLedgerPlan", "ExpenseLedgerPlan", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::Sample_GridEditing.ExpenseLedgerPlan), "LobAllocation", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::Sample_GridEditing.LobAllocation), true)]
+
+#endregion
 
 namespace Sample_GridEditing
 {
@@ -6,16 +18,16 @@ namespace Sample_GridEditing
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    public class InsurableRiskEntities : global::System.Data.Objects.ObjectContext
+    public class InsurableRiskEntities : global::System.Data.Entity.Core.Objects.ObjectContext
     {
     
         #region Private Fields
-        private global::System.Data.Objects.ObjectSet<ExpenseLedgerItem> _ExpenseLedgerItems;
-        private global::System.Data.Objects.ObjectSet<ExpenseLedgerPlan> _ExpenseLedgerPlans;
-        private global::System.Data.Objects.ObjectSet<ExpenseLedgerPlanSchedLow> _ExpenseLedgerPlanSchedLows;
-        private global::System.Data.Objects.ObjectSet<LobAllocation> _LobAllocations;
-        private global::System.Data.Objects.ObjectSet<GenericListItem> _GenericListItems;
-        private global::System.Data.Objects.ObjectSet<ScheduleTitle> _ScheduleTitles;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<ExpenseLedgerItem> _ExpenseLedgerItems;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<ExpenseLedgerPlan> _ExpenseLedgerPlans;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<ExpenseLedgerPlanSchedLow> _ExpenseLedgerPlanSchedLows;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<LobAllocation> _LobAllocations;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<GenericListItem> _GenericListItems;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<ScheduleTitle> _ScheduleTitles;
         #endregion
     
         #region Constructors
@@ -39,7 +51,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// Initialize a new InsurableRiskEntities object.
         /// </summary>
-        public InsurableRiskEntities(global::System.Data.EntityClient.EntityConnection connection) : base(connection, "InsurableRiskEntities")
+        public InsurableRiskEntities(global::System.Data.Entity.Core.EntityClient.EntityConnection connection) : base(connection, "InsurableRiskEntities")
         {
             this.ContextOptions.LazyLoadingEnabled = true;
         }
@@ -50,7 +62,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<ExpenseLedgerItem> ExpenseLedgerItems
+        public global::System.Data.Entity.Core.Objects.ObjectSet<ExpenseLedgerItem> ExpenseLedgerItems
         {
             get
             {
@@ -65,7 +77,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<ExpenseLedgerPlan> ExpenseLedgerPlans
+        public global::System.Data.Entity.Core.Objects.ObjectSet<ExpenseLedgerPlan> ExpenseLedgerPlans
         {
             get
             {
@@ -80,7 +92,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<ExpenseLedgerPlanSchedLow> ExpenseLedgerPlanSchedLows
+        public global::System.Data.Entity.Core.Objects.ObjectSet<ExpenseLedgerPlanSchedLow> ExpenseLedgerPlanSchedLows
         {
             get
             {
@@ -95,7 +107,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<LobAllocation> LobAllocations
+        public global::System.Data.Entity.Core.Objects.ObjectSet<LobAllocation> LobAllocations
         {
             get
             {
@@ -110,7 +122,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<GenericListItem> GenericListItems
+        public global::System.Data.Entity.Core.Objects.ObjectSet<GenericListItem> GenericListItems
         {
             get
             {
@@ -125,7 +137,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<ScheduleTitle> ScheduleTitles
+        public global::System.Data.Entity.Core.Objects.ObjectSet<ScheduleTitle> ScheduleTitles
         {
             get
             {
@@ -199,8 +211,8 @@ namespace Sample_GridEditing
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="InsurableRiskModel", Name="ExpenseLedgerItem")]
-    public partial class ExpenseLedgerItem : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="InsurableRiskModel", Name="ExpenseLedgerItem")]
+    public partial class ExpenseLedgerItem : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -245,7 +257,7 @@ namespace Sample_GridEditing
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int ExpenseLedgerItemKey
         {
             get
@@ -258,7 +270,7 @@ namespace Sample_GridEditing
                 {
                     OnExpenseLedgerItemKeyChanging(value);
                     ReportPropertyChanging("ExpenseLedgerItemKey");
-                    _ExpenseLedgerItemKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ExpenseLedgerItemKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ExpenseLedgerItemKey");
                     OnExpenseLedgerItemKeyChanged();
                 }
@@ -272,7 +284,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ExpenseLedgerPlanKey
         {
@@ -284,7 +296,7 @@ namespace Sample_GridEditing
             {
                 OnExpenseLedgerPlanKeyChanging(value);
                 ReportPropertyChanging("ExpenseLedgerPlanKey");
-                _ExpenseLedgerPlanKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ExpenseLedgerPlanKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ExpenseLedgerPlanKey");
                 OnExpenseLedgerPlanKeyChanged();
             }
@@ -296,7 +308,7 @@ namespace Sample_GridEditing
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String ItemCode
         {
             get
@@ -307,7 +319,7 @@ namespace Sample_GridEditing
             {
                 OnItemCodeChanging(value);
                 ReportPropertyChanging("ItemCode");
-                _ItemCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _ItemCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ItemCode");
                 OnItemCodeChanged();
             }
@@ -319,7 +331,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ScheduleTitleKey
         {
@@ -331,7 +343,7 @@ namespace Sample_GridEditing
             {
                 OnScheduleTitleKeyChanging(value);
                 ReportPropertyChanging("ScheduleTitleKey");
-                _ScheduleTitleKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ScheduleTitleKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ScheduleTitleKey");
                 OnScheduleTitleKeyChanged();
             }
@@ -344,7 +356,7 @@ namespace Sample_GridEditing
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int LobAllocationKey
         {
             get
@@ -355,7 +367,7 @@ namespace Sample_GridEditing
             {
                 OnLobAllocationKeyChanging(value);
                 ReportPropertyChanging("LobAllocationKey");
-                _LobAllocationKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LobAllocationKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LobAllocationKey");
                 OnLobAllocationKeyChanged();
             }
@@ -368,7 +380,7 @@ namespace Sample_GridEditing
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String ExpenseItemFM
         {
             get
@@ -379,7 +391,7 @@ namespace Sample_GridEditing
             {
                 OnExpenseItemFMChanging(value);
                 ReportPropertyChanging("ExpenseItemFM");
-                _ExpenseItemFM = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _ExpenseItemFM = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ExpenseItemFM");
                 OnExpenseItemFMChanged();
             }
@@ -392,7 +404,7 @@ namespace Sample_GridEditing
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime EffectiveDate
         {
             get
@@ -403,7 +415,7 @@ namespace Sample_GridEditing
             {
                 OnEffectiveDateChanging(value);
                 ReportPropertyChanging("EffectiveDate");
-                _EffectiveDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EffectiveDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EffectiveDate");
                 OnEffectiveDateChanged();
             }
@@ -416,7 +428,7 @@ namespace Sample_GridEditing
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime ExpirationDate
         {
             get
@@ -427,7 +439,7 @@ namespace Sample_GridEditing
             {
                 OnExpirationDateChanging(value);
                 ReportPropertyChanging("ExpirationDate");
-                _ExpirationDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ExpirationDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ExpirationDate");
                 OnExpirationDateChanged();
             }
@@ -440,7 +452,7 @@ namespace Sample_GridEditing
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime LedgerExpenseAsOfDate
         {
             get
@@ -451,7 +463,7 @@ namespace Sample_GridEditing
             {
                 OnLedgerExpenseAsOfDateChanging(value);
                 ReportPropertyChanging("LedgerExpenseAsOfDate");
-                _LedgerExpenseAsOfDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LedgerExpenseAsOfDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LedgerExpenseAsOfDate");
                 OnLedgerExpenseAsOfDateChanged();
             }
@@ -464,7 +476,7 @@ namespace Sample_GridEditing
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Decimal Premium
         {
             get
@@ -475,7 +487,7 @@ namespace Sample_GridEditing
             {
                 OnPremiumChanging(value);
                 ReportPropertyChanging("Premium");
-                _Premium = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Premium = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Premium");
                 OnPremiumChanged();
             }
@@ -488,7 +500,7 @@ namespace Sample_GridEditing
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Comment
         {
             get
@@ -499,7 +511,7 @@ namespace Sample_GridEditing
             {
                 OnCommentChanging(value);
                 ReportPropertyChanging("Comment");
-                _Comment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Comment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Comment");
                 OnCommentChanged();
             }
@@ -511,7 +523,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Description
         {
@@ -523,7 +535,7 @@ namespace Sample_GridEditing
             {
                 OnDescriptionChanging(value);
                 ReportPropertyChanging("Description");
-                _Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Description");
                 OnDescriptionChanged();
             }
@@ -536,7 +548,7 @@ namespace Sample_GridEditing
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String LinkCode
         {
             get
@@ -547,7 +559,7 @@ namespace Sample_GridEditing
             {
                 OnLinkCodeChanging(value);
                 ReportPropertyChanging("LinkCode");
-                _LinkCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LinkCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LinkCode");
                 OnLinkCodeChanged();
             }
@@ -560,7 +572,7 @@ namespace Sample_GridEditing
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String AuditUser
         {
             get
@@ -571,7 +583,7 @@ namespace Sample_GridEditing
             {
                 OnAuditUserChanging(value);
                 ReportPropertyChanging("AuditUser");
-                _AuditUser = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _AuditUser = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("AuditUser");
                 OnAuditUserChanged();
             }
@@ -583,7 +595,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime AuditDate
         {
@@ -595,7 +607,7 @@ namespace Sample_GridEditing
             {
                 OnAuditDateChanging(value);
                 ReportPropertyChanging("AuditDate");
-                _AuditDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _AuditDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("AuditDate");
                 OnAuditDateChanged();
             }
@@ -608,7 +620,7 @@ namespace Sample_GridEditing
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int ExpenseLedgerPlanSchedLowKey
         {
             get
@@ -619,7 +631,7 @@ namespace Sample_GridEditing
             {
                 OnExpenseLedgerPlanSchedLowKeyChanging(value);
                 ReportPropertyChanging("ExpenseLedgerPlanSchedLowKey");
-                _ExpenseLedgerPlanSchedLowKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ExpenseLedgerPlanSchedLowKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ExpenseLedgerPlanSchedLowKey");
                 OnExpenseLedgerPlanSchedLowKeyChanged();
             }
@@ -635,18 +647,18 @@ namespace Sample_GridEditing
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerItem_ExpenseLedgerPlanKey", "ExpenseLedgerPlan")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerItem_ExpenseLedgerPlanKey", "ExpenseLedgerPlan")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public ExpenseLedgerPlan ExpenseLedgerPlan
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ExpenseLedgerPlan>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlanKey", "ExpenseLedgerPlan").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ExpenseLedgerPlan>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlanKey", "ExpenseLedgerPlan").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ExpenseLedgerPlan>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlanKey", "ExpenseLedgerPlan").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ExpenseLedgerPlan>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlanKey", "ExpenseLedgerPlan").Value = value;
             }
         }
         /// <summary>
@@ -654,17 +666,17 @@ namespace Sample_GridEditing
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<ExpenseLedgerPlan> ExpenseLedgerPlanReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ExpenseLedgerPlan> ExpenseLedgerPlanReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ExpenseLedgerPlan>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlanKey", "ExpenseLedgerPlan");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ExpenseLedgerPlan>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlanKey", "ExpenseLedgerPlan");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ExpenseLedgerPlan>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlanKey", "ExpenseLedgerPlan", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ExpenseLedgerPlan>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlanKey", "ExpenseLedgerPlan", value);
                 }
             }
         }
@@ -675,16 +687,16 @@ namespace Sample_GridEditing
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerItem_LobAllocationKey", "LobAllocation")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerItem_LobAllocationKey", "LobAllocation")]
         public LobAllocation LobAllocation
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LobAllocation>("InsurableRiskModel.FK_ExpenseLedgerItem_LobAllocationKey", "LobAllocation").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LobAllocation>("InsurableRiskModel.FK_ExpenseLedgerItem_LobAllocationKey", "LobAllocation").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LobAllocation>("InsurableRiskModel.FK_ExpenseLedgerItem_LobAllocationKey", "LobAllocation").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LobAllocation>("InsurableRiskModel.FK_ExpenseLedgerItem_LobAllocationKey", "LobAllocation").Value = value;
             }
         }
         /// <summary>
@@ -692,17 +704,17 @@ namespace Sample_GridEditing
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<LobAllocation> LobAllocationReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<LobAllocation> LobAllocationReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LobAllocation>("InsurableRiskModel.FK_ExpenseLedgerItem_LobAllocationKey", "LobAllocation");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LobAllocation>("InsurableRiskModel.FK_ExpenseLedgerItem_LobAllocationKey", "LobAllocation");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<LobAllocation>("InsurableRiskModel.FK_ExpenseLedgerItem_LobAllocationKey", "LobAllocation", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<LobAllocation>("InsurableRiskModel.FK_ExpenseLedgerItem_LobAllocationKey", "LobAllocation", value);
                 }
             }
         }
@@ -711,18 +723,18 @@ namespace Sample_GridEditing
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerItem_ExpenseLedgerPlanSchedLow", "ExpenseLedgerPlanSchedLow")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerItem_ExpenseLedgerPlanSchedLow", "ExpenseLedgerPlanSchedLow")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public ExpenseLedgerPlanSchedLow ExpenseLedgerPlanSchedLow
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ExpenseLedgerPlanSchedLow>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlanSchedLow", "ExpenseLedgerPlanSchedLow").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ExpenseLedgerPlanSchedLow>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlanSchedLow", "ExpenseLedgerPlanSchedLow").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ExpenseLedgerPlanSchedLow>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlanSchedLow", "ExpenseLedgerPlanSchedLow").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ExpenseLedgerPlanSchedLow>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlanSchedLow", "ExpenseLedgerPlanSchedLow").Value = value;
             }
         }
         /// <summary>
@@ -730,17 +742,17 @@ namespace Sample_GridEditing
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<ExpenseLedgerPlanSchedLow> ExpenseLedgerPlanSchedLowReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ExpenseLedgerPlanSchedLow> ExpenseLedgerPlanSchedLowReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ExpenseLedgerPlanSchedLow>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlanSchedLow", "ExpenseLedgerPlanSchedLow");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ExpenseLedgerPlanSchedLow>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlanSchedLow", "ExpenseLedgerPlanSchedLow");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ExpenseLedgerPlanSchedLow>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlanSchedLow", "ExpenseLedgerPlanSchedLow", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ExpenseLedgerPlanSchedLow>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlanSchedLow", "ExpenseLedgerPlanSchedLow", value);
                 }
             }
         }

@@ -8,8 +8,8 @@ namespace WpfApplication1
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityType(NamespaceName="NorthwindModel", Name="Employees")]
-    public class Employees : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName="NorthwindModel", Name="Employees")]
+    public class Employees : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -34,7 +34,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int EmployeeID
         {
             get
@@ -44,7 +44,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("EmployeeID");
-                this._EmployeeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._EmployeeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EmployeeID");
             }
         }
@@ -54,7 +54,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public string LastName
         {
             get
@@ -64,7 +64,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("LastName");
-                this._LastName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._LastName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("LastName");
             }
         }
@@ -74,7 +74,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public string FirstName
         {
             get
@@ -84,7 +84,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("FirstName");
-                this._FirstName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._FirstName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("FirstName");
             }
         }
@@ -94,7 +94,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string Title
         {
             get
@@ -104,7 +104,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("Title");
-                this._Title = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Title = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Title");
             }
         }
@@ -114,7 +114,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string TitleOfCourtesy
         {
             get
@@ -124,7 +124,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("TitleOfCourtesy");
-                this._TitleOfCourtesy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._TitleOfCourtesy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("TitleOfCourtesy");
             }
         }
@@ -134,7 +134,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public Nullable<global::System.DateTime> BirthDate
         {
             get
@@ -144,7 +144,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("BirthDate");
-                this._BirthDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._BirthDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("BirthDate");
             }
         }
@@ -154,7 +154,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public Nullable<global::System.DateTime> HireDate
         {
             get
@@ -164,7 +164,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("HireDate");
-                this._HireDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._HireDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("HireDate");
             }
         }
@@ -174,7 +174,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string Address
         {
             get
@@ -184,7 +184,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("Address");
-                this._Address = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Address = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Address");
             }
         }
@@ -194,7 +194,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string City
         {
             get
@@ -204,7 +204,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("City");
-                this._City = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._City = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("City");
             }
         }
@@ -214,7 +214,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string Region
         {
             get
@@ -224,7 +224,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("Region");
-                this._Region = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Region = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Region");
             }
         }
@@ -234,7 +234,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string PostalCode
         {
             get
@@ -244,7 +244,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("PostalCode");
-                this._PostalCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._PostalCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("PostalCode");
             }
         }
@@ -254,7 +254,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string Country
         {
             get
@@ -264,7 +264,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("Country");
-                this._Country = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Country = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Country");
             }
         }
@@ -274,7 +274,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string HomePhone
         {
             get
@@ -284,7 +284,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("HomePhone");
-                this._HomePhone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._HomePhone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("HomePhone");
             }
         }
@@ -294,7 +294,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string Extension
         {
             get
@@ -304,7 +304,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("Extension");
-                this._Extension = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Extension = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Extension");
             }
         }
@@ -314,7 +314,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string Photo
         {
             get
@@ -324,7 +324,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("Photo");
-                this._Photo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Photo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Photo");
             }
         }
@@ -334,7 +334,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string Notes
         {
             get
@@ -344,7 +344,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("Notes");
-                this._Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Notes");
             }
         }
@@ -354,7 +354,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public Nullable<int> ReportsTo
         {
             get
@@ -364,7 +364,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("ReportsTo");
-                this._ReportsTo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ReportsTo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ReportsTo");
             }
         }
@@ -377,9 +377,9 @@ namespace WpfApplication1
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityType(NamespaceName="NorthwindModel", Name="Invoices")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName="NorthwindModel", Name="Invoices")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class Invoices : global::System.Data.Objects.DataClasses.EntityObject
+    public class Invoices : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -400,7 +400,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string ShipName
         {
             get
@@ -410,7 +410,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("ShipName");
-                this._ShipName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ShipName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ShipName");
             }
         }
@@ -420,7 +420,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string ShipAddress
         {
             get
@@ -430,7 +430,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("ShipAddress");
-                this._ShipAddress = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ShipAddress = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ShipAddress");
             }
         }
@@ -440,7 +440,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string ShipCity
         {
             get
@@ -450,7 +450,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("ShipCity");
-                this._ShipCity = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ShipCity = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ShipCity");
             }
         }
@@ -460,7 +460,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string ShipRegion
         {
             get
@@ -470,7 +470,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("ShipRegion");
-                this._ShipRegion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ShipRegion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ShipRegion");
             }
         }
@@ -480,7 +480,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string ShipPostalCode
         {
             get
@@ -490,7 +490,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("ShipPostalCode");
-                this._ShipPostalCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ShipPostalCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ShipPostalCode");
             }
         }
@@ -500,7 +500,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string ShipCountry
         {
             get
@@ -510,7 +510,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("ShipCountry");
-                this._ShipCountry = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ShipCountry = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ShipCountry");
             }
         }
@@ -520,7 +520,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string CustomerID
         {
             get
@@ -530,7 +530,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("CustomerID");
-                this._CustomerID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._CustomerID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("CustomerID");
             }
         }
@@ -540,7 +540,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string Customers_CompanyName
         {
             get
@@ -550,7 +550,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("Customers_CompanyName");
-                this._Customers_CompanyName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Customers_CompanyName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Customers_CompanyName");
             }
         }
@@ -560,7 +560,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string Address
         {
             get
@@ -570,7 +570,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("Address");
-                this._Address = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Address = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Address");
             }
         }
@@ -580,7 +580,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string City
         {
             get
@@ -590,7 +590,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("City");
-                this._City = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._City = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("City");
             }
         }
@@ -600,7 +600,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string Region
         {
             get
@@ -610,7 +610,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("Region");
-                this._Region = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Region = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Region");
             }
         }
@@ -620,7 +620,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string PostalCode
         {
             get
@@ -630,7 +630,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("PostalCode");
-                this._PostalCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._PostalCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("PostalCode");
             }
         }
@@ -640,7 +640,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string Country
         {
             get
@@ -650,7 +650,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("Country");
-                this._Country = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Country = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Country");
             }
         }
@@ -660,7 +660,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string Salesperson
         {
             get
@@ -670,7 +670,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("Salesperson");
-                this._Salesperson = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Salesperson = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Salesperson");
             }
         }
@@ -680,7 +680,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int OrderID
         {
             get
@@ -690,7 +690,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("OrderID");
-                this._OrderID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._OrderID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("OrderID");
             }
         }
@@ -700,7 +700,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public Nullable<global::System.DateTime> OrderDate
         {
             get
@@ -710,7 +710,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("OrderDate");
-                this._OrderDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._OrderDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("OrderDate");
             }
         }
@@ -720,7 +720,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public Nullable<global::System.DateTime> RequiredDate
         {
             get
@@ -730,7 +730,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("RequiredDate");
-                this._RequiredDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._RequiredDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("RequiredDate");
             }
         }
@@ -740,7 +740,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public Nullable<global::System.DateTime> ShippedDate
         {
             get
@@ -750,7 +750,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("ShippedDate");
-                this._ShippedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ShippedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ShippedDate");
             }
         }
@@ -760,7 +760,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string Shippers_CompanyName
         {
             get
@@ -770,7 +770,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("Shippers_CompanyName");
-                this._Shippers_CompanyName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Shippers_CompanyName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Shippers_CompanyName");
             }
         }
@@ -780,7 +780,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public Nullable<int> ProductID
         {
             get
@@ -790,7 +790,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("ProductID");
-                this._ProductID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ProductID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProductID");
             }
         }
@@ -800,7 +800,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string ProductName
         {
             get
@@ -810,7 +810,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("ProductName");
-                this._ProductName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ProductName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ProductName");
             }
         }
@@ -820,7 +820,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public Nullable<decimal> UnitPrice
         {
             get
@@ -830,7 +830,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("UnitPrice");
-                this._UnitPrice = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._UnitPrice = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UnitPrice");
             }
         }
@@ -840,7 +840,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public Nullable<short> Quantity
         {
             get
@@ -850,7 +850,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("Quantity");
-                this._Quantity = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Quantity = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Quantity");
             }
         }
@@ -860,7 +860,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public Nullable<float> Discount
         {
             get
@@ -870,7 +870,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("Discount");
-                this._Discount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Discount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Discount");
             }
         }
@@ -880,7 +880,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public Nullable<decimal> ExtendedPrice
         {
             get
@@ -890,7 +890,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("ExtendedPrice");
-                this._ExtendedPrice = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ExtendedPrice = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ExtendedPrice");
             }
         }
@@ -900,7 +900,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public Nullable<decimal> Freight
         {
             get
@@ -910,7 +910,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("Freight");
-                this._Freight = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Freight = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Freight");
             }
         }
@@ -924,8 +924,8 @@ namespace WpfApplication1
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityType(NamespaceName="NorthwindModel", Name="Order_Details")]
-    public class Order_Details : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName="NorthwindModel", Name="Order_Details")]
+    public class Order_Details : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -952,7 +952,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public Nullable<int> OrderID
         {
             get
@@ -962,7 +962,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("OrderID");
-                this._OrderID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._OrderID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("OrderID");
             }
         }
@@ -972,7 +972,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int ProductID
         {
             get
@@ -982,7 +982,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("ProductID");
-                this._ProductID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ProductID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProductID");
             }
         }
@@ -992,7 +992,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public decimal UnitPrice
         {
             get
@@ -1002,7 +1002,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("UnitPrice");
-                this._UnitPrice = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._UnitPrice = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UnitPrice");
             }
         }
@@ -1012,7 +1012,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public short Quantity
         {
             get
@@ -1022,7 +1022,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("Quantity");
-                this._Quantity = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Quantity = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Quantity");
             }
         }
@@ -1032,7 +1032,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public float Discount
         {
             get
@@ -1042,7 +1042,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("Discount");
-                this._Discount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Discount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Discount");
             }
         }
@@ -1056,8 +1056,8 @@ namespace WpfApplication1
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityType(NamespaceName="NorthwindModel", Name="Orders")]
-    public class Orders : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName="NorthwindModel", Name="Orders")]
+    public class Orders : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -1078,7 +1078,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int OrderID
         {
             get
@@ -1088,7 +1088,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("OrderID");
-                this._OrderID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._OrderID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("OrderID");
             }
         }
@@ -1098,7 +1098,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string CustomerID
         {
             get
@@ -1108,7 +1108,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("CustomerID");
-                this._CustomerID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._CustomerID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("CustomerID");
             }
         }
@@ -1118,7 +1118,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public Nullable<int> EmployeeID
         {
             get
@@ -1128,7 +1128,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("EmployeeID");
-                this._EmployeeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._EmployeeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EmployeeID");
             }
         }
@@ -1138,7 +1138,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public Nullable<global::System.DateTime> OrderDate
         {
             get
@@ -1148,7 +1148,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("OrderDate");
-                this._OrderDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._OrderDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("OrderDate");
             }
         }
@@ -1158,7 +1158,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public Nullable<global::System.DateTime> RequiredDate
         {
             get
@@ -1168,7 +1168,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("RequiredDate");
-                this._RequiredDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._RequiredDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("RequiredDate");
             }
         }
@@ -1178,7 +1178,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public Nullable<global::System.DateTime> ShippedDate
         {
             get
@@ -1188,7 +1188,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("ShippedDate");
-                this._ShippedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ShippedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ShippedDate");
             }
         }
@@ -1198,7 +1198,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public Nullable<int> ShipVia
         {
             get
@@ -1208,7 +1208,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("ShipVia");
-                this._ShipVia = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ShipVia = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ShipVia");
             }
         }
@@ -1218,7 +1218,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public Nullable<decimal> Freight
         {
             get
@@ -1228,7 +1228,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("Freight");
-                this._Freight = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Freight = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Freight");
             }
         }
@@ -1238,7 +1238,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string ShipName
         {
             get
@@ -1248,7 +1248,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("ShipName");
-                this._ShipName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ShipName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ShipName");
             }
         }
@@ -1258,7 +1258,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string ShipAddress
         {
             get
@@ -1268,7 +1268,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("ShipAddress");
-                this._ShipAddress = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ShipAddress = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ShipAddress");
             }
         }
@@ -1278,7 +1278,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string ShipCity
         {
             get
@@ -1288,7 +1288,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("ShipCity");
-                this._ShipCity = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ShipCity = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ShipCity");
             }
         }
@@ -1298,7 +1298,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string ShipRegion
         {
             get
@@ -1308,7 +1308,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("ShipRegion");
-                this._ShipRegion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ShipRegion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ShipRegion");
             }
         }
@@ -1318,7 +1318,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string ShipPostalCode
         {
             get
@@ -1328,7 +1328,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("ShipPostalCode");
-                this._ShipPostalCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ShipPostalCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ShipPostalCode");
             }
         }
@@ -1338,7 +1338,7 @@ namespace WpfApplication1
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public string ShipCountry
         {
             get
@@ -1348,7 +1348,7 @@ namespace WpfApplication1
             set
             {
                 this.ReportPropertyChanging("ShipCountry");
-                this._ShipCountry = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ShipCountry = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ShipCountry");
             }
         }

@@ -2,8 +2,8 @@ namespace edm_resepti {
 
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ohjaus5Model", Name="tiedot")]
-    public class tiedot : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ohjaus5Model", Name="tiedot")]
+    public class tiedot : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         private string _Nimi;
         private string _Kuvaus;
@@ -37,7 +37,7 @@ namespace edm_resepti {
             return tiedot;
         }
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Nimi
         {
@@ -50,13 +50,13 @@ namespace edm_resepti {
                 if (_Nimi != value)
                 {
                     ReportPropertyChanging("Nimi");
-                    _Nimi = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Nimi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Nimi");
                 }
             }
         }
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Kuvaus
         {
@@ -67,12 +67,12 @@ namespace edm_resepti {
             set
             {
                 ReportPropertyChanging("Kuvaus");
-                _Kuvaus = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Kuvaus = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Kuvaus");
             }
         }
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> Henkilomaara
         {
@@ -83,12 +83,12 @@ namespace edm_resepti {
             set
             {
                 ReportPropertyChanging("Henkilomaara");
-                _Henkilomaara = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Henkilomaara = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Henkilomaara");
             }
         }
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ReseptiID
         {
@@ -101,13 +101,13 @@ namespace edm_resepti {
                 if (_ReseptiID != value)
                 {
                     ReportPropertyChanging("ReseptiID");
-                    _ReseptiID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ReseptiID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ReseptiID");
                 }
             }
         }
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int RuokalajiID
         {
@@ -120,13 +120,13 @@ namespace edm_resepti {
                 if (_RuokalajiID != value)
                 {
                     ReportPropertyChanging("RuokalajiID");
-                    _RuokalajiID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _RuokalajiID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("RuokalajiID");
                 }
             }
         }
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Expr1
         {
@@ -139,13 +139,13 @@ namespace edm_resepti {
                 if (_Expr1 != value)
                 {
                     ReportPropertyChanging("Expr1");
-                    _Expr1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Expr1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Expr1");
                 }
             }
         }
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Expr2
         {
@@ -156,12 +156,12 @@ namespace edm_resepti {
             set
             {
                 ReportPropertyChanging("Expr2");
-                _Expr2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Expr2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Expr2");
             }
         }
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Expr3
         {
@@ -174,13 +174,13 @@ namespace edm_resepti {
                 if (_Expr3 != value)
                 {
                     ReportPropertyChanging("Expr3");
-                    _Expr3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Expr3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Expr3");
                 }
             }
         }
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Expr4
         {
@@ -193,13 +193,13 @@ namespace edm_resepti {
                 if (_Expr4 != value)
                 {
                     ReportPropertyChanging("Expr4");
-                    _Expr4 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Expr4 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Expr4");
                 }
             }
         }
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Expr5
         {
@@ -210,12 +210,12 @@ namespace edm_resepti {
             set
             {
                 ReportPropertyChanging("Expr5");
-                _Expr5 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Expr5 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Expr5");
             }
         }
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int AineID
         {
@@ -228,13 +228,13 @@ namespace edm_resepti {
                 if (_AineID != value)
                 {
                     ReportPropertyChanging("AineID");
-                    _AineID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _AineID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("AineID");
                 }
             }
         }
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> Maara
         {
@@ -245,12 +245,12 @@ namespace edm_resepti {
             set
             {
                 ReportPropertyChanging("Maara");
-                _Maara = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Maara = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Maara");
             }
         }
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Resepti_ReseptiID
         {
@@ -263,13 +263,13 @@ namespace edm_resepti {
                 if (_Resepti_ReseptiID != value)
                 {
                     ReportPropertyChanging("Resepti_ReseptiID");
-                    _Resepti_ReseptiID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Resepti_ReseptiID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Resepti_ReseptiID");
                 }
             }
         }
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Aine_AineID
         {
@@ -282,13 +282,13 @@ namespace edm_resepti {
                 if (_Aine_AineID != value)
                 {
                     ReportPropertyChanging("Aine_AineID");
-                    _Aine_AineID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Aine_AineID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Aine_AineID");
                 }
             }
         }
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Yksikko_Lyhenne
         {
@@ -301,7 +301,7 @@ namespace edm_resepti {
                 if (_Yksikko_Lyhenne != value)
                 {
                     ReportPropertyChanging("Yksikko_Lyhenne");
-                    _Yksikko_Lyhenne = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Yksikko_Lyhenne = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Yksikko_Lyhenne");
                 }
             }
@@ -311,8 +311,8 @@ namespace edm_resepti {
 
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ohjaus5Model", Name="Yksikko")]
-    public class Yksikko : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ohjaus5Model", Name="Yksikko")]
+    public class Yksikko : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         private string _Nimi;
         private string _Lyhenne;
@@ -325,7 +325,7 @@ namespace edm_resepti {
             return yksikko;
         }
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Nimi
         {
@@ -336,12 +336,12 @@ namespace edm_resepti {
             set
             {
                 ReportPropertyChanging("Nimi");
-                _Nimi = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Nimi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Nimi");
             }
         }
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Lyhenne
         {
@@ -354,7 +354,7 @@ namespace edm_resepti {
                 if (_Lyhenne != value)
                 {
                     ReportPropertyChanging("Lyhenne");
-                    _Lyhenne = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Lyhenne = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Lyhenne");
                 }
             }
@@ -365,18 +365,18 @@ namespace edm_resepti {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ohjaus5Model", "Liittyy_Lyhenne", "Liittyy")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Liittyy> Liittyy
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ohjaus5Model", "Liittyy_Lyhenne", "Liittyy")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Liittyy> Liittyy
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Liittyy>("ohjaus5Model.Liittyy_Lyhenne", "Liittyy");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Liittyy>("ohjaus5Model.Liittyy_Lyhenne", "Liittyy");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Liittyy>("ohjaus5Model.Liittyy_Lyhenne", "Liittyy", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Liittyy>("ohjaus5Model.Liittyy_Lyhenne", "Liittyy", value);
                 }
             }
         }

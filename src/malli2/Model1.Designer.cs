@@ -1,4 +1,13 @@
-#pragma warning disable 1591
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("luento20malliModel", "Liittyy_AineID", "Aine", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::malli2.Aine), "Liittyy", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::malli2.Liittyy))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("luento20malliModel", "Liittyy_Lyhenne", "Liittyy", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::malli2.Liittyy), "Yksikko", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::malli2.Yksikko))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("luento20malliModel", "Liittyy_ReseptiID", "Liittyy", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::malli2.Liittyy), "Resepti", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::malli2.Resepti))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("luento20malliModel", "Ohje_ReseptiID", "Ohje", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::malli2.Ohje), "Resepti", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::malli2.Resepti))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("luento20malliModel", "Resepti_RuokalajiID", "Resepti", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::malli2.Resepti), "Ruokalaji", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::malli2.Ruokalaji))]
+
+#endregion
 
 namespace malli2
 {
@@ -7,7 +16,7 @@ namespace malli2
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    public partial class luento20malliEntities : global::System.Data.Objects.ObjectContext
+    public partial class luento20malliEntities : global::System.Data.Entity.Core.Objects.ObjectContext
     {
         #region Constructors
 
@@ -30,7 +39,7 @@ namespace malli2
         /// <summary>
         /// Initialize a new luento20malliEntities object.
         /// </summary>
-        public luento20malliEntities(global::System.Data.EntityClient.EntityConnection connection) : base(connection, "luento20malliEntities")
+        public luento20malliEntities(global::System.Data.Entity.Core.EntityClient.EntityConnection connection) : base(connection, "luento20malliEntities")
         {
             this.ContextOptions.LazyLoadingEnabled = true;
         }
@@ -42,7 +51,7 @@ namespace malli2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Aine> Aine
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Aine> Aine
         {
             get
             {
@@ -53,12 +62,12 @@ namespace malli2
                 return this._Aine;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Aine> _Aine;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Aine> _Aine;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Liittyy> Liittyy
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Liittyy> Liittyy
         {
             get
             {
@@ -69,12 +78,12 @@ namespace malli2
                 return this._Liittyy;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Liittyy> _Liittyy;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Liittyy> _Liittyy;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Ohje> Ohje
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Ohje> Ohje
         {
             get
             {
@@ -85,12 +94,12 @@ namespace malli2
                 return this._Ohje;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Ohje> _Ohje;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Ohje> _Ohje;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Resepti> Resepti
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Resepti> Resepti
         {
             get
             {
@@ -101,12 +110,12 @@ namespace malli2
                 return this._Resepti;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Resepti> _Resepti;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Resepti> _Resepti;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Ruokalaji> Ruokalaji
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Ruokalaji> Ruokalaji
         {
             get
             {
@@ -117,12 +126,12 @@ namespace malli2
                 return this._Ruokalaji;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Ruokalaji> _Ruokalaji;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Ruokalaji> _Ruokalaji;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Yksikko> Yksikko
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Yksikko> Yksikko
         {
             get
             {
@@ -133,7 +142,7 @@ namespace malli2
                 return this._Yksikko;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Yksikko> _Yksikko;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Yksikko> _Yksikko;
 
         #endregion
         #region AddTo Methods
@@ -197,10 +206,10 @@ namespace malli2
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="luento20malliModel", Name="Aine")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="luento20malliModel", Name="Aine")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Aine : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Aine : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
 
@@ -224,7 +233,7 @@ namespace malli2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Nimi
         {
@@ -236,7 +245,7 @@ namespace malli2
             {
                 this.OnNimiChanging(value);
                 this.ReportPropertyChanging("Nimi");
-                _Nimi = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Nimi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Nimi");
                 this.OnNimiChanged();
             }
@@ -248,7 +257,7 @@ namespace malli2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Kuvaus
         {
@@ -260,7 +269,7 @@ namespace malli2
             {
                 this.OnKuvausChanging(value);
                 this.ReportPropertyChanging("Kuvaus");
-                _Kuvaus = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Kuvaus = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Kuvaus");
                 this.OnKuvausChanged();
             }
@@ -272,7 +281,7 @@ namespace malli2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 AineID
         {
@@ -286,7 +295,7 @@ namespace malli2
                 {
                     this.OnAineIDChanging(value);
                     this.ReportPropertyChanging("AineID");
-                    _AineID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _AineID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("AineID");
                     this.OnAineIDChanged();
                 }
@@ -306,19 +315,19 @@ namespace malli2
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("luento20malliModel", "Liittyy_AineID", "Liittyy")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("luento20malliModel", "Liittyy_AineID", "Liittyy")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Liittyy> Liittyy
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Liittyy> Liittyy
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Liittyy>("luento20malliModel.Liittyy_AineID", "Liittyy");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Liittyy>("luento20malliModel.Liittyy_AineID", "Liittyy");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Liittyy>("luento20malliModel.Liittyy_AineID", "Liittyy", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Liittyy>("luento20malliModel.Liittyy_AineID", "Liittyy", value);
                 }
             }
         }
@@ -329,10 +338,10 @@ namespace malli2
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="luento20malliModel", Name="Liittyy")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="luento20malliModel", Name="Liittyy")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Liittyy : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Liittyy : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
 
@@ -358,7 +367,7 @@ namespace malli2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> Maara
         {
@@ -370,7 +379,7 @@ namespace malli2
             {
                 this.OnMaaraChanging(value);
                 this.ReportPropertyChanging("Maara");
-                _Maara = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Maara = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Maara");
                 this.OnMaaraChanged();
             }
@@ -382,7 +391,7 @@ namespace malli2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Resepti_ReseptiID
         {
@@ -396,7 +405,7 @@ namespace malli2
                 {
                     this.OnResepti_ReseptiIDChanging(value);
                     this.ReportPropertyChanging("Resepti_ReseptiID");
-                    _Resepti_ReseptiID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Resepti_ReseptiID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Resepti_ReseptiID");
                     this.OnResepti_ReseptiIDChanged();
                 }
@@ -409,7 +418,7 @@ namespace malli2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Aine_AineID
         {
@@ -423,7 +432,7 @@ namespace malli2
                 {
                     this.OnAine_AineIDChanging(value);
                     this.ReportPropertyChanging("Aine_AineID");
-                    _Aine_AineID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Aine_AineID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Aine_AineID");
                     this.OnAine_AineIDChanged();
                 }
@@ -436,7 +445,7 @@ namespace malli2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Yksikko_Lyhenne
         {
@@ -450,7 +459,7 @@ namespace malli2
                 {
                     this.OnYksikko_LyhenneChanging(value);
                     this.ReportPropertyChanging("Yksikko_Lyhenne");
-                    _Yksikko_Lyhenne = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Yksikko_Lyhenne = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("Yksikko_Lyhenne");
                     this.OnYksikko_LyhenneChanged();
                 }
@@ -470,17 +479,17 @@ namespace malli2
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("luento20malliModel", "Liittyy_AineID", "Aine")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("luento20malliModel", "Liittyy_AineID", "Aine")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Aine Aine
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Aine>("luento20malliModel.Liittyy_AineID", "Aine").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Aine>("luento20malliModel.Liittyy_AineID", "Aine").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Aine>("luento20malliModel.Liittyy_AineID", "Aine").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Aine>("luento20malliModel.Liittyy_AineID", "Aine").Value = value;
             }
         }
         /// <summary>
@@ -488,17 +497,17 @@ namespace malli2
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Aine> AineReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Aine> AineReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Aine>("luento20malliModel.Liittyy_AineID", "Aine");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Aine>("luento20malliModel.Liittyy_AineID", "Aine");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Aine>("luento20malliModel.Liittyy_AineID", "Aine", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Aine>("luento20malliModel.Liittyy_AineID", "Aine", value);
                 }
             }
         }
@@ -508,17 +517,17 @@ namespace malli2
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("luento20malliModel", "Liittyy_Lyhenne", "Yksikko")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("luento20malliModel", "Liittyy_Lyhenne", "Yksikko")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Yksikko Yksikko
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Yksikko>("luento20malliModel.Liittyy_Lyhenne", "Yksikko").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Yksikko>("luento20malliModel.Liittyy_Lyhenne", "Yksikko").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Yksikko>("luento20malliModel.Liittyy_Lyhenne", "Yksikko").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Yksikko>("luento20malliModel.Liittyy_Lyhenne", "Yksikko").Value = value;
             }
         }
         /// <summary>
@@ -526,17 +535,17 @@ namespace malli2
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Yksikko> YksikkoReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Yksikko> YksikkoReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Yksikko>("luento20malliModel.Liittyy_Lyhenne", "Yksikko");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Yksikko>("luento20malliModel.Liittyy_Lyhenne", "Yksikko");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Yksikko>("luento20malliModel.Liittyy_Lyhenne", "Yksikko", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Yksikko>("luento20malliModel.Liittyy_Lyhenne", "Yksikko", value);
                 }
             }
         }
@@ -546,17 +555,17 @@ namespace malli2
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("luento20malliModel", "Liittyy_ReseptiID", "Resepti")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("luento20malliModel", "Liittyy_ReseptiID", "Resepti")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Resepti Resepti
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Resepti>("luento20malliModel.Liittyy_ReseptiID", "Resepti").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Resepti>("luento20malliModel.Liittyy_ReseptiID", "Resepti").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Resepti>("luento20malliModel.Liittyy_ReseptiID", "Resepti").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Resepti>("luento20malliModel.Liittyy_ReseptiID", "Resepti").Value = value;
             }
         }
         /// <summary>
@@ -564,17 +573,17 @@ namespace malli2
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Resepti> ReseptiReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Resepti> ReseptiReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Resepti>("luento20malliModel.Liittyy_ReseptiID", "Resepti");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Resepti>("luento20malliModel.Liittyy_ReseptiID", "Resepti");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Resepti>("luento20malliModel.Liittyy_ReseptiID", "Resepti", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Resepti>("luento20malliModel.Liittyy_ReseptiID", "Resepti", value);
                 }
             }
         }
@@ -585,10 +594,10 @@ namespace malli2
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="luento20malliModel", Name="Ohje")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="luento20malliModel", Name="Ohje")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Ohje : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Ohje : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
 
@@ -614,7 +623,7 @@ namespace malli2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Vaihenro
         {
@@ -628,7 +637,7 @@ namespace malli2
                 {
                     this.OnVaihenroChanging(value);
                     this.ReportPropertyChanging("Vaihenro");
-                    _Vaihenro = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Vaihenro = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Vaihenro");
                     this.OnVaihenroChanged();
                 }
@@ -641,7 +650,7 @@ namespace malli2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ReseptiID
         {
@@ -655,7 +664,7 @@ namespace malli2
                 {
                     this.OnReseptiIDChanging(value);
                     this.ReportPropertyChanging("ReseptiID");
-                    _ReseptiID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ReseptiID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ReseptiID");
                     this.OnReseptiIDChanged();
                 }
@@ -668,7 +677,7 @@ namespace malli2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Ohjeteksti
         {
@@ -680,7 +689,7 @@ namespace malli2
             {
                 this.OnOhjetekstiChanging(value);
                 this.ReportPropertyChanging("Ohjeteksti");
-                _Ohjeteksti = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Ohjeteksti = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Ohjeteksti");
                 this.OnOhjetekstiChanged();
             }
@@ -699,17 +708,17 @@ namespace malli2
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("luento20malliModel", "Ohje_ReseptiID", "Resepti")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("luento20malliModel", "Ohje_ReseptiID", "Resepti")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Resepti Resepti
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Resepti>("luento20malliModel.Ohje_ReseptiID", "Resepti").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Resepti>("luento20malliModel.Ohje_ReseptiID", "Resepti").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Resepti>("luento20malliModel.Ohje_ReseptiID", "Resepti").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Resepti>("luento20malliModel.Ohje_ReseptiID", "Resepti").Value = value;
             }
         }
         /// <summary>
@@ -717,17 +726,17 @@ namespace malli2
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Resepti> ReseptiReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Resepti> ReseptiReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Resepti>("luento20malliModel.Ohje_ReseptiID", "Resepti");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Resepti>("luento20malliModel.Ohje_ReseptiID", "Resepti");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Resepti>("luento20malliModel.Ohje_ReseptiID", "Resepti", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Resepti>("luento20malliModel.Ohje_ReseptiID", "Resepti", value);
                 }
             }
         }
@@ -738,10 +747,10 @@ namespace malli2
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="luento20malliModel", Name="Resepti")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="luento20malliModel", Name="Resepti")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Resepti : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Resepti : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
 
@@ -767,7 +776,7 @@ namespace malli2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Nimi
         {
@@ -779,7 +788,7 @@ namespace malli2
             {
                 this.OnNimiChanging(value);
                 this.ReportPropertyChanging("Nimi");
-                _Nimi = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Nimi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Nimi");
                 this.OnNimiChanged();
             }
@@ -791,7 +800,7 @@ namespace malli2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Kuvaus
         {
@@ -803,7 +812,7 @@ namespace malli2
             {
                 this.OnKuvausChanging(value);
                 this.ReportPropertyChanging("Kuvaus");
-                _Kuvaus = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Kuvaus = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Kuvaus");
                 this.OnKuvausChanged();
             }
@@ -815,7 +824,7 @@ namespace malli2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> Henkilomaara
         {
@@ -827,7 +836,7 @@ namespace malli2
             {
                 this.OnHenkilomaaraChanging(value);
                 this.ReportPropertyChanging("Henkilomaara");
-                _Henkilomaara = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Henkilomaara = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Henkilomaara");
                 this.OnHenkilomaaraChanged();
             }
@@ -839,7 +848,7 @@ namespace malli2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ReseptiID
         {
@@ -853,7 +862,7 @@ namespace malli2
                 {
                     this.OnReseptiIDChanging(value);
                     this.ReportPropertyChanging("ReseptiID");
-                    _ReseptiID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ReseptiID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ReseptiID");
                     this.OnReseptiIDChanged();
                 }
@@ -866,7 +875,7 @@ namespace malli2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 RuokalajiID
         {
@@ -878,7 +887,7 @@ namespace malli2
             {
                 this.OnRuokalajiIDChanging(value);
                 this.ReportPropertyChanging("RuokalajiID");
-                _RuokalajiID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RuokalajiID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("RuokalajiID");
                 this.OnRuokalajiIDChanged();
             }
@@ -897,19 +906,19 @@ namespace malli2
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("luento20malliModel", "Liittyy_ReseptiID", "Liittyy")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("luento20malliModel", "Liittyy_ReseptiID", "Liittyy")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Liittyy> Liittyy
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Liittyy> Liittyy
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Liittyy>("luento20malliModel.Liittyy_ReseptiID", "Liittyy");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Liittyy>("luento20malliModel.Liittyy_ReseptiID", "Liittyy");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Liittyy>("luento20malliModel.Liittyy_ReseptiID", "Liittyy", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Liittyy>("luento20malliModel.Liittyy_ReseptiID", "Liittyy", value);
                 }
             }
         }
@@ -919,19 +928,19 @@ namespace malli2
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("luento20malliModel", "Ohje_ReseptiID", "Ohje")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("luento20malliModel", "Ohje_ReseptiID", "Ohje")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Ohje> Ohje
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Ohje> Ohje
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Ohje>("luento20malliModel.Ohje_ReseptiID", "Ohje");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Ohje>("luento20malliModel.Ohje_ReseptiID", "Ohje");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Ohje>("luento20malliModel.Ohje_ReseptiID", "Ohje", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Ohje>("luento20malliModel.Ohje_ReseptiID", "Ohje", value);
                 }
             }
         }
@@ -941,17 +950,17 @@ namespace malli2
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("luento20malliModel", "Resepti_RuokalajiID", "Ruokalaji")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("luento20malliModel", "Resepti_RuokalajiID", "Ruokalaji")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Ruokalaji Ruokalaji
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Ruokalaji>("luento20malliModel.Resepti_RuokalajiID", "Ruokalaji").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Ruokalaji>("luento20malliModel.Resepti_RuokalajiID", "Ruokalaji").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Ruokalaji>("luento20malliModel.Resepti_RuokalajiID", "Ruokalaji").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Ruokalaji>("luento20malliModel.Resepti_RuokalajiID", "Ruokalaji").Value = value;
             }
         }
         /// <summary>
@@ -959,17 +968,17 @@ namespace malli2
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Ruokalaji> RuokalajiReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Ruokalaji> RuokalajiReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Ruokalaji>("luento20malliModel.Resepti_RuokalajiID", "Ruokalaji");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Ruokalaji>("luento20malliModel.Resepti_RuokalajiID", "Ruokalaji");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Ruokalaji>("luento20malliModel.Resepti_RuokalajiID", "Ruokalaji", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Ruokalaji>("luento20malliModel.Resepti_RuokalajiID", "Ruokalaji", value);
                 }
             }
         }
@@ -980,10 +989,10 @@ namespace malli2
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="luento20malliModel", Name="Ruokalaji")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="luento20malliModel", Name="Ruokalaji")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Ruokalaji : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Ruokalaji : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
 
@@ -1007,7 +1016,7 @@ namespace malli2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Nimi
         {
@@ -1019,7 +1028,7 @@ namespace malli2
             {
                 this.OnNimiChanging(value);
                 this.ReportPropertyChanging("Nimi");
-                _Nimi = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Nimi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Nimi");
                 this.OnNimiChanged();
             }
@@ -1031,7 +1040,7 @@ namespace malli2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Kuvaus
         {
@@ -1043,7 +1052,7 @@ namespace malli2
             {
                 this.OnKuvausChanging(value);
                 this.ReportPropertyChanging("Kuvaus");
-                _Kuvaus = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Kuvaus = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Kuvaus");
                 this.OnKuvausChanged();
             }
@@ -1055,7 +1064,7 @@ namespace malli2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 RuokalajiID
         {
@@ -1069,7 +1078,7 @@ namespace malli2
                 {
                     this.OnRuokalajiIDChanging(value);
                     this.ReportPropertyChanging("RuokalajiID");
-                    _RuokalajiID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _RuokalajiID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("RuokalajiID");
                     this.OnRuokalajiIDChanged();
                 }
@@ -1089,19 +1098,19 @@ namespace malli2
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("luento20malliModel", "Resepti_RuokalajiID", "Resepti")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("luento20malliModel", "Resepti_RuokalajiID", "Resepti")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Resepti> Resepti
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Resepti> Resepti
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Resepti>("luento20malliModel.Resepti_RuokalajiID", "Resepti");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Resepti>("luento20malliModel.Resepti_RuokalajiID", "Resepti");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Resepti>("luento20malliModel.Resepti_RuokalajiID", "Resepti", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Resepti>("luento20malliModel.Resepti_RuokalajiID", "Resepti", value);
                 }
             }
         }
@@ -1112,10 +1121,10 @@ namespace malli2
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="luento20malliModel", Name="Yksikko")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="luento20malliModel", Name="Yksikko")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Yksikko : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Yksikko : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
 
@@ -1139,7 +1148,7 @@ namespace malli2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Nimi
         {
@@ -1151,7 +1160,7 @@ namespace malli2
             {
                 this.OnNimiChanging(value);
                 this.ReportPropertyChanging("Nimi");
-                _Nimi = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Nimi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Nimi");
                 this.OnNimiChanged();
             }
@@ -1163,7 +1172,7 @@ namespace malli2
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Lyhenne
         {
@@ -1177,7 +1186,7 @@ namespace malli2
                 {
                     this.OnLyhenneChanging(value);
                     this.ReportPropertyChanging("Lyhenne");
-                    _Lyhenne = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Lyhenne = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("Lyhenne");
                     this.OnLyhenneChanged();
                 }
@@ -1197,19 +1206,19 @@ namespace malli2
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("luento20malliModel", "Liittyy_Lyhenne", "Liittyy")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("luento20malliModel", "Liittyy_Lyhenne", "Liittyy")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Liittyy> Liittyy
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Liittyy> Liittyy
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Liittyy>("luento20malliModel.Liittyy_Lyhenne", "Liittyy");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Liittyy>("luento20malliModel.Liittyy_Lyhenne", "Liittyy");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Liittyy>("luento20malliModel.Liittyy_Lyhenne", "Liittyy", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Liittyy>("luento20malliModel.Liittyy_Lyhenne", "Liittyy", value);
                 }
             }
         }

@@ -1,7 +1,7 @@
 namespace studenthostel
 {
-    using System.Data.EntityClient;
-    using System.Data.Objects;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Objects;
 
     public class Model1Container : ObjectContext
     {

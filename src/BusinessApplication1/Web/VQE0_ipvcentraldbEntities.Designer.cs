@@ -1,7 +1,7 @@
 namespace BusinessApplication1.Web {
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
     
     
     public class VQE0_ipvcentraldbEntities : ObjectContext {

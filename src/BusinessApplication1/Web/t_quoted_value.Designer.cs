@@ -2,20 +2,20 @@ using System;
 
 namespace BusinessApplication1.Web {
             [System.Serializable()]
-            [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="VQE0_ipvcentraldbModel", Name="t_quoted_value")]
+            [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="VQE0_ipvcentraldbModel", Name="t_quoted_value")]
             [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-            public class t_quoted_value : global::System.Data.Objects.DataClasses.EntityObject {
+            public class t_quoted_value : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
                 private string _type;
 
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
                 public string type {
                     get {
                         return _type;
                     }
                     set {
                         this.ReportPropertyChanging ("type") ;
-                        _type = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value,false ) ;
+                        _type = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value,false ) ;
                         this.ReportPropertyChanged ("type") ;
                     }
                 }
@@ -24,7 +24,7 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
                 public decimal id {
                     get {
                         return _id;
@@ -32,7 +32,7 @@ namespace BusinessApplication1.Web {
                     set {
                         if (_id != value) {
                             this.ReportPropertyChanging ("id") ;
-                            _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                            _id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                             this.ReportPropertyChanged ("id") ;
                         }
                     }
@@ -42,14 +42,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<decimal> average_bid {
                     get {
                         return _average_bid;
                     }
                     set {
                         this.ReportPropertyChanging ("average_bid") ;
-                        _average_bid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _average_bid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("average_bid") ;
                     }
                 }
@@ -58,14 +58,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<decimal> average_offer {
                     get {
                         return _average_offer;
                     }
                     set {
                         this.ReportPropertyChanging ("average_offer") ;
-                        _average_offer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _average_offer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("average_offer") ;
                     }
                 }
@@ -74,14 +74,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public string back_office_book {
                     get {
                         return _back_office_book;
                     }
                     set {
                         this.ReportPropertyChanging ("back_office_book") ;
-                        _back_office_book = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value,true ) ;
+                        _back_office_book = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value,true ) ;
                         this.ReportPropertyChanged ("back_office_book") ;
                     }
                 }
@@ -90,14 +90,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<decimal> bid {
                     get {
                         return _bid;
                     }
                     set {
                         this.ReportPropertyChanging ("bid") ;
-                        _bid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _bid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("bid") ;
                     }
                 }
@@ -106,14 +106,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<decimal> bval_bid_score {
                     get {
                         return _bval_bid_score;
                     }
                     set {
                         this.ReportPropertyChanging ("bval_bid_score") ;
-                        _bval_bid_score = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _bval_bid_score = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("bval_bid_score") ;
                     }
                 }
@@ -122,14 +122,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<decimal> bval_mid_score {
                     get {
                         return _bval_mid_score;
                     }
                     set {
                         this.ReportPropertyChanging ("bval_mid_score") ;
-                        _bval_mid_score = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _bval_mid_score = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("bval_mid_score") ;
                     }
                 }
@@ -138,14 +138,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<decimal> bval_offer_score {
                     get {
                         return _bval_offer_score;
                     }
                     set {
                         this.ReportPropertyChanging ("bval_offer_score") ;
-                        _bval_offer_score = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _bval_offer_score = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("bval_offer_score") ;
                     }
                 }
@@ -154,14 +154,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public string comment {
                     get {
                         return _comment;
                     }
                     set {
                         this.ReportPropertyChanging ("comment") ;
-                        _comment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value,true ) ;
+                        _comment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value,true ) ;
                         this.ReportPropertyChanged ("comment") ;
                     }
                 }
@@ -170,14 +170,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public string entered_by {
                     get {
                         return _entered_by;
                     }
                     set {
                         this.ReportPropertyChanging ("entered_by") ;
-                        _entered_by = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value,true ) ;
+                        _entered_by = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value,true ) ;
                         this.ReportPropertyChanged ("entered_by") ;
                     }
                 }
@@ -186,14 +186,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<decimal> eod_offer_price {
                     get {
                         return _eod_offer_price;
                     }
                     set {
                         this.ReportPropertyChanging ("eod_offer_price") ;
-                        _eod_offer_price = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _eod_offer_price = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("eod_offer_price") ;
                     }
                 }
@@ -202,14 +202,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<byte> is_excluded {
                     get {
                         return _is_excluded;
                     }
                     set {
                         this.ReportPropertyChanging ("is_excluded") ;
-                        _is_excluded = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _is_excluded = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("is_excluded") ;
                     }
                 }
@@ -218,14 +218,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<decimal> hi_bid {
                     get {
                         return _hi_bid;
                     }
                     set {
                         this.ReportPropertyChanging ("hi_bid") ;
-                        _hi_bid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _hi_bid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("hi_bid") ;
                     }
                 }
@@ -234,14 +234,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<decimal> hi_offer {
                     get {
                         return _hi_offer;
                     }
                     set {
                         this.ReportPropertyChanging ("hi_offer") ;
-                        _hi_offer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _hi_offer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("hi_offer") ;
                     }
                 }
@@ -250,14 +250,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public string is_clean {
                     get {
                         return _is_clean;
                     }
                     set {
                         this.ReportPropertyChanging ("is_clean") ;
-                        _is_clean = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value,true ) ;
+                        _is_clean = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value,true ) ;
                         this.ReportPropertyChanged ("is_clean") ;
                     }
                 }
@@ -266,14 +266,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<byte> is_outlier {
                     get {
                         return _is_outlier;
                     }
                     set {
                         this.ReportPropertyChanging ("is_outlier") ;
-                        _is_outlier = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _is_outlier = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("is_outlier") ;
                     }
                 }
@@ -282,14 +282,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<global::System.DateTime> last_updated {
                     get {
                         return _last_updated;
                     }
                     set {
                         this.ReportPropertyChanging ("last_updated") ;
-                        _last_updated = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _last_updated = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("last_updated") ;
                     }
                 }
@@ -298,14 +298,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<decimal> lo_bid {
                     get {
                         return _lo_bid;
                     }
                     set {
                         this.ReportPropertyChanging ("lo_bid") ;
-                        _lo_bid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _lo_bid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("lo_bid") ;
                     }
                 }
@@ -314,14 +314,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<decimal> lo_offer {
                     get {
                         return _lo_offer;
                     }
                     set {
                         this.ReportPropertyChanging ("lo_offer") ;
-                        _lo_offer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _lo_offer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("lo_offer") ;
                     }
                 }
@@ -330,14 +330,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<decimal> margin {
                     get {
                         return _margin;
                     }
                     set {
                         this.ReportPropertyChanging ("margin") ;
-                        _margin = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _margin = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("margin") ;
                     }
                 }
@@ -346,14 +346,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<decimal> mid {
                     get {
                         return _mid;
                     }
                     set {
                         this.ReportPropertyChanging ("mid") ;
-                        _mid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _mid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("mid") ;
                     }
                 }
@@ -362,14 +362,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<decimal> number_of_bids {
                     get {
                         return _number_of_bids;
                     }
                     set {
                         this.ReportPropertyChanging ("number_of_bids") ;
-                        _number_of_bids = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _number_of_bids = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("number_of_bids") ;
                     }
                 }
@@ -378,14 +378,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<decimal> number_of_contributors {
                     get {
                         return _number_of_contributors;
                     }
                     set {
                         this.ReportPropertyChanging ("number_of_contributors") ;
-                        _number_of_contributors = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _number_of_contributors = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("number_of_contributors") ;
                     }
                 }
@@ -394,14 +394,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<decimal> number_of_mids {
                     get {
                         return _number_of_mids;
                     }
                     set {
                         this.ReportPropertyChanging ("number_of_mids") ;
-                        _number_of_mids = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _number_of_mids = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("number_of_mids") ;
                     }
                 }
@@ -410,14 +410,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<decimal> number_of_offers {
                     get {
                         return _number_of_offers;
                     }
                     set {
                         this.ReportPropertyChanging ("number_of_offers") ;
-                        _number_of_offers = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _number_of_offers = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("number_of_offers") ;
                     }
                 }
@@ -426,14 +426,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<decimal> offer {
                     get {
                         return _offer;
                     }
                     set {
                         this.ReportPropertyChanging ("offer") ;
-                        _offer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _offer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("offer") ;
                     }
                 }
@@ -442,14 +442,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<byte> is_overridden {
                     get {
                         return _is_overridden;
                     }
                     set {
                         this.ReportPropertyChanging ("is_overridden") ;
-                        _is_overridden = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _is_overridden = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("is_overridden") ;
                     }
                 }
@@ -458,14 +458,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public string overridden_attachment {
                     get {
                         return _overridden_attachment;
                     }
                     set {
                         this.ReportPropertyChanging ("overridden_attachment") ;
-                        _overridden_attachment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value,true ) ;
+                        _overridden_attachment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value,true ) ;
                         this.ReportPropertyChanged ("overridden_attachment") ;
                     }
                 }
@@ -474,14 +474,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public string overridden_comment {
                     get {
                         return _overridden_comment;
                     }
                     set {
                         this.ReportPropertyChanging ("overridden_comment") ;
-                        _overridden_comment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value,true ) ;
+                        _overridden_comment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value,true ) ;
                         this.ReportPropertyChanged ("overridden_comment") ;
                     }
                 }
@@ -490,14 +490,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<decimal> overridden_factor {
                     get {
                         return _overridden_factor;
                     }
                     set {
                         this.ReportPropertyChanging ("overridden_factor") ;
-                        _overridden_factor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _overridden_factor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("overridden_factor") ;
                     }
                 }
@@ -506,14 +506,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public string overridden_verification_result {
                     get {
                         return _overridden_verification_result;
                     }
                     set {
                         this.ReportPropertyChanging ("overridden_verification_result") ;
-                        _overridden_verification_result = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value,true ) ;
+                        _overridden_verification_result = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value,true ) ;
                         this.ReportPropertyChanged ("overridden_verification_result") ;
                     }
                 }
@@ -522,14 +522,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public string overridden_verification_type {
                     get {
                         return _overridden_verification_type;
                     }
                     set {
                         this.ReportPropertyChanging ("overridden_verification_type") ;
-                        _overridden_verification_type = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value,true ) ;
+                        _overridden_verification_type = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value,true ) ;
                         this.ReportPropertyChanged ("overridden_verification_type") ;
                     }
                 }
@@ -538,14 +538,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<global::System.DateTime> price_date {
                     get {
                         return _price_date;
                     }
                     set {
                         this.ReportPropertyChanging ("price_date") ;
-                        _price_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _price_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("price_date") ;
                     }
                 }
@@ -554,14 +554,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
                 public string price_identifier_type {
                     get {
                         return _price_identifier_type;
                     }
                     set {
                         this.ReportPropertyChanging ("price_identifier_type") ;
-                        _price_identifier_type = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value,false ) ;
+                        _price_identifier_type = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value,false ) ;
                         this.ReportPropertyChanged ("price_identifier_type") ;
                     }
                 }
@@ -570,14 +570,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<decimal> price {
                     get {
                         return _price;
                     }
                     set {
                         this.ReportPropertyChanging ("price") ;
-                        _price = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _price = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("price") ;
                     }
                 }
@@ -586,14 +586,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public string pricing_source {
                     get {
                         return _pricing_source;
                     }
                     set {
                         this.ReportPropertyChanging ("pricing_source") ;
-                        _pricing_source = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value,true ) ;
+                        _pricing_source = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value,true ) ;
                         this.ReportPropertyChanged ("pricing_source") ;
                     }
                 }
@@ -602,14 +602,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public string sent_by {
                     get {
                         return _sent_by;
                     }
                     set {
                         this.ReportPropertyChanging ("sent_by") ;
-                        _sent_by = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value,true ) ;
+                        _sent_by = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value,true ) ;
                         this.ReportPropertyChanged ("sent_by") ;
                     }
                 }
@@ -618,14 +618,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public string source_region {
                     get {
                         return _source_region;
                     }
                     set {
                         this.ReportPropertyChanging ("source_region") ;
-                        _source_region = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value,true ) ;
+                        _source_region = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value,true ) ;
                         this.ReportPropertyChanged ("source_region") ;
                     }
                 }
@@ -634,14 +634,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public string sourceTypeIndicator {
                     get {
                         return _sourceTypeIndicator;
                     }
                     set {
                         this.ReportPropertyChanging ("sourceTypeIndicator") ;
-                        _sourceTypeIndicator = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value,true ) ;
+                        _sourceTypeIndicator = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value,true ) ;
                         this.ReportPropertyChanged ("sourceTypeIndicator") ;
                     }
                 }
@@ -650,14 +650,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<global::System.DateTime> timestamp {
                     get {
                         return _timestamp;
                     }
                     set {
                         this.ReportPropertyChanging ("timestamp") ;
-                        _timestamp = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _timestamp = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("timestamp") ;
                     }
                 }
@@ -666,14 +666,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<byte> user_defined {
                     get {
                         return _user_defined;
                     }
                     set {
                         this.ReportPropertyChanging ("user_defined") ;
-                        _user_defined = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _user_defined = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("user_defined") ;
                     }
                 }
@@ -682,14 +682,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<decimal> highYield {
                     get {
                         return _highYield;
                     }
                     set {
                         this.ReportPropertyChanging ("highYield") ;
-                        _highYield = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _highYield = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("highYield") ;
                     }
                 }
@@ -698,14 +698,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<decimal> loYield {
                     get {
                         return _loYield;
                     }
                     set {
                         this.ReportPropertyChanging ("loYield") ;
-                        _loYield = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _loYield = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("loYield") ;
                     }
                 }
@@ -714,14 +714,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<decimal> midYield {
                     get {
                         return _midYield;
                     }
                     set {
                         this.ReportPropertyChanging ("midYield") ;
-                        _midYield = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _midYield = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("midYield") ;
                     }
                 }
@@ -730,14 +730,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<int> currencyCode {
                     get {
                         return _currencyCode;
                     }
                     set {
                         this.ReportPropertyChanging ("currencyCode") ;
-                        _currencyCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _currencyCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("currencyCode") ;
                     }
                 }
@@ -746,14 +746,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<decimal> quoted_value_attachment_id {
                     get {
                         return _quoted_value_attachment_id;
                     }
                     set {
                         this.ReportPropertyChanging ("quoted_value_attachment_id") ;
-                        _quoted_value_attachment_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _quoted_value_attachment_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("quoted_value_attachment_id") ;
                     }
                 }
@@ -762,14 +762,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public string region_name {
                     get {
                         return _region_name;
                     }
                     set {
                         this.ReportPropertyChanging ("region_name") ;
-                        _region_name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value,true ) ;
+                        _region_name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value,true ) ;
                         this.ReportPropertyChanged ("region_name") ;
                     }
                 }
@@ -778,14 +778,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<decimal> security_id {
                     get {
                         return _security_id;
                     }
                     set {
                         this.ReportPropertyChanging ("security_id") ;
-                        _security_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _security_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("security_id") ;
                     }
                 }
@@ -794,14 +794,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public string price_source_name {
                     get {
                         return _price_source_name;
                     }
                     set {
                         this.ReportPropertyChanging ("price_source_name") ;
-                        _price_source_name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value,true ) ;
+                        _price_source_name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value,true ) ;
                         this.ReportPropertyChanged ("price_source_name") ;
                     }
                 }
@@ -810,14 +810,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<byte> is_bid_excluded {
                     get {
                         return _is_bid_excluded;
                     }
                     set {
                         this.ReportPropertyChanging ("is_bid_excluded") ;
-                        _is_bid_excluded = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _is_bid_excluded = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("is_bid_excluded") ;
                     }
                 }
@@ -826,14 +826,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<byte> is_mid_excluded {
                     get {
                         return _is_mid_excluded;
                     }
                     set {
                         this.ReportPropertyChanging ("is_mid_excluded") ;
-                        _is_mid_excluded = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _is_mid_excluded = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("is_mid_excluded") ;
                     }
                 }
@@ -842,14 +842,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<byte> is_offer_excluded {
                     get {
                         return _is_offer_excluded;
                     }
                     set {
                         this.ReportPropertyChanging ("is_offer_excluded") ;
-                        _is_offer_excluded = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _is_offer_excluded = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("is_offer_excluded") ;
                     }
                 }
@@ -858,14 +858,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public string Exclusion_Reason {
                     get {
                         return _Exclusion_Reason;
                     }
                     set {
                         this.ReportPropertyChanging ("Exclusion_Reason") ;
-                        _Exclusion_Reason = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value,true ) ;
+                        _Exclusion_Reason = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value,true ) ;
                         this.ReportPropertyChanged ("Exclusion_Reason") ;
                     }
                 }
@@ -874,14 +874,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
                 public string missingBidMidOfferCalculated {
                     get {
                         return _missingBidMidOfferCalculated;
                     }
                     set {
                         this.ReportPropertyChanging ("missingBidMidOfferCalculated") ;
-                        _missingBidMidOfferCalculated = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value,false ) ;
+                        _missingBidMidOfferCalculated = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value,false ) ;
                         this.ReportPropertyChanged ("missingBidMidOfferCalculated") ;
                     }
                 }
@@ -890,14 +890,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<decimal> derivedBid {
                     get {
                         return _derivedBid;
                     }
                     set {
                         this.ReportPropertyChanging ("derivedBid") ;
-                        _derivedBid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _derivedBid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("derivedBid") ;
                     }
                 }
@@ -906,14 +906,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<decimal> derivedMid {
                     get {
                         return _derivedMid;
                     }
                     set {
                         this.ReportPropertyChanging ("derivedMid") ;
-                        _derivedMid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _derivedMid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("derivedMid") ;
                     }
                 }
@@ -922,14 +922,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<decimal> derivedOffer {
                     get {
                         return _derivedOffer;
                     }
                     set {
                         this.ReportPropertyChanging ("derivedOffer") ;
-                        _derivedOffer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _derivedOffer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("derivedOffer") ;
                     }
                 }
@@ -938,14 +938,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<decimal> boSpread {
                     get {
                         return _boSpread;
                     }
                     set {
                         this.ReportPropertyChanging ("boSpread") ;
-                        _boSpread = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _boSpread = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("boSpread") ;
                     }
                 }
@@ -954,14 +954,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<byte> is_bid_outlier {
                     get {
                         return _is_bid_outlier;
                     }
                     set {
                         this.ReportPropertyChanging ("is_bid_outlier") ;
-                        _is_bid_outlier = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _is_bid_outlier = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("is_bid_outlier") ;
                     }
                 }
@@ -970,14 +970,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<byte> is_mid_outlier {
                     get {
                         return _is_mid_outlier;
                     }
                     set {
                         this.ReportPropertyChanging ("is_mid_outlier") ;
-                        _is_mid_outlier = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _is_mid_outlier = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("is_mid_outlier") ;
                     }
                 }
@@ -986,14 +986,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<byte> is_offer_outlier {
                     get {
                         return _is_offer_outlier;
                     }
                     set {
                         this.ReportPropertyChanging ("is_offer_outlier") ;
-                        _is_offer_outlier = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _is_offer_outlier = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("is_offer_outlier") ;
                     }
                 }
@@ -1002,14 +1002,14 @@ namespace BusinessApplication1.Web {
                 /// No Metadata Documentation available.
                 /// </summary>
                 [System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
                 public Nullable<byte> is_excluded_by_system {
                     get {
                         return _is_excluded_by_system;
                     }
                     set {
                         this.ReportPropertyChanging ("is_excluded_by_system") ;
-                        _is_excluded_by_system = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
+                        _is_excluded_by_system = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue (value) ;
                         this.ReportPropertyChanged ("is_excluded_by_system") ;
                     }
                 }

@@ -4,8 +4,8 @@ namespace ControlWeight.DAL
 
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ControlWeightModel", Name="Dato")]
-    public class Dato : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ControlWeightModel", Name="Dato")]
+    public class Dato : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -24,7 +24,7 @@ namespace ControlWeight.DAL
         #region Scalar Properties
     
         private string _Fabrica;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Fabrica
         {
@@ -37,14 +37,14 @@ namespace ControlWeight.DAL
                 if (_Fabrica != value)
                 {
                     ReportPropertyChanging("Fabrica");
-                    _Fabrica = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Fabrica");
+                    _Fabrica = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Fabrica");
                     ReportPropertyChanged("Fabrica");
                 }
             }
         }
     
         private global::System.Nullable<global::System.DateTime> _Fecha;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Fecha
         {
@@ -55,13 +55,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Fecha");
-                _Fecha = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Fecha");
+                _Fecha = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Fecha");
                 ReportPropertyChanged("Fecha");
             }
         }
 
         private global::System.Nullable<double> _NumeroDoble;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> NumeroDoble
         {
@@ -72,13 +72,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("NumeroDoble");
-                _NumeroDoble = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "NumeroDoble");
+                _NumeroDoble = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "NumeroDoble");
                 ReportPropertyChanged("NumeroDoble");
             }
         }
     
         private string _HoraEntrada;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string HoraEntrada
         {
@@ -89,13 +89,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("HoraEntrada");
-                _HoraEntrada = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "HoraEntrada");
+                _HoraEntrada = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "HoraEntrada");
                 ReportPropertyChanged("HoraEntrada");
             }
         }
     
         private string _Matricula;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Matricula
         {
@@ -106,13 +106,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Matricula");
-                _Matricula = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Matricula");
+                _Matricula = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Matricula");
                 ReportPropertyChanged("Matricula");
             }
         }
     
         private string _Transportista;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Transportista
         {
@@ -123,13 +123,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Transportista");
-                _Transportista = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Transportista");
+                _Transportista = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Transportista");
                 ReportPropertyChanged("Transportista");
             }
         }
     
         private global::System.Nullable<double> _Densidad;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> Densidad
         {
@@ -140,13 +140,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Densidad");
-                _Densidad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Densidad");
+                _Densidad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Densidad");
                 ReportPropertyChanged("Densidad");
             }
         }
     
         private global::System.Nullable<double> _Tara;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> Tara
         {
@@ -157,13 +157,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Tara");
-                _Tara = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Tara");
+                _Tara = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Tara");
                 ReportPropertyChanged("Tara");
             }
         }
 
         private global::System.Nullable<double> _PesoMaximo;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> PesoMaximo
         {
@@ -174,13 +174,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("PesoMaximo");
-                _PesoMaximo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PesoMaximo");
+                _PesoMaximo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PesoMaximo");
                 ReportPropertyChanged("PesoMaximo");
             }
         }
     
         private global::System.Nullable<double> _PesoEntrada;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> PesoEntrada
         {
@@ -191,13 +191,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("PesoEntrada");
-                _PesoEntrada = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PesoEntrada");
+                _PesoEntrada = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PesoEntrada");
                 ReportPropertyChanged("PesoEntrada");
             }
         }
     
         private global::System.Nullable<double> _PesoSalida;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> PesoSalida
         {
@@ -208,13 +208,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("PesoSalida");
-                _PesoSalida = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PesoSalida");
+                _PesoSalida = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PesoSalida");
                 ReportPropertyChanged("PesoSalida");
             }
         }
     
         private global::System.Nullable<double> _Diferencia;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> Diferencia
         {
@@ -225,13 +225,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Diferencia");
-                _Diferencia = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Diferencia");
+                _Diferencia = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Diferencia");
                 ReportPropertyChanged("Diferencia");
             }
         }
     
         private string _TipoCarga;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string TipoCarga
         {
@@ -242,13 +242,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("TipoCarga");
-                _TipoCarga = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "TipoCarga");
+                _TipoCarga = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "TipoCarga");
                 ReportPropertyChanged("TipoCarga");
             }
         }
     
         private string _Reg_Anulado;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Reg_Anulado
         {
@@ -259,13 +259,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Reg_Anulado");
-                _Reg_Anulado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Reg_Anulado");
+                _Reg_Anulado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Reg_Anulado");
                 ReportPropertyChanged("Reg_Anulado");
             }
         }
     
         private string _HoraSalida;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string HoraSalida
         {
@@ -276,13 +276,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("HoraSalida");
-                _HoraSalida = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "HoraSalida");
+                _HoraSalida = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "HoraSalida");
                 ReportPropertyChanged("HoraSalida");
             }
         }
     
         private string _Comentarios;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Comentarios
         {
@@ -293,13 +293,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Comentarios");
-                _Comentarios = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Comentarios");
+                _Comentarios = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Comentarios");
                 ReportPropertyChanged("Comentarios");
             }
         }
     
         private global::System.Nullable<double> _FechaNumero;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> FechaNumero
         {
@@ -310,13 +310,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("FechaNumero");
-                _FechaNumero = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FechaNumero");
+                _FechaNumero = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FechaNumero");
                 ReportPropertyChanged("FechaNumero");
             }
         }
     
         private string _Enviado_Materias;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Enviado_Materias
         {
@@ -327,13 +327,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Enviado_Materias");
-                _Enviado_Materias = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Enviado_Materias");
+                _Enviado_Materias = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Enviado_Materias");
                 ReportPropertyChanged("Enviado_Materias");
             }
         }
     
         private string _Obsoleto3;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Obsoleto3
         {
@@ -344,13 +344,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Obsoleto3");
-                _Obsoleto3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Obsoleto3");
+                _Obsoleto3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Obsoleto3");
                 ReportPropertyChanged("Obsoleto3");
             }
         }
     
         private string _Tiempo;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Tiempo
         {
@@ -361,13 +361,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Tiempo");
-                _Tiempo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Tiempo");
+                _Tiempo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Tiempo");
                 ReportPropertyChanged("Tiempo");
             }
         }
     
         private global::System.Nullable<global::System.DateTime> _FechaTraspaso;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> FechaTraspaso
         {
@@ -378,13 +378,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("FechaTraspaso");
-                _FechaTraspaso = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FechaTraspaso");
+                _FechaTraspaso = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FechaTraspaso");
                 ReportPropertyChanged("FechaTraspaso");
             }
         }
     
         private global::System.Nullable<double> _DensidadPesada1;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> DensidadPesada1
         {
@@ -395,13 +395,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("DensidadPesada1");
-                _DensidadPesada1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DensidadPesada1");
+                _DensidadPesada1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DensidadPesada1");
                 ReportPropertyChanged("DensidadPesada1");
             }
         }
     
         private global::System.Nullable<double> _DensidadPesada2;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> DensidadPesada2
         {
@@ -412,13 +412,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("DensidadPesada2");
-                _DensidadPesada2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DensidadPesada2");
+                _DensidadPesada2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DensidadPesada2");
                 ReportPropertyChanged("DensidadPesada2");
             }
         }
     
         private global::System.Nullable<double> _DensidadPesada3;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> DensidadPesada3
         {
@@ -429,13 +429,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("DensidadPesada3");
-                _DensidadPesada3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DensidadPesada3");
+                _DensidadPesada3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DensidadPesada3");
                 ReportPropertyChanged("DensidadPesada3");
             }
         }
     
         private string _Comentarios_Dens;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Comentarios_Dens
         {
@@ -446,13 +446,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Comentarios_Dens");
-                _Comentarios_Dens = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Comentarios_Dens");
+                _Comentarios_Dens = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Comentarios_Dens");
                 ReportPropertyChanged("Comentarios_Dens");
             }
         }
     
         private global::System.Nullable<double> _Peso_Inmersión1;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> Peso_Inmersión1
         {
@@ -463,13 +463,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Peso_Inmersión1");
-                _Peso_Inmersión1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Peso_Inmersión1");
+                _Peso_Inmersión1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Peso_Inmersión1");
                 ReportPropertyChanged("Peso_Inmersión1");
             }
         }
     
         private global::System.Nullable<double> _Peso_Inmersión2;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> Peso_Inmersión2
         {
@@ -480,13 +480,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Peso_Inmersión2");
-                _Peso_Inmersión2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Peso_Inmersión2");
+                _Peso_Inmersión2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Peso_Inmersión2");
                 ReportPropertyChanged("Peso_Inmersión2");
             }
         }
     
         private global::System.Nullable<double> _Peso_Inmersión3;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> Peso_Inmersión3
         {
@@ -497,13 +497,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Peso_Inmersión3");
-                _Peso_Inmersión3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Peso_Inmersión3");
+                _Peso_Inmersión3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Peso_Inmersión3");
                 ReportPropertyChanged("Peso_Inmersión3");
             }
         }
     
         private global::System.Nullable<double> _Peso_Aire1;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> Peso_Aire1
         {
@@ -514,13 +514,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Peso_Aire1");
-                _Peso_Aire1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Peso_Aire1");
+                _Peso_Aire1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Peso_Aire1");
                 ReportPropertyChanged("Peso_Aire1");
             }
         }
     
         private global::System.Nullable<double> _Peso_Aire2;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> Peso_Aire2
         {
@@ -531,13 +531,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Peso_Aire2");
-                _Peso_Aire2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Peso_Aire2");
+                _Peso_Aire2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Peso_Aire2");
                 ReportPropertyChanged("Peso_Aire2");
             }
         }
     
         private global::System.Nullable<double> _Peso_Aire3;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> Peso_Aire3
         {
@@ -548,13 +548,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Peso_Aire3");
-                _Peso_Aire3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Peso_Aire3");
+                _Peso_Aire3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Peso_Aire3");
                 ReportPropertyChanged("Peso_Aire3");
             }
         }
     
         private string _Desc_Transportista;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Desc_Transportista
         {
@@ -565,13 +565,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Desc_Transportista");
-                _Desc_Transportista = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Desc_Transportista");
+                _Desc_Transportista = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Desc_Transportista");
                 ReportPropertyChanged("Desc_Transportista");
             }
         }
     
         private string _Procedencia_Destino;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Procedencia_Destino
         {
@@ -582,13 +582,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Procedencia_Destino");
-                _Procedencia_Destino = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Procedencia_Destino");
+                _Procedencia_Destino = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Procedencia_Destino");
                 ReportPropertyChanged("Procedencia_Destino");
             }
         }
     
         private string _Clase_Mercancia;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Clase_Mercancia
         {
@@ -599,13 +599,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Clase_Mercancia");
-                _Clase_Mercancia = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Clase_Mercancia");
+                _Clase_Mercancia = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Clase_Mercancia");
                 ReportPropertyChanged("Clase_Mercancia");
             }
         }
     
         private string _Tipo_Camion;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Tipo_Camion
         {
@@ -616,13 +616,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Tipo_Camion");
-                _Tipo_Camion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Tipo_Camion");
+                _Tipo_Camion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Tipo_Camion");
                 ReportPropertyChanged("Tipo_Camion");
             }
         }
     
         private string _Pedido;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Pedido
         {
@@ -633,13 +633,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Pedido");
-                _Pedido = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Pedido");
+                _Pedido = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Pedido");
                 ReportPropertyChanged("Pedido");
             }
         }
     
         private string _Linea_Pedido;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Linea_Pedido
         {
@@ -650,13 +650,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Linea_Pedido");
-                _Linea_Pedido = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Linea_Pedido");
+                _Linea_Pedido = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Linea_Pedido");
                 ReportPropertyChanged("Linea_Pedido");
             }
         }
     
         private string _Proveedor;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Proveedor
         {
@@ -667,13 +667,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Proveedor");
-                _Proveedor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Proveedor");
+                _Proveedor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Proveedor");
                 ReportPropertyChanged("Proveedor");
             }
         }
     
         private string _Articulo;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Articulo
         {
@@ -684,13 +684,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Articulo");
-                _Articulo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Articulo");
+                _Articulo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Articulo");
                 ReportPropertyChanged("Articulo");
             }
         }
     
         private global::System.Nullable<double> _Cantidad_Pedida;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> Cantidad_Pedida
         {
@@ -701,13 +701,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Cantidad_Pedida");
-                _Cantidad_Pedida = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Cantidad_Pedida");
+                _Cantidad_Pedida = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Cantidad_Pedida");
                 ReportPropertyChanged("Cantidad_Pedida");
             }
         }
     
         private string _Numero_Albaran;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Numero_Albaran
         {
@@ -718,13 +718,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Numero_Albaran");
-                _Numero_Albaran = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Numero_Albaran");
+                _Numero_Albaran = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Numero_Albaran");
                 ReportPropertyChanged("Numero_Albaran");
             }
         }
     
         private global::System.Nullable<double> _Cantidad_Entregada;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> Cantidad_Entregada
         {
@@ -735,13 +735,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Cantidad_Entregada");
-                _Cantidad_Entregada = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Cantidad_Entregada");
+                _Cantidad_Entregada = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Cantidad_Entregada");
                 ReportPropertyChanged("Cantidad_Entregada");
             }
         }
     
         private string _Numero_Anual;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Numero_Anual
         {
@@ -752,13 +752,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Numero_Anual");
-                _Numero_Anual = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Numero_Anual");
+                _Numero_Anual = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Numero_Anual");
                 ReportPropertyChanged("Numero_Anual");
             }
         }
     
         private string _Tipo_Portes;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Tipo_Portes
         {
@@ -769,13 +769,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Tipo_Portes");
-                _Tipo_Portes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Tipo_Portes");
+                _Tipo_Portes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Tipo_Portes");
                 ReportPropertyChanged("Tipo_Portes");
             }
         }
     
         private global::System.Nullable<double> _Numero_Bultos;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> Numero_Bultos
         {
@@ -786,13 +786,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Numero_Bultos");
-                _Numero_Bultos = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Numero_Bultos");
+                _Numero_Bultos = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Numero_Bultos");
                 ReportPropertyChanged("Numero_Bultos");
             }
         }
     
         private string _Tipo_Unidad;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Tipo_Unidad
         {
@@ -803,13 +803,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Tipo_Unidad");
-                _Tipo_Unidad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Tipo_Unidad");
+                _Tipo_Unidad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Tipo_Unidad");
                 ReportPropertyChanged("Tipo_Unidad");
             }
         }
     
         private string _Numero_Materias;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Numero_Materias
         {
@@ -820,13 +820,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Numero_Materias");
-                _Numero_Materias = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Numero_Materias");
+                _Numero_Materias = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Numero_Materias");
                 ReportPropertyChanged("Numero_Materias");
             }
         }
     
         private string _Lugar_Descarga;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Lugar_Descarga
         {
@@ -837,13 +837,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Lugar_Descarga");
-                _Lugar_Descarga = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Lugar_Descarga");
+                _Lugar_Descarga = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Lugar_Descarga");
                 ReportPropertyChanged("Lugar_Descarga");
             }
         }
     
         private global::System.Nullable<double> _FabricaFechaNumero;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> FabricaFechaNumero
         {
@@ -854,13 +854,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("FabricaFechaNumero");
-                _FabricaFechaNumero = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FabricaFechaNumero");
+                _FabricaFechaNumero = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FabricaFechaNumero");
                 ReportPropertyChanged("FabricaFechaNumero");
             }
         }
     
         private string _Matricula_Remolque;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Matricula_Remolque
         {
@@ -871,13 +871,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Matricula_Remolque");
-                _Matricula_Remolque = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Matricula_Remolque");
+                _Matricula_Remolque = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Matricula_Remolque");
                 ReportPropertyChanged("Matricula_Remolque");
             }
         }
     
         private global::System.Nullable<global::System.DateTime> _Fecha_Salida;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Fecha_Salida
         {
@@ -888,13 +888,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Fecha_Salida");
-                _Fecha_Salida = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Fecha_Salida");
+                _Fecha_Salida = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Fecha_Salida");
                 ReportPropertyChanged("Fecha_Salida");
             }
         }
     
         private global::System.Nullable<double> _Peso_Albaran;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> Peso_Albaran
         {
@@ -905,13 +905,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Peso_Albaran");
-                _Peso_Albaran = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Peso_Albaran");
+                _Peso_Albaran = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Peso_Albaran");
                 ReportPropertyChanged("Peso_Albaran");
             }
         }
     
         private string _Origen;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Origen
         {
@@ -922,13 +922,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Origen");
-                _Origen = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Origen");
+                _Origen = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Origen");
                 ReportPropertyChanged("Origen");
             }
         }
     
         private string _Articulo_Opcional;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Articulo_Opcional
         {
@@ -939,13 +939,13 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Articulo_Opcional");
-                _Articulo_Opcional = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Articulo_Opcional");
+                _Articulo_Opcional = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Articulo_Opcional");
                 ReportPropertyChanged("Articulo_Opcional");
             }
         }
     
         private string _Proveedor_Opcional;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Proveedor_Opcional
         {
@@ -956,7 +956,7 @@ namespace ControlWeight.DAL
             set
             {
                 ReportPropertyChanging("Proveedor_Opcional");
-                _Proveedor_Opcional = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Proveedor_Opcional");
+                _Proveedor_Opcional = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Proveedor_Opcional");
                 ReportPropertyChanged("Proveedor_Opcional");
             }
         }
@@ -970,17 +970,17 @@ namespace ControlWeight.DAL
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_Datos_Articulos", "Articulos")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_Datos_Articulos", "Articulos")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Articulo Articulo1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Articulo>("ControlWeightModel.FK_Datos_Articulos", "Articulos").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Articulo>("ControlWeightModel.FK_Datos_Articulos", "Articulos").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Articulo>("ControlWeightModel.FK_Datos_Articulos", "Articulos").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Articulo>("ControlWeightModel.FK_Datos_Articulos", "Articulos").Value = value;
             }
         }
         /// <summary>
@@ -988,17 +988,17 @@ namespace ControlWeight.DAL
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Articulo> Articulo1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Articulo> Articulo1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Articulo>("ControlWeightModel.FK_Datos_Articulos", "Articulos");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Articulo>("ControlWeightModel.FK_Datos_Articulos", "Articulos");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Articulo>("ControlWeightModel.FK_Datos_Articulos", "Articulos", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Articulo>("ControlWeightModel.FK_Datos_Articulos", "Articulos", value);
                 }
             }
         }
@@ -1007,17 +1007,17 @@ namespace ControlWeight.DAL
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_Datos_Fabricas", "Fabricas")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_Datos_Fabricas", "Fabricas")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Fabrica Fabrica1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Fabrica>("ControlWeightModel.FK_Datos_Fabricas", "Fabricas").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Fabrica>("ControlWeightModel.FK_Datos_Fabricas", "Fabricas").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Fabrica>("ControlWeightModel.FK_Datos_Fabricas", "Fabricas").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Fabrica>("ControlWeightModel.FK_Datos_Fabricas", "Fabricas").Value = value;
             }
         }
         /// <summary>
@@ -1025,17 +1025,17 @@ namespace ControlWeight.DAL
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Fabrica> Fabrica1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Fabrica> Fabrica1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Fabrica>("ControlWeightModel.FK_Datos_Fabricas", "Fabricas");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Fabrica>("ControlWeightModel.FK_Datos_Fabricas", "Fabricas");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Fabrica>("ControlWeightModel.FK_Datos_Fabricas", "Fabricas", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Fabrica>("ControlWeightModel.FK_Datos_Fabricas", "Fabricas", value);
                 }
             }
         }
@@ -1044,17 +1044,17 @@ namespace ControlWeight.DAL
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_Datos_LugarDescarga", "LugarDescarga")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_Datos_LugarDescarga", "LugarDescarga")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public LugarDescarga LugarDescarga
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LugarDescarga>("ControlWeightModel.FK_Datos_LugarDescarga", "LugarDescarga").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LugarDescarga>("ControlWeightModel.FK_Datos_LugarDescarga", "LugarDescarga").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LugarDescarga>("ControlWeightModel.FK_Datos_LugarDescarga", "LugarDescarga").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LugarDescarga>("ControlWeightModel.FK_Datos_LugarDescarga", "LugarDescarga").Value = value;
             }
         }
         /// <summary>
@@ -1062,17 +1062,17 @@ namespace ControlWeight.DAL
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<LugarDescarga> LugarDescargaReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<LugarDescarga> LugarDescargaReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LugarDescarga>("ControlWeightModel.FK_Datos_LugarDescarga", "LugarDescarga");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LugarDescarga>("ControlWeightModel.FK_Datos_LugarDescarga", "LugarDescarga");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<LugarDescarga>("ControlWeightModel.FK_Datos_LugarDescarga", "LugarDescarga", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<LugarDescarga>("ControlWeightModel.FK_Datos_LugarDescarga", "LugarDescarga", value);
                 }
             }
         }
@@ -1081,17 +1081,17 @@ namespace ControlWeight.DAL
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_Datos_Matriculas", "Matriculas")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_Datos_Matriculas", "Matriculas")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Matricula Matricula1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Matricula>("ControlWeightModel.FK_Datos_Matriculas", "Matriculas").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Matricula>("ControlWeightModel.FK_Datos_Matriculas", "Matriculas").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Matricula>("ControlWeightModel.FK_Datos_Matriculas", "Matriculas").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Matricula>("ControlWeightModel.FK_Datos_Matriculas", "Matriculas").Value = value;
             }
         }
         /// <summary>
@@ -1099,17 +1099,17 @@ namespace ControlWeight.DAL
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Matricula> Matricula1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Matricula> Matricula1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Matricula>("ControlWeightModel.FK_Datos_Matriculas", "Matriculas");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Matricula>("ControlWeightModel.FK_Datos_Matriculas", "Matriculas");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Matricula>("ControlWeightModel.FK_Datos_Matriculas", "Matriculas", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Matricula>("ControlWeightModel.FK_Datos_Matriculas", "Matriculas", value);
                 }
             }
         }
@@ -1118,17 +1118,17 @@ namespace ControlWeight.DAL
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_Datos_Matriculas1", "Matriculas")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_Datos_Matriculas1", "Matriculas")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Matricula Matricula2
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Matricula>("ControlWeightModel.FK_Datos_Matriculas1", "Matriculas").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Matricula>("ControlWeightModel.FK_Datos_Matriculas1", "Matriculas").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Matricula>("ControlWeightModel.FK_Datos_Matriculas1", "Matriculas").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Matricula>("ControlWeightModel.FK_Datos_Matriculas1", "Matriculas").Value = value;
             }
         }
         /// <summary>
@@ -1136,17 +1136,17 @@ namespace ControlWeight.DAL
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Matricula> Matricula2Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Matricula> Matricula2Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Matricula>("ControlWeightModel.FK_Datos_Matriculas1", "Matriculas");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Matricula>("ControlWeightModel.FK_Datos_Matriculas1", "Matriculas");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Matricula>("ControlWeightModel.FK_Datos_Matriculas1", "Matriculas", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Matricula>("ControlWeightModel.FK_Datos_Matriculas1", "Matriculas", value);
                 }
             }
         }
@@ -1155,17 +1155,17 @@ namespace ControlWeight.DAL
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_Datos_Proveedores", "Proveedores")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_Datos_Proveedores", "Proveedores")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Proveedore Proveedore
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Proveedore>("ControlWeightModel.FK_Datos_Proveedores", "Proveedores").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Proveedore>("ControlWeightModel.FK_Datos_Proveedores", "Proveedores").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Proveedore>("ControlWeightModel.FK_Datos_Proveedores", "Proveedores").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Proveedore>("ControlWeightModel.FK_Datos_Proveedores", "Proveedores").Value = value;
             }
         }
         /// <summary>
@@ -1173,17 +1173,17 @@ namespace ControlWeight.DAL
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Proveedore> ProveedoreReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Proveedore> ProveedoreReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Proveedore>("ControlWeightModel.FK_Datos_Proveedores", "Proveedores");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Proveedore>("ControlWeightModel.FK_Datos_Proveedores", "Proveedores");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Proveedore>("ControlWeightModel.FK_Datos_Proveedores", "Proveedores", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Proveedore>("ControlWeightModel.FK_Datos_Proveedores", "Proveedores", value);
                 }
             }
         }
@@ -1192,17 +1192,17 @@ namespace ControlWeight.DAL
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_Datos_Proveedores1", "Proveedores")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_Datos_Proveedores1", "Proveedores")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Proveedore Proveedore1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Proveedore>("ControlWeightModel.FK_Datos_Proveedores1", "Proveedores").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Proveedore>("ControlWeightModel.FK_Datos_Proveedores1", "Proveedores").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Proveedore>("ControlWeightModel.FK_Datos_Proveedores1", "Proveedores").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Proveedore>("ControlWeightModel.FK_Datos_Proveedores1", "Proveedores").Value = value;
             }
         }
         /// <summary>
@@ -1210,17 +1210,17 @@ namespace ControlWeight.DAL
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Proveedore> Proveedore1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Proveedore> Proveedore1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Proveedore>("ControlWeightModel.FK_Datos_Proveedores1", "Proveedores");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Proveedore>("ControlWeightModel.FK_Datos_Proveedores1", "Proveedores");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Proveedore>("ControlWeightModel.FK_Datos_Proveedores1", "Proveedores", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Proveedore>("ControlWeightModel.FK_Datos_Proveedores1", "Proveedores", value);
                 }
             }
         }
@@ -1229,17 +1229,17 @@ namespace ControlWeight.DAL
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_Datos_TipoCarga", "TipoCarga")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_Datos_TipoCarga", "TipoCarga")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public TipoCarga TipoCarga1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TipoCarga>("ControlWeightModel.FK_Datos_TipoCarga", "TipoCarga").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TipoCarga>("ControlWeightModel.FK_Datos_TipoCarga", "TipoCarga").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TipoCarga>("ControlWeightModel.FK_Datos_TipoCarga", "TipoCarga").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TipoCarga>("ControlWeightModel.FK_Datos_TipoCarga", "TipoCarga").Value = value;
             }
         }
         /// <summary>
@@ -1247,17 +1247,17 @@ namespace ControlWeight.DAL
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<TipoCarga> TipoCarga1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<TipoCarga> TipoCarga1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TipoCarga>("ControlWeightModel.FK_Datos_TipoCarga", "TipoCarga");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TipoCarga>("ControlWeightModel.FK_Datos_TipoCarga", "TipoCarga");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TipoCarga>("ControlWeightModel.FK_Datos_TipoCarga", "TipoCarga", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TipoCarga>("ControlWeightModel.FK_Datos_TipoCarga", "TipoCarga", value);
                 }
             }
         }
@@ -1266,17 +1266,17 @@ namespace ControlWeight.DAL
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_Datos_TipoUnidad2", "TipoUnidad")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_Datos_TipoUnidad2", "TipoUnidad")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public TipoUnidad TipoUnidad
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TipoUnidad>("ControlWeightModel.FK_Datos_TipoUnidad2", "TipoUnidad").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TipoUnidad>("ControlWeightModel.FK_Datos_TipoUnidad2", "TipoUnidad").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TipoUnidad>("ControlWeightModel.FK_Datos_TipoUnidad2", "TipoUnidad").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TipoUnidad>("ControlWeightModel.FK_Datos_TipoUnidad2", "TipoUnidad").Value = value;
             }
         }
         /// <summary>
@@ -1284,17 +1284,17 @@ namespace ControlWeight.DAL
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<TipoUnidad> TipoUnidadReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<TipoUnidad> TipoUnidadReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TipoUnidad>("ControlWeightModel.FK_Datos_TipoUnidad2", "TipoUnidad");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TipoUnidad>("ControlWeightModel.FK_Datos_TipoUnidad2", "TipoUnidad");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TipoUnidad>("ControlWeightModel.FK_Datos_TipoUnidad2", "TipoUnidad", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TipoUnidad>("ControlWeightModel.FK_Datos_TipoUnidad2", "TipoUnidad", value);
                 }
             }
         }
@@ -1303,17 +1303,17 @@ namespace ControlWeight.DAL
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_Datos_Transportistas", "Transportistas")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_Datos_Transportistas", "Transportistas")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Transportista Transportista1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Transportista>("ControlWeightModel.FK_Datos_Transportistas", "Transportistas").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Transportista>("ControlWeightModel.FK_Datos_Transportistas", "Transportistas").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Transportista>("ControlWeightModel.FK_Datos_Transportistas", "Transportistas").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Transportista>("ControlWeightModel.FK_Datos_Transportistas", "Transportistas").Value = value;
             }
         }
         /// <summary>
@@ -1321,17 +1321,17 @@ namespace ControlWeight.DAL
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Transportista> Transportista1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Transportista> Transportista1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Transportista>("ControlWeightModel.FK_Datos_Transportistas", "Transportistas");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Transportista>("ControlWeightModel.FK_Datos_Transportistas", "Transportistas");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Transportista>("ControlWeightModel.FK_Datos_Transportistas", "Transportistas", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Transportista>("ControlWeightModel.FK_Datos_Transportistas", "Transportistas", value);
                 }
             }
         }

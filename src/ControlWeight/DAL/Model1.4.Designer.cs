@@ -1,5 +1,5 @@
 using System;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 
 namespace ControlWeight.DAL
 {
@@ -8,8 +8,8 @@ namespace ControlWeight.DAL
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ControlWeightModel", Name="TipoUnidad")]
-    public partial class TipoUnidad : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ControlWeightModel", Name="TipoUnidad")]
+    public partial class TipoUnidad : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -32,7 +32,7 @@ namespace ControlWeight.DAL
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Fabrica
         {
             get
@@ -45,7 +45,7 @@ namespace ControlWeight.DAL
                 {
                     OnFabricaChanging(value);
                     ReportPropertyChanging("Fabrica");
-                    _Fabrica = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Fabrica");
+                    _Fabrica = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Fabrica");
                     ReportPropertyChanged("Fabrica");
                     OnFabricaChanged();
                 }
@@ -59,7 +59,7 @@ namespace ControlWeight.DAL
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Codigo
         {
             get
@@ -72,7 +72,7 @@ namespace ControlWeight.DAL
                 {
                     OnCodigoChanging(value);
                     ReportPropertyChanging("Codigo");
-                    _Codigo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Codigo");
+                    _Codigo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Codigo");
                     ReportPropertyChanged("Codigo");
                     OnCodigoChanged();
                 }
@@ -86,7 +86,7 @@ namespace ControlWeight.DAL
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Descripcion
         {
             get
@@ -97,7 +97,7 @@ namespace ControlWeight.DAL
             {
                 OnDescripcionChanging(value);
                 ReportPropertyChanging("Descripcion");
-                _Descripcion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Descripcion");
+                _Descripcion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Descripcion");
                 ReportPropertyChanged("Descripcion");
                 OnDescripcionChanged();
             }
@@ -110,7 +110,7 @@ namespace ControlWeight.DAL
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Guid> idUnico
         {
             get
@@ -121,7 +121,7 @@ namespace ControlWeight.DAL
             {
                 OnidUnicoChanging(value);
                 ReportPropertyChanging("idUnico");
-                _idUnico = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "idUnico");
+                _idUnico = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "idUnico");
                 ReportPropertyChanged("idUnico");
                 OnidUnicoChanged();
             }
@@ -140,18 +140,18 @@ namespace ControlWeight.DAL
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_Datos_TipoUnidad2", "Datos")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Dato> Datos
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_Datos_TipoUnidad2", "Datos")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Dato> Datos
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Dato>("ControlWeightModel.FK_Datos_TipoUnidad2", "Datos");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Dato>("ControlWeightModel.FK_Datos_TipoUnidad2", "Datos");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Dato>("ControlWeightModel.FK_Datos_TipoUnidad2", "Datos", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Dato>("ControlWeightModel.FK_Datos_TipoUnidad2", "Datos", value);
                 }
             }
         }
@@ -162,16 +162,16 @@ namespace ControlWeight.DAL
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_TipoUnidad_Fabricas", "Fabricas")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_TipoUnidad_Fabricas", "Fabricas")]
         public Fabrica Fabrica1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Fabrica>("ControlWeightModel.FK_TipoUnidad_Fabricas", "Fabricas").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Fabrica>("ControlWeightModel.FK_TipoUnidad_Fabricas", "Fabricas").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Fabrica>("ControlWeightModel.FK_TipoUnidad_Fabricas", "Fabricas").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Fabrica>("ControlWeightModel.FK_TipoUnidad_Fabricas", "Fabricas").Value = value;
             }
         }
         /// <summary>
@@ -179,17 +179,17 @@ namespace ControlWeight.DAL
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Fabrica> Fabrica1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Fabrica> Fabrica1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Fabrica>("ControlWeightModel.FK_TipoUnidad_Fabricas", "Fabricas");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Fabrica>("ControlWeightModel.FK_TipoUnidad_Fabricas", "Fabricas");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Fabrica>("ControlWeightModel.FK_TipoUnidad_Fabricas", "Fabricas", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Fabrica>("ControlWeightModel.FK_TipoUnidad_Fabricas", "Fabricas", value);
                 }
             }
         }
@@ -203,8 +203,8 @@ namespace ControlWeight.DAL
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ControlWeightModel", Name="Transportista")]
-    public partial class Transportista : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ControlWeightModel", Name="Transportista")]
+    public partial class Transportista : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -227,7 +227,7 @@ namespace ControlWeight.DAL
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Fabrica
         {
             get
@@ -240,7 +240,7 @@ namespace ControlWeight.DAL
                 {
                     OnFabricaChanging(value);
                     ReportPropertyChanging("Fabrica");
-                    _Fabrica = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Fabrica");
+                    _Fabrica = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Fabrica");
                     ReportPropertyChanged("Fabrica");
                     OnFabricaChanged();
                 }
@@ -254,7 +254,7 @@ namespace ControlWeight.DAL
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Codigo
         {
             get
@@ -267,7 +267,7 @@ namespace ControlWeight.DAL
                 {
                     OnCodigoChanging(value);
                     ReportPropertyChanging("Codigo");
-                    _Codigo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Codigo");
+                    _Codigo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Codigo");
                     ReportPropertyChanged("Codigo");
                     OnCodigoChanged();
                 }
@@ -281,7 +281,7 @@ namespace ControlWeight.DAL
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Descripcion
         {
             get
@@ -292,7 +292,7 @@ namespace ControlWeight.DAL
             {
                 OnDescripcionChanging(value);
                 ReportPropertyChanging("Descripcion");
-                _Descripcion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Descripcion");
+                _Descripcion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Descripcion");
                 ReportPropertyChanged("Descripcion");
                 OnDescripcionChanged();
             }
@@ -305,7 +305,7 @@ namespace ControlWeight.DAL
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Guid> idUnico
         {
             get
@@ -316,7 +316,7 @@ namespace ControlWeight.DAL
             {
                 OnidUnicoChanging(value);
                 ReportPropertyChanging("idUnico");
-                _idUnico = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "idUnico");
+                _idUnico = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "idUnico");
                 ReportPropertyChanged("idUnico");
                 OnidUnicoChanged();
             }
@@ -335,18 +335,18 @@ namespace ControlWeight.DAL
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_Datos_Transportistas", "Datos")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Dato> Datos
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_Datos_Transportistas", "Datos")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Dato> Datos
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Dato>("ControlWeightModel.FK_Datos_Transportistas", "Datos");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Dato>("ControlWeightModel.FK_Datos_Transportistas", "Datos");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Dato>("ControlWeightModel.FK_Datos_Transportistas", "Datos", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Dato>("ControlWeightModel.FK_Datos_Transportistas", "Datos", value);
                 }
             }
         }
@@ -357,16 +357,16 @@ namespace ControlWeight.DAL
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_Transportistas_Fabricas", "Fabricas")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_Transportistas_Fabricas", "Fabricas")]
         public Fabrica Fabrica1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Fabrica>("ControlWeightModel.FK_Transportistas_Fabricas", "Fabricas").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Fabrica>("ControlWeightModel.FK_Transportistas_Fabricas", "Fabricas").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Fabrica>("ControlWeightModel.FK_Transportistas_Fabricas", "Fabricas").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Fabrica>("ControlWeightModel.FK_Transportistas_Fabricas", "Fabricas").Value = value;
             }
         }
         /// <summary>
@@ -374,17 +374,17 @@ namespace ControlWeight.DAL
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Fabrica> Fabrica1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Fabrica> Fabrica1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Fabrica>("ControlWeightModel.FK_Transportistas_Fabricas", "Fabricas");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Fabrica>("ControlWeightModel.FK_Transportistas_Fabricas", "Fabricas");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Fabrica>("ControlWeightModel.FK_Transportistas_Fabricas", "Fabricas", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Fabrica>("ControlWeightModel.FK_Transportistas_Fabricas", "Fabricas", value);
                 }
             }
         }
@@ -398,8 +398,8 @@ namespace ControlWeight.DAL
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ControlWeightModel", Name="Usuari")]
-    public partial class Usuari : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ControlWeightModel", Name="Usuari")]
+    public partial class Usuari : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -422,7 +422,7 @@ namespace ControlWeight.DAL
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Guid idu
         {
             get
@@ -435,7 +435,7 @@ namespace ControlWeight.DAL
                 {
                     OniduChanging(value);
                     ReportPropertyChanging("idu");
-                    _idu = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "idu");
+                    _idu = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "idu");
                     ReportPropertyChanged("idu");
                     OniduChanged();
                 }
@@ -449,7 +449,7 @@ namespace ControlWeight.DAL
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String usuari1
         {
             get
@@ -460,7 +460,7 @@ namespace ControlWeight.DAL
             {
                 OnUsuari1Changing(value);
                 ReportPropertyChanging("usuari1");
-                _usuari1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "usuari1");
+                _usuari1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "usuari1");
                 ReportPropertyChanged("usuari1");
                 OnUsuari1Changed();
             }
@@ -473,7 +473,7 @@ namespace ControlWeight.DAL
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Byte[] pass
         {
             get
@@ -497,7 +497,7 @@ namespace ControlWeight.DAL
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String email
         {
             get
@@ -508,7 +508,7 @@ namespace ControlWeight.DAL
             {
                 OnemailChanging(value);
                 ReportPropertyChanging("email");
-                _email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "email");
+                _email = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "email");
                 ReportPropertyChanged("email");
                 OnemailChanged();
             }
@@ -521,7 +521,7 @@ namespace ControlWeight.DAL
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Boolean> actiu
         {
             get
@@ -532,7 +532,7 @@ namespace ControlWeight.DAL
             {
                 OnactiuChanging(value);
                 ReportPropertyChanging("actiu");
-                _actiu = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "actiu");
+                _actiu = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "actiu");
                 ReportPropertyChanged("actiu");
                 OnactiuChanged();
             }
@@ -545,7 +545,7 @@ namespace ControlWeight.DAL
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Guid> perfil
         {
             get
@@ -556,7 +556,7 @@ namespace ControlWeight.DAL
             {
                 OnperfilChanging(value);
                 ReportPropertyChanging("perfil");
-                _perfil = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "perfil");
+                _perfil = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "perfil");
                 ReportPropertyChanged("perfil");
                 OnperfilChanged();
             }
@@ -575,18 +575,18 @@ namespace ControlWeight.DAL
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_UsuRelPerf_Usuaris", "UsuRelPerf")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<UsuRelPerf> UsuRelPerfs
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_UsuRelPerf_Usuaris", "UsuRelPerf")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<UsuRelPerf> UsuRelPerfs
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<UsuRelPerf>("ControlWeightModel.FK_UsuRelPerf_Usuaris", "UsuRelPerf");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<UsuRelPerf>("ControlWeightModel.FK_UsuRelPerf_Usuaris", "UsuRelPerf");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<UsuRelPerf>("ControlWeightModel.FK_UsuRelPerf_Usuaris", "UsuRelPerf", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<UsuRelPerf>("ControlWeightModel.FK_UsuRelPerf_Usuaris", "UsuRelPerf", value);
                 }
             }
         }
@@ -600,8 +600,8 @@ namespace ControlWeight.DAL
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ControlWeightModel", Name="UsuRelPerf")]
-    public partial class UsuRelPerf : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ControlWeightModel", Name="UsuRelPerf")]
+    public partial class UsuRelPerf : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -624,7 +624,7 @@ namespace ControlWeight.DAL
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Guid iduUser
         {
             get
@@ -637,7 +637,7 @@ namespace ControlWeight.DAL
                 {
                     OniduUserChanging(value);
                     ReportPropertyChanging("iduUser");
-                    _iduUser = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "iduUser");
+                    _iduUser = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "iduUser");
                     ReportPropertyChanged("iduUser");
                     OniduUserChanged();
                 }
@@ -651,7 +651,7 @@ namespace ControlWeight.DAL
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Guid iduPerf
         {
             get
@@ -664,7 +664,7 @@ namespace ControlWeight.DAL
                 {
                     OniduPerfChanging(value);
                     ReportPropertyChanging("iduPerf");
-                    _iduPerf = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "iduPerf");
+                    _iduPerf = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "iduPerf");
                     ReportPropertyChanged("iduPerf");
                     OniduPerfChanged();
                 }
@@ -678,7 +678,7 @@ namespace ControlWeight.DAL
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Boolean> actiu
         {
             get
@@ -689,7 +689,7 @@ namespace ControlWeight.DAL
             {
                 OnactiuChanging(value);
                 ReportPropertyChanging("actiu");
-                _actiu = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "actiu");
+                _actiu = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "actiu");
                 ReportPropertyChanged("actiu");
                 OnactiuChanged();
             }
@@ -708,16 +708,16 @@ namespace ControlWeight.DAL
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_UsuRelPerf_Perfils", "Perfils")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_UsuRelPerf_Perfils", "Perfils")]
         public Perfil Perfil
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Perfil>("ControlWeightModel.FK_UsuRelPerf_Perfils", "Perfils").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Perfil>("ControlWeightModel.FK_UsuRelPerf_Perfils", "Perfils").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Perfil>("ControlWeightModel.FK_UsuRelPerf_Perfils", "Perfils").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Perfil>("ControlWeightModel.FK_UsuRelPerf_Perfils", "Perfils").Value = value;
             }
         }
         /// <summary>
@@ -725,17 +725,17 @@ namespace ControlWeight.DAL
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Perfil> PerfilReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Perfil> PerfilReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Perfil>("ControlWeightModel.FK_UsuRelPerf_Perfils", "Perfils");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Perfil>("ControlWeightModel.FK_UsuRelPerf_Perfils", "Perfils");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Perfil>("ControlWeightModel.FK_UsuRelPerf_Perfils", "Perfils", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Perfil>("ControlWeightModel.FK_UsuRelPerf_Perfils", "Perfils", value);
                 }
             }
         }
@@ -745,16 +745,16 @@ namespace ControlWeight.DAL
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_UsuRelPerf_Usuaris", "Usuaris")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ControlWeightModel", "FK_UsuRelPerf_Usuaris", "Usuaris")]
         public Usuari Usuari
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("ControlWeightModel.FK_UsuRelPerf_Usuaris", "Usuaris").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("ControlWeightModel.FK_UsuRelPerf_Usuaris", "Usuaris").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("ControlWeightModel.FK_UsuRelPerf_Usuaris", "Usuaris").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("ControlWeightModel.FK_UsuRelPerf_Usuaris", "Usuaris").Value = value;
             }
         }
         /// <summary>
@@ -762,17 +762,17 @@ namespace ControlWeight.DAL
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Usuari> UsuariReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Usuari> UsuariReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("ControlWeightModel.FK_UsuRelPerf_Usuaris", "Usuaris");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("ControlWeightModel.FK_UsuRelPerf_Usuaris", "Usuaris");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Usuari>("ControlWeightModel.FK_UsuRelPerf_Usuaris", "Usuaris", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Usuari>("ControlWeightModel.FK_UsuRelPerf_Usuaris", "Usuaris", value);
                 }
             }
         }

@@ -2,7 +2,7 @@ namespace GarviRa.HSMUI
 {
     #region Contexts
     
-    public class Database1Entities : global::System.Data.Objects.ObjectContext
+    public class Database1Entities : global::System.Data.Entity.Core.Objects.ObjectContext
     {
         #region Constructors
     
@@ -25,7 +25,7 @@ namespace GarviRa.HSMUI
         /// <summary>
         /// Initialize a new Database1Entities object.
         /// </summary>
-        public Database1Entities(global::System.Data.EntityClient.EntityConnection connection) : base(connection, "Database1Entities")
+        public Database1Entities(global::System.Data.Entity.Core.EntityClient.EntityConnection connection) : base(connection, "Database1Entities")
         {
             this.ContextOptions.LazyLoadingEnabled = true;
         }
@@ -34,7 +34,7 @@ namespace GarviRa.HSMUI
 
         #region ObjectSet Properties
 
-        public global::System.Data.Objects.ObjectSet<State> States
+        public global::System.Data.Entity.Core.Objects.ObjectSet<State> States
         {
             get
             {
@@ -45,7 +45,7 @@ namespace GarviRa.HSMUI
                 return _States;
             }
         }
-        private global::System.Data.Objects.ObjectSet<State> _States;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<State> _States;
 
         #endregion
 
@@ -68,9 +68,9 @@ namespace GarviRa.HSMUI
     #region Entities
 
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Database1Model", Name="State")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Database1Model", Name="State")]
     [global::System.Serializable()]
-    public class State : global::System.Data.Objects.DataClasses.EntityObject
+    public class State : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -89,7 +89,7 @@ namespace GarviRa.HSMUI
 
         #region Primitive Properties
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid Id
         {
@@ -102,14 +102,14 @@ namespace GarviRa.HSMUI
                 if (_Id != value)
                 {
                     ReportPropertyChanging("Id");
-                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Id");
                 }
             }
         }
         private global::System.Guid _Id;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Label
         {
@@ -120,7 +120,7 @@ namespace GarviRa.HSMUI
             set
             {
                 ReportPropertyChanging("Label");
-                _Label = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Label = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Label");
             }
         }

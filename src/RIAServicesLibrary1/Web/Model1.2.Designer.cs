@@ -11,8 +11,8 @@ namespace RIAServicesLibrary1.Web
     /// </KeyProperties>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SQLDocumentsDBModel", Name="Document")]
-    public partial class Document : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SQLDocumentsDBModel", Name="Document")]
+    public partial class Document : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -47,7 +47,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// There are no comments for DocumentID in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int DocumentID
         {
@@ -61,7 +61,7 @@ namespace RIAServicesLibrary1.Web
                 {
                     OnDocumentIDChanging(value);
                     ReportPropertyChanging("DocumentID");
-                    _DocumentID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DocumentID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("DocumentID");
                     OnDocumentIDChanged();
                 }
@@ -74,7 +74,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// There are no comments for FileID in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int FileID
         {
@@ -86,7 +86,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnFileIDChanging(value);
                 ReportPropertyChanging("FileID");
-                _FileID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FileID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FileID");
                 OnFileIDChanged();
             }
@@ -98,7 +98,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// There are no comments for FolderID in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> FolderID
         {
@@ -110,7 +110,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnFolderIDChanging(value);
                 ReportPropertyChanging("FolderID");
-                _FolderID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FolderID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FolderID");
                 OnFolderIDChanged();
             }
@@ -122,7 +122,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// There are no comments for Description in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Description
         {
@@ -134,7 +134,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnDescriptionChanging(value);
                 ReportPropertyChanging("Description");
-                _Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Description");
                 OnDescriptionChanged();
             }
@@ -146,7 +146,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// There are no comments for guid in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string guid
         {
@@ -158,7 +158,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnguidChanging(value);
                 ReportPropertyChanging("guid");
-                _guid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _guid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("guid");
                 OnguidChanged();
             }
@@ -170,7 +170,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// There are no comments for IsDeleted in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsDeleted
         {
@@ -182,7 +182,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnIsDeletedChanging(value);
                 ReportPropertyChanging("IsDeleted");
-                _IsDeleted = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsDeleted = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsDeleted");
                 OnIsDeletedChanged();
             }
@@ -194,7 +194,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// There are no comments for Active in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool Active
         {
@@ -206,7 +206,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnActiveChanging(value);
                 ReportPropertyChanging("Active");
-                _Active = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Active = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Active");
                 OnActiveChanged();
             }
@@ -218,7 +218,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// There are no comments for DateAdded in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime DateAdded
         {
@@ -230,7 +230,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnDateAddedChanging(value);
                 ReportPropertyChanging("DateAdded");
-                _DateAdded = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateAdded = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DateAdded");
                 OnDateAddedChanged();
             }
@@ -242,7 +242,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// There are no comments for UpdatedBy in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string UpdatedBy
         {
@@ -254,7 +254,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnUpdatedByChanging(value);
                 ReportPropertyChanging("UpdatedBy");
-                _UpdatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _UpdatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("UpdatedBy");
                 OnUpdatedByChanged();
             }
@@ -266,7 +266,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// There are no comments for UpdateDate in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime UpdateDate
         {
@@ -278,7 +278,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnUpdateDateChanging(value);
                 ReportPropertyChanging("UpdateDate");
-                _UpdateDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UpdateDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UpdateDate");
                 OnUpdateDateChanged();
             }
@@ -296,18 +296,18 @@ namespace RIAServicesLibrary1.Web
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SQLDocumentsDBModel", "FK_AccountDocument_Document", "AccountDocument")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<AccountDocument> AccountDocuments
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SQLDocumentsDBModel", "FK_AccountDocument_Document", "AccountDocument")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<AccountDocument> AccountDocuments
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<AccountDocument>("SQLDocumentsDBModel.FK_AccountDocument_Document", "AccountDocument");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<AccountDocument>("SQLDocumentsDBModel.FK_AccountDocument_Document", "AccountDocument");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<AccountDocument>("SQLDocumentsDBModel.FK_AccountDocument_Document", "AccountDocument", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<AccountDocument>("SQLDocumentsDBModel.FK_AccountDocument_Document", "AccountDocument", value);
                 }
             }
         }
@@ -317,16 +317,16 @@ namespace RIAServicesLibrary1.Web
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SQLDocumentsDBModel", "FK_Document_FileID_To_File_FileID", "File")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SQLDocumentsDBModel", "FK_Document_FileID_To_File_FileID", "File")]
         public File File
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<File>("SQLDocumentsDBModel.FK_Document_FileID_To_File_FileID", "File").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<File>("SQLDocumentsDBModel.FK_Document_FileID_To_File_FileID", "File").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<File>("SQLDocumentsDBModel.FK_Document_FileID_To_File_FileID", "File").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<File>("SQLDocumentsDBModel.FK_Document_FileID_To_File_FileID", "File").Value = value;
             }
         }
         /// <summary>
@@ -334,17 +334,17 @@ namespace RIAServicesLibrary1.Web
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<File> FileReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<File> FileReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<File>("SQLDocumentsDBModel.FK_Document_FileID_To_File_FileID", "File");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<File>("SQLDocumentsDBModel.FK_Document_FileID_To_File_FileID", "File");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<File>("SQLDocumentsDBModel.FK_Document_FileID_To_File_FileID", "File", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<File>("SQLDocumentsDBModel.FK_Document_FileID_To_File_FileID", "File", value);
                 }
             }
         }
@@ -354,16 +354,16 @@ namespace RIAServicesLibrary1.Web
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SQLDocumentsDBModel", "FK_Document_Folder", "Folder")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SQLDocumentsDBModel", "FK_Document_Folder", "Folder")]
         public Folder Folder
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Folder>("SQLDocumentsDBModel.FK_Document_Folder", "Folder").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Folder>("SQLDocumentsDBModel.FK_Document_Folder", "Folder").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Folder>("SQLDocumentsDBModel.FK_Document_Folder", "Folder").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Folder>("SQLDocumentsDBModel.FK_Document_Folder", "Folder").Value = value;
             }
         }
         /// <summary>
@@ -371,17 +371,17 @@ namespace RIAServicesLibrary1.Web
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Folder> FolderReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Folder> FolderReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Folder>("SQLDocumentsDBModel.FK_Document_Folder", "Folder");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Folder>("SQLDocumentsDBModel.FK_Document_Folder", "Folder");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Folder>("SQLDocumentsDBModel.FK_Document_Folder", "Folder", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Folder>("SQLDocumentsDBModel.FK_Document_Folder", "Folder", value);
                 }
             }
         }
@@ -397,8 +397,8 @@ namespace RIAServicesLibrary1.Web
     /// </KeyProperties>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SQLDocumentsDBModel", Name="File")]
-    public partial class File : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SQLDocumentsDBModel", Name="File")]
+    public partial class File : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -421,7 +421,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// There are no comments for FileID in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int FileID
         {
@@ -435,7 +435,7 @@ namespace RIAServicesLibrary1.Web
                 {
                     OnFileIDChanging(value);
                     ReportPropertyChanging("FileID");
-                    _FileID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _FileID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("FileID");
                     OnFileIDChanged();
                 }
@@ -448,7 +448,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// There are no comments for DocumentFileId in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid DocumentFileId
         {
@@ -460,7 +460,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnDocumentFileIdChanging(value);
                 ReportPropertyChanging("DocumentFileId");
-                _DocumentFileId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DocumentFileId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DocumentFileId");
                 OnDocumentFileIdChanged();
             }
@@ -472,19 +472,19 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// There are no comments for DocumentFile in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public byte[] DocumentFile
         {
             get
             {
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_DocumentFile);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_DocumentFile);
             }
             set
             {
                 OnDocumentFileChanging(value);
                 ReportPropertyChanging("DocumentFile");
-                _DocumentFile = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DocumentFile = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("DocumentFile");
                 OnDocumentFileChanged();
             }
@@ -502,18 +502,18 @@ namespace RIAServicesLibrary1.Web
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SQLDocumentsDBModel", "FK_Document_FileID_To_File_FileID", "Document")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Document> Documents
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SQLDocumentsDBModel", "FK_Document_FileID_To_File_FileID", "Document")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Document> Documents
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Document>("SQLDocumentsDBModel.FK_Document_FileID_To_File_FileID", "Document");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Document>("SQLDocumentsDBModel.FK_Document_FileID_To_File_FileID", "Document");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Document>("SQLDocumentsDBModel.FK_Document_FileID_To_File_FileID", "Document", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Document>("SQLDocumentsDBModel.FK_Document_FileID_To_File_FileID", "Document", value);
                 }
             }
         }
@@ -529,8 +529,8 @@ namespace RIAServicesLibrary1.Web
     /// </KeyProperties>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SQLDocumentsDBModel", Name="Folder")]
-    public partial class Folder : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SQLDocumentsDBModel", Name="Folder")]
+    public partial class Folder : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -567,7 +567,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// There are no comments for FolderID in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int FolderID
         {
@@ -581,7 +581,7 @@ namespace RIAServicesLibrary1.Web
                 {
                     OnFolderIDChanging(value);
                     ReportPropertyChanging("FolderID");
-                    _FolderID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _FolderID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("FolderID");
                     OnFolderIDChanged();
                 }
@@ -594,7 +594,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// There are no comments for ParentFolderID in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> ParentFolderID
         {
@@ -606,7 +606,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnParentFolderIDChanging(value);
                 ReportPropertyChanging("ParentFolderID");
-                _ParentFolderID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ParentFolderID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ParentFolderID");
                 OnParentFolderIDChanged();
             }
@@ -618,7 +618,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// There are no comments for FolderName in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string FolderName
         {
@@ -630,7 +630,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnFolderNameChanging(value);
                 ReportPropertyChanging("FolderName");
-                _FolderName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _FolderName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("FolderName");
                 OnFolderNameChanged();
             }
@@ -642,7 +642,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// There are no comments for Description in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Description
         {
@@ -654,7 +654,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnDescriptionChanging(value);
                 ReportPropertyChanging("Description");
-                _Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Description");
                 OnDescriptionChanged();
             }
@@ -666,7 +666,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// There are no comments for IsPrivate in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsPrivate
         {
@@ -678,7 +678,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnIsPrivateChanging(value);
                 ReportPropertyChanging("IsPrivate");
-                _IsPrivate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsPrivate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsPrivate");
                 OnIsPrivateChanged();
             }
@@ -690,7 +690,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// There are no comments for IsShared in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsShared
         {
@@ -702,7 +702,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnIsSharedChanging(value);
                 ReportPropertyChanging("IsShared");
-                _IsShared = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsShared = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsShared");
                 OnIsSharedChanged();
             }
@@ -714,7 +714,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// There are no comments for IsDeleted in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsDeleted
         {
@@ -726,7 +726,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnIsDeletedChanging(value);
                 ReportPropertyChanging("IsDeleted");
-                _IsDeleted = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsDeleted = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsDeleted");
                 OnIsDeletedChanged();
             }
@@ -738,7 +738,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// There are no comments for Active in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool Active
         {
@@ -750,7 +750,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnActiveChanging(value);
                 ReportPropertyChanging("Active");
-                _Active = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Active = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Active");
                 OnActiveChanged();
             }
@@ -762,7 +762,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// There are no comments for DateAdded in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime DateAdded
         {
@@ -774,7 +774,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnDateAddedChanging(value);
                 ReportPropertyChanging("DateAdded");
-                _DateAdded = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateAdded = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DateAdded");
                 OnDateAddedChanged();
             }
@@ -786,7 +786,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// There are no comments for UpdatedBy in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string UpdatedBy
         {
@@ -798,7 +798,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnUpdatedByChanging(value);
                 ReportPropertyChanging("UpdatedBy");
-                _UpdatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _UpdatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("UpdatedBy");
                 OnUpdatedByChanged();
             }
@@ -810,7 +810,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// There are no comments for UpdateDate in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime UpdateDate
         {
@@ -822,7 +822,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnUpdateDateChanging(value);
                 ReportPropertyChanging("UpdateDate");
-                _UpdateDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UpdateDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UpdateDate");
                 OnUpdateDateChanged();
             }
@@ -840,18 +840,18 @@ namespace RIAServicesLibrary1.Web
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SQLDocumentsDBModel", "FK_Document_Folder", "Document")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Document> Documents
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SQLDocumentsDBModel", "FK_Document_Folder", "Document")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Document> Documents
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Document>("SQLDocumentsDBModel.FK_Document_Folder", "Document");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Document>("SQLDocumentsDBModel.FK_Document_Folder", "Document");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Document>("SQLDocumentsDBModel.FK_Document_Folder", "Document", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Document>("SQLDocumentsDBModel.FK_Document_Folder", "Document", value);
                 }
             }
         }
@@ -861,18 +861,18 @@ namespace RIAServicesLibrary1.Web
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SQLDocumentsDBModel", "FK_AccountFolder_Folder", "AccountFolder")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<AccountFolder> AccountFolders
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SQLDocumentsDBModel", "FK_AccountFolder_Folder", "AccountFolder")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<AccountFolder> AccountFolders
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<AccountFolder>("SQLDocumentsDBModel.FK_AccountFolder_Folder", "AccountFolder");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<AccountFolder>("SQLDocumentsDBModel.FK_AccountFolder_Folder", "AccountFolder");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<AccountFolder>("SQLDocumentsDBModel.FK_AccountFolder_Folder", "AccountFolder", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<AccountFolder>("SQLDocumentsDBModel.FK_AccountFolder_Folder", "AccountFolder", value);
                 }
             }
         }

@@ -1,9 +1,21 @@
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("SQLDocumentsDBModel", "FK_AccountDocument_Account", "Account", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::RIAServicesLibrary1.Web.Account), "AccountDocument", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::RIAServicesLibrary1.Web.AccountDocument), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("SQLDocumentsDBModel", "FK_AccountDocument_Document", "AccountDocument", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::RIAServicesLibrary1.Web.AccountDocument), "Document", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::RIAServicesLibrary1.Web.Document), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("SQLDocumentsDBModel", "FK_AccountFolder_Account", "Account", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::RIAServicesLibrary1.Web.Account), "AccountFolder", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::RIAServicesLibrary1.Web.AccountFolder), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("SQLDocumentsDBModel", "FK_AccountFolder_Folder", "Folder", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::RIAServicesLibrary1.Web.Folder), "AccountFolder", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::RIAServicesLibrary1.Web.AccountFolder), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("SQLDocumentsDBModel", "FK_Document_FileID_To_File_FileID", "Document", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::RIAServicesLibrary1.Web.Document), "File", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::RIAServicesLibrary1.Web.File), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("SQLDocumentsDBModel", "FK_Document_Folder", "Document", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::RIAServicesLibrary1.Web.Document), "Folder", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::RIAServicesLibrary1.Web.Folder), true)]
+
+#endregion
+
 namespace RIAServicesLibrary1.Web {
     using System;
     using System.ComponentModel;
-    using System.Data.EntityClient;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     

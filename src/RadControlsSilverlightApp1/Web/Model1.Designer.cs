@@ -1,16 +1,21 @@
-#pragma warning disable 1591
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("NORTHWNDModel", "FK_Orders_Customers", "Customer", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::RadControlsSilverlightApp1.Web.Customer), "Order", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::RadControlsSilverlightApp1.Web.Order), true)]
+
+#endregion
 
 namespace RadControlsSilverlightApp1.Web {
     
     #region Contexts
     
-    public class NORTHWNDEntities : global::System.Data.Objects.ObjectContext {
+    public class NORTHWNDEntities : global::System.Data.Entity.Core.Objects.ObjectContext {
         
         #region Private Fields
         
-        private global::System.Data.Objects.ObjectSet<Customer> _Customers;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Customer> _Customers;
         
-        private global::System.Data.Objects.ObjectSet<Order> _Orders;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Order> _Orders;
         #endregion
 
         #region Constructors
@@ -34,7 +39,7 @@ namespace RadControlsSilverlightApp1.Web {
         /// <summary>
         /// Initialize a new NORTHWNDEntities object.
         /// </summary>
-        public NORTHWNDEntities(global::System.Data.EntityClient.EntityConnection connection) : 
+        public NORTHWNDEntities(global::System.Data.Entity.Core.EntityClient.EntityConnection connection) : 
                 base(connection, "NORTHWNDEntities") {
             this.ContextOptions.LazyLoadingEnabled = true;
         }
@@ -42,7 +47,7 @@ namespace RadControlsSilverlightApp1.Web {
 
         #region ObjectSet Properties
         
-        public global::System.Data.Objects.ObjectSet<Customer> Customers {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Customer> Customers {
             get {
                 if ((this._Customers == null)) {
                     this._Customers = base.CreateObjectSet<Customer>("Customers");
@@ -51,7 +56,7 @@ namespace RadControlsSilverlightApp1.Web {
             }
         }
         
-        public global::System.Data.Objects.ObjectSet<Order> Orders {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Order> Orders {
             get {
                 if ((this._Orders == null)) {
                     this._Orders = base.CreateObjectSet<Order>("Orders");
@@ -88,9 +93,9 @@ namespace RadControlsSilverlightApp1.Web {
     #region Entities
     
     [global::System.Runtime.Serialization.DataContract(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORTHWNDModel", Name="Customer")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORTHWNDModel", Name="Customer")]
     [global::System.Serializable()]
-    public class Customer : global::System.Data.Objects.DataClasses.EntityObject {
+    public class Customer : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         #region Factory Method
         
         /// <summary>
@@ -108,7 +113,7 @@ namespace RadControlsSilverlightApp1.Web {
 
         #region Primitive Properties
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public string CustomerID {
             get {
@@ -117,14 +122,14 @@ namespace RadControlsSilverlightApp1.Web {
             set {
                 if ((this._CustomerID != value)) {
                     this.ReportPropertyChanging("CustomerID");
-                    this._CustomerID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._CustomerID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("CustomerID");
                 }
             }
         }
         private string _CustomerID;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public string CompanyName {
             get {
@@ -132,13 +137,13 @@ namespace RadControlsSilverlightApp1.Web {
             }
             set {
                 this.ReportPropertyChanging("CompanyName");
-                this._CompanyName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._CompanyName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("CompanyName");
             }
         }
         private string _CompanyName;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public string ContactName {
             get {
@@ -146,13 +151,13 @@ namespace RadControlsSilverlightApp1.Web {
             }
             set {
                 this.ReportPropertyChanging("ContactName");
-                this._ContactName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ContactName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ContactName");
             }
         }
         private string _ContactName;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public string ContactTitle {
             get {
@@ -160,13 +165,13 @@ namespace RadControlsSilverlightApp1.Web {
             }
             set {
                 this.ReportPropertyChanging("ContactTitle");
-                this._ContactTitle = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ContactTitle = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ContactTitle");
             }
         }
         private string _ContactTitle;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public string Address {
             get {
@@ -174,13 +179,13 @@ namespace RadControlsSilverlightApp1.Web {
             }
             set {
                 this.ReportPropertyChanging("Address");
-                this._Address = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Address = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Address");
             }
         }
         private string _Address;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public string City {
             get {
@@ -188,13 +193,13 @@ namespace RadControlsSilverlightApp1.Web {
             }
             set {
                 this.ReportPropertyChanging("City");
-                this._City = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._City = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("City");
             }
         }
         private string _City;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public string Region {
             get {
@@ -202,13 +207,13 @@ namespace RadControlsSilverlightApp1.Web {
             }
             set {
                 this.ReportPropertyChanging("Region");
-                this._Region = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Region = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Region");
             }
         }
         private string _Region;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public string PostalCode {
             get {
@@ -216,13 +221,13 @@ namespace RadControlsSilverlightApp1.Web {
             }
             set {
                 this.ReportPropertyChanging("PostalCode");
-                this._PostalCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._PostalCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("PostalCode");
             }
         }
         private string _PostalCode;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public string Country {
             get {
@@ -230,13 +235,13 @@ namespace RadControlsSilverlightApp1.Web {
             }
             set {
                 this.ReportPropertyChanging("Country");
-                this._Country = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Country = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Country");
             }
         }
         private string _Country;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public string Phone {
             get {
@@ -244,13 +249,13 @@ namespace RadControlsSilverlightApp1.Web {
             }
             set {
                 this.ReportPropertyChanging("Phone");
-                this._Phone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Phone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Phone");
             }
         }
         private string _Phone;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public string Fax {
             get {
@@ -258,7 +263,7 @@ namespace RadControlsSilverlightApp1.Web {
             }
             set {
                 this.ReportPropertyChanging("Fax");
-                this._Fax = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Fax = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Fax");
             }
         }
@@ -267,18 +272,18 @@ namespace RadControlsSilverlightApp1.Web {
         #endregion
         #region Navigation Properties
         
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORTHWNDModel", "FK_Orders_Customers", "Order")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORTHWNDModel", "FK_Orders_Customers", "Order")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ServiceModel.DomainServices.Server.IncludeAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Order> Orders {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Order> Orders {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Order>("NORTHWNDModel.FK_Orders_Customers", "Order");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Order>("NORTHWNDModel.FK_Orders_Customers", "Order");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Order>("NORTHWNDModel.FK_Orders_Customers", "Order", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Order>("NORTHWNDModel.FK_Orders_Customers", "Order", value);
                 }
             }
         }
@@ -288,9 +293,9 @@ namespace RadControlsSilverlightApp1.Web {
     }
     
     [global::System.Runtime.Serialization.DataContract(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORTHWNDModel", Name="Order")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORTHWNDModel", Name="Order")]
     [global::System.Serializable()]
-    public class Order : global::System.Data.Objects.DataClasses.EntityObject {
+    public class Order : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         #region Factory Method
         
         /// <summary>
@@ -306,7 +311,7 @@ namespace RadControlsSilverlightApp1.Web {
 
         #region Primitive Properties
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Int32 OrderID {
             get {
@@ -315,14 +320,14 @@ namespace RadControlsSilverlightApp1.Web {
             set {
                 if ((this._OrderID != value)) {
                     this.ReportPropertyChanging("OrderID");
-                    this._OrderID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._OrderID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("OrderID");
                 }
             }
         }
         private global::System.Int32 _OrderID;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public string CustomerID {
             get {
@@ -330,13 +335,13 @@ namespace RadControlsSilverlightApp1.Web {
             }
             set {
                 this.ReportPropertyChanging("CustomerID");
-                this._CustomerID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._CustomerID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("CustomerID");
             }
         }
         private string _CustomerID;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<global::System.Int32> EmployeeID {
             get {
@@ -344,13 +349,13 @@ namespace RadControlsSilverlightApp1.Web {
             }
             set {
                 this.ReportPropertyChanging("EmployeeID");
-                this._EmployeeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._EmployeeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EmployeeID");
             }
         }
         private global::System.Nullable<global::System.Int32> _EmployeeID;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<global::System.DateTime> OrderDate {
             get {
@@ -358,13 +363,13 @@ namespace RadControlsSilverlightApp1.Web {
             }
             set {
                 this.ReportPropertyChanging("OrderDate");
-                this._OrderDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._OrderDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("OrderDate");
             }
         }
         private global::System.Nullable<global::System.DateTime> _OrderDate;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<global::System.DateTime> RequiredDate {
             get {
@@ -372,13 +377,13 @@ namespace RadControlsSilverlightApp1.Web {
             }
             set {
                 this.ReportPropertyChanging("RequiredDate");
-                this._RequiredDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._RequiredDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("RequiredDate");
             }
         }
         private global::System.Nullable<global::System.DateTime> _RequiredDate;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<global::System.DateTime> ShippedDate {
             get {
@@ -386,13 +391,13 @@ namespace RadControlsSilverlightApp1.Web {
             }
             set {
                 this.ReportPropertyChanging("ShippedDate");
-                this._ShippedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ShippedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ShippedDate");
             }
         }
         private global::System.Nullable<global::System.DateTime> _ShippedDate;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<global::System.Int32> ShipVia {
             get {
@@ -400,13 +405,13 @@ namespace RadControlsSilverlightApp1.Web {
             }
             set {
                 this.ReportPropertyChanging("ShipVia");
-                this._ShipVia = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ShipVia = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ShipVia");
             }
         }
         private global::System.Nullable<global::System.Int32> _ShipVia;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<global::System.Decimal> Freight {
             get {
@@ -414,13 +419,13 @@ namespace RadControlsSilverlightApp1.Web {
             }
             set {
                 this.ReportPropertyChanging("Freight");
-                this._Freight = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Freight = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Freight");
             }
         }
         private global::System.Nullable<global::System.Decimal> _Freight;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public string ShipName {
             get {
@@ -428,13 +433,13 @@ namespace RadControlsSilverlightApp1.Web {
             }
             set {
                 this.ReportPropertyChanging("ShipName");
-                this._ShipName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ShipName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ShipName");
             }
         }
         private string _ShipName;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public string ShipAddress {
             get {
@@ -442,13 +447,13 @@ namespace RadControlsSilverlightApp1.Web {
             }
             set {
                 this.ReportPropertyChanging("ShipAddress");
-                this._ShipAddress = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ShipAddress = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ShipAddress");
             }
         }
         private string _ShipAddress;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public string ShipCity {
             get {
@@ -456,13 +461,13 @@ namespace RadControlsSilverlightApp1.Web {
             }
             set {
                 this.ReportPropertyChanging("ShipCity");
-                this._ShipCity = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ShipCity = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ShipCity");
             }
         }
         private string _ShipCity;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public string ShipRegion {
             get {
@@ -470,13 +475,13 @@ namespace RadControlsSilverlightApp1.Web {
             }
             set {
                 this.ReportPropertyChanging("ShipRegion");
-                this._ShipRegion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ShipRegion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ShipRegion");
             }
         }
         private string _ShipRegion;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public string ShipPostalCode {
             get {
@@ -484,13 +489,13 @@ namespace RadControlsSilverlightApp1.Web {
             }
             set {
                 this.ReportPropertyChanging("ShipPostalCode");
-                this._ShipPostalCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ShipPostalCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ShipPostalCode");
             }
         }
         private string _ShipPostalCode;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public string ShipCountry {
             get {
@@ -498,7 +503,7 @@ namespace RadControlsSilverlightApp1.Web {
             }
             set {
                 this.ReportPropertyChanging("ShipCountry");
-                this._ShipCountry = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ShipCountry = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ShipCountry");
             }
         }
@@ -507,27 +512,27 @@ namespace RadControlsSilverlightApp1.Web {
         #endregion
         #region Navigation Properties
         
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORTHWNDModel", "FK_Orders_Customers", "Customer")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORTHWNDModel", "FK_Orders_Customers", "Customer")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Customer Customer {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Customer>("NORTHWNDModel.FK_Orders_Customers", "Customer").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Customer>("NORTHWNDModel.FK_Orders_Customers", "Customer").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Customer>("NORTHWNDModel.FK_Orders_Customers", "Customer").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Customer>("NORTHWNDModel.FK_Orders_Customers", "Customer").Value = value;
             }
         }
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Customer> CustomerReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Customer> CustomerReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Customer>("NORTHWNDModel.FK_Orders_Customers", "Customer");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Customer>("NORTHWNDModel.FK_Orders_Customers", "Customer");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<Customer>("NORTHWNDModel.FK_Orders_Customers", "Customer", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<Customer>("NORTHWNDModel.FK_Orders_Customers", "Customer", value);
                 }
             }
         }

@@ -1,8 +1,8 @@
 namespace TestProject.Web {
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="Membership")]
-    public class Membership : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="Membership")]
+    public class Membership : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         private System.Guid _ApplicationId;
         private System.Guid _UserId;
         private string _Password;
@@ -61,18 +61,18 @@ namespace TestProject.Web {
             return membership;
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Guid ApplicationId {
             get {
                 return this._ApplicationId;
             }
             set {
                 this.ReportPropertyChanging("ApplicationId");
-                this._ApplicationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ApplicationId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ApplicationId");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid UserId {
             get {
@@ -81,24 +81,24 @@ namespace TestProject.Web {
             set {
                 if (this._UserId != value) {
                     this.ReportPropertyChanging("UserId");
-                    this._UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("UserId");
                 }
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public string Password {
             get {
                 return this._Password;
             }
             set {
                 this.ReportPropertyChanging("Password");
-                this._Password = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Password = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Password");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int PasswordFormat {
             get {
@@ -106,11 +106,11 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("PasswordFormat");
-                this._PasswordFormat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._PasswordFormat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PasswordFormat");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string PasswordSalt {
             get {
@@ -118,23 +118,23 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("PasswordSalt");
-                this._PasswordSalt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._PasswordSalt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("PasswordSalt");
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string Email {
             get {
                 return this._Email;
             }
             set {
                 this.ReportPropertyChanging("Email");
-                this._Email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Email = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Email");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string PasswordQuestion {
             get {
@@ -142,11 +142,11 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("PasswordQuestion");
-                this._PasswordQuestion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._PasswordQuestion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("PasswordQuestion");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string PasswordAnswer {
             get {
@@ -154,35 +154,35 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("PasswordAnswer");
-                this._PasswordAnswer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._PasswordAnswer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("PasswordAnswer");
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public bool IsApproved {
             get {
                 return this._IsApproved;
             }
             set {
                 this.ReportPropertyChanging("IsApproved");
-                this._IsApproved = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsApproved = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsApproved");
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public bool IsLockedOut {
             get {
                 return this._IsLockedOut;
             }
             set {
                 this.ReportPropertyChanging("IsLockedOut");
-                this._IsLockedOut = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsLockedOut = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsLockedOut");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime CreateDate {
             get {
@@ -190,11 +190,11 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("CreateDate");
-                this._CreateDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CreateDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CreateDate");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime LastLoginDate {
             get {
@@ -202,11 +202,11 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("LastLoginDate");
-                this._LastLoginDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._LastLoginDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("LastLoginDate");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime LastPasswordChangedDate {
             get {
@@ -214,23 +214,23 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("LastPasswordChangedDate");
-                this._LastPasswordChangedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._LastPasswordChangedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("LastPasswordChangedDate");
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime LastLockoutDate {
             get {
                 return this._LastLockoutDate;
             }
             set {
                 this.ReportPropertyChanging("LastLockoutDate");
-                this._LastLockoutDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._LastLockoutDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("LastLockoutDate");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int FailedPasswordAttemptCount {
             get {
@@ -238,11 +238,11 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("FailedPasswordAttemptCount");
-                this._FailedPasswordAttemptCount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FailedPasswordAttemptCount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FailedPasswordAttemptCount");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime FailedPasswordAttemptWindowStart {
             get {
@@ -250,11 +250,11 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("FailedPasswordAttemptWindowStart");
-                this._FailedPasswordAttemptWindowStart = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FailedPasswordAttemptWindowStart = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FailedPasswordAttemptWindowStart");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int FailedPasswordAnswerAttemptCount {
             get {
@@ -262,79 +262,79 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("FailedPasswordAnswerAttemptCount");
-                this._FailedPasswordAnswerAttemptCount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FailedPasswordAnswerAttemptCount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FailedPasswordAnswerAttemptCount");
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime FailedPasswordAnswerAttemptWindowsStart {
             get {
                 return this._FailedPasswordAnswerAttemptWindowsStart;
             }
             set {
                 this.ReportPropertyChanging("FailedPasswordAnswerAttemptWindowsStart");
-                this._FailedPasswordAnswerAttemptWindowsStart = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FailedPasswordAnswerAttemptWindowsStart = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FailedPasswordAnswerAttemptWindowsStart");
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string Comment {
             get {
                 return this._Comment;
             }
             set {
                 this.ReportPropertyChanging("Comment");
-                this._Comment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Comment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Comment");
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "MembershipApplication", "Applications")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "MembershipApplication", "Applications")]
         public global::TestProject.Web.Application Application {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::TestProject.Web.Application>("TalmeLin_devModel.MembershipApplication", "Applications").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::TestProject.Web.Application>("TalmeLin_devModel.MembershipApplication", "Applications").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::TestProject.Web.Application>("TalmeLin_devModel.MembershipApplication", "Applications").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::TestProject.Web.Application>("TalmeLin_devModel.MembershipApplication", "Applications").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::TestProject.Web.Application> ApplicationReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::TestProject.Web.Application> ApplicationReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::TestProject.Web.Application>("TalmeLin_devModel.MembershipApplication", "Applications");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::TestProject.Web.Application>("TalmeLin_devModel.MembershipApplication", "Applications");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::TestProject.Web.Application>("TalmeLin_devModel.MembershipApplication", "Applications", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::TestProject.Web.Application>("TalmeLin_devModel.MembershipApplication", "Applications", value);
                 }
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "MembershipUser", "Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "MembershipUser", "Users")]
         public global::TestProject.Web.User User {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.MembershipUser", "Users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.MembershipUser", "Users").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.MembershipUser", "Users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.MembershipUser", "Users").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::TestProject.Web.User> UserReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::TestProject.Web.User> UserReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.MembershipUser", "Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.MembershipUser", "Users");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.MembershipUser", "Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.MembershipUser", "Users", value);
                 }
             }
         }
@@ -344,9 +344,9 @@ namespace TestProject.Web {
 namespace TestProject.Web
 {
     [System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="MicroEconomy")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="MicroEconomy")]
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class MicroEconomy : global::System.Data.Objects.DataClasses.EntityObject
+    public class MicroEconomy : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         private int _MicroEconID;
         private System.Guid _UserId;
@@ -367,7 +367,7 @@ namespace TestProject.Web
             microEconomy.Round = round;
             return microEconomy;
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int MicroEconID
         {
@@ -380,12 +380,12 @@ namespace TestProject.Web
                 if (this._MicroEconID != value)
                 {
                     this.ReportPropertyChanging("MicroEconID");
-                    this._MicroEconID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._MicroEconID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("MicroEconID");
                 }
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid UserId
         {
@@ -396,11 +396,11 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("UserId");
-                this._UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UserId");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Round
         {
@@ -411,11 +411,11 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("Round");
-                this._Round = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Round = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Round");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> CapitalCost
         {
@@ -426,11 +426,11 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("CapitalCost");
-                this._CapitalCost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CapitalCost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CapitalCost");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__MicroEcon__Round__00750D23", "Round")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__MicroEcon__Round__00750D23", "Round")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -438,30 +438,30 @@ namespace TestProject.Web
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__MicroEcon__Round__00750D23", "Round").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__MicroEcon__Round__00750D23", "Round").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__MicroEcon__Round__00750D23", "Round").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__MicroEcon__Round__00750D23", "Round").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Round> Round1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Round> Round1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__MicroEcon__Round__00750D23", "Round");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__MicroEcon__Round__00750D23", "Round");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<Round>("TalmeLin_devModel.FK__MicroEcon__Round__00750D23", "Round", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<Round>("TalmeLin_devModel.FK__MicroEcon__Round__00750D23", "Round", value);
                 }
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__MicroEcon__UserI__0169315C", "Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__MicroEcon__UserI__0169315C", "Users")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -469,26 +469,26 @@ namespace TestProject.Web
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK__MicroEcon__UserI__0169315C", "Users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK__MicroEcon__UserI__0169315C", "Users").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK__MicroEcon__UserI__0169315C", "Users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK__MicroEcon__UserI__0169315C", "Users").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<User> UserReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<User> UserReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK__MicroEcon__UserI__0169315C", "Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK__MicroEcon__UserI__0169315C", "Users");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<User>("TalmeLin_devModel.FK__MicroEcon__UserI__0169315C", "Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<User>("TalmeLin_devModel.FK__MicroEcon__UserI__0169315C", "Users", value);
                 }
             }
         }
@@ -499,8 +499,8 @@ namespace TestProject.Web
 {
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="OperationalScorecard")]
-    public class OperationalScorecard : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="OperationalScorecard")]
+    public class OperationalScorecard : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         private int _OperationalScoreID;
         private System.Guid _UserId;
@@ -527,7 +527,7 @@ namespace TestProject.Web
             operationalScorecard.Round = round;
             return operationalScorecard;
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int OperationalScoreID
         {
@@ -540,12 +540,12 @@ namespace TestProject.Web
                 if (this._OperationalScoreID != value)
                 {
                     this.ReportPropertyChanging("OperationalScoreID");
-                    this._OperationalScoreID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._OperationalScoreID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("OperationalScoreID");
                 }
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid UserId
         {
@@ -556,11 +556,11 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("UserId");
-                this._UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UserId");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> SupplierManagementIndex
         {
@@ -571,11 +571,11 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("SupplierManagementIndex");
-                this._SupplierManagementIndex = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._SupplierManagementIndex = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SupplierManagementIndex");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Round
         {
@@ -586,11 +586,11 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("Round");
-                this._Round = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Round = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Round");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> PlantPerformanceIndex
         {
@@ -601,11 +601,11 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("PlantPerformanceIndex");
-                this._PlantPerformanceIndex = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._PlantPerformanceIndex = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PlantPerformanceIndex");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> ScheduleAttainmentIndex
         {
@@ -616,11 +616,11 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("ScheduleAttainmentIndex");
-                this._ScheduleAttainmentIndex = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ScheduleAttainmentIndex = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ScheduleAttainmentIndex");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> SafetyIndex
         {
@@ -631,11 +631,11 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("SafetyIndex");
-                this._SafetyIndex = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._SafetyIndex = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SafetyIndex");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> QualityIndex
         {
@@ -646,11 +646,11 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("QualityIndex");
-                this._QualityIndex = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._QualityIndex = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("QualityIndex");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> UnitCostIndex
         {
@@ -661,11 +661,11 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("UnitCostIndex");
-                this._UnitCostIndex = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._UnitCostIndex = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UnitCostIndex");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> PremiumFreightIndex
         {
@@ -676,11 +676,11 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("PremiumFreightIndex");
-                this._PremiumFreightIndex = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._PremiumFreightIndex = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PremiumFreightIndex");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__Operation__Round__7132C993", "Round")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__Operation__Round__7132C993", "Round")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -688,30 +688,30 @@ namespace TestProject.Web
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__Operation__Round__7132C993", "Round").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__Operation__Round__7132C993", "Round").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__Operation__Round__7132C993", "Round").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__Operation__Round__7132C993", "Round").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Round> Round1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Round> Round1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__Operation__Round__7132C993", "Round");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__Operation__Round__7132C993", "Round");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<Round>("TalmeLin_devModel.FK__Operation__Round__7132C993", "Round", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<Round>("TalmeLin_devModel.FK__Operation__Round__7132C993", "Round", value);
                 }
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__Operation__UserI__6C6E1476", "Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__Operation__UserI__6C6E1476", "Users")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -719,26 +719,26 @@ namespace TestProject.Web
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK__Operation__UserI__6C6E1476", "Users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK__Operation__UserI__6C6E1476", "Users").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK__Operation__UserI__6C6E1476", "Users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK__Operation__UserI__6C6E1476", "Users").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<User> UserReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<User> UserReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK__Operation__UserI__6C6E1476", "Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK__Operation__UserI__6C6E1476", "Users");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<User>("TalmeLin_devModel.FK__Operation__UserI__6C6E1476", "Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<User>("TalmeLin_devModel.FK__Operation__UserI__6C6E1476", "Users", value);
                 }
             }
         }

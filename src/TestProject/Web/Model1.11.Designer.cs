@@ -7,10 +7,10 @@ namespace TestProject.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="Part")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="Part")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class Part : global::System.Data.Objects.DataClasses.EntityObject
+    public class Part : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         private int _PartID;
 
@@ -29,7 +29,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int PartID
         {
@@ -42,7 +42,7 @@ namespace TestProject.Web
                 if (_PartID != value)
                 {
                     this.ReportPropertyChanging("PartID");
-                    _PartID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PartID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("PartID");
                 }
             }
@@ -51,7 +51,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string PartName
         {
@@ -62,7 +62,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("PartName");
-                _PartName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PartName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("PartName");
             }
         }
@@ -72,21 +72,21 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_CustomerDemand_Part", "CustomerDemand")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_CustomerDemand_Part", "CustomerDemand")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<CustomerDemand> CustomerDemands
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<CustomerDemand> CustomerDemands
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<CustomerDemand>("TalmeLin_devModel.FK_CustomerDemand_Part", "CustomerDemand");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<CustomerDemand>("TalmeLin_devModel.FK_CustomerDemand_Part", "CustomerDemand");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<CustomerDemand>("TalmeLin_devModel.FK_CustomerDemand_Part", "CustomerDemand", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<CustomerDemand>("TalmeLin_devModel.FK_CustomerDemand_Part", "CustomerDemand", value);
                 }
             }
         }
@@ -94,21 +94,21 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_CustomerOrders_Part", "CustomerOrders")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_CustomerOrders_Part", "CustomerOrders")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<CustomerOrder> CustomerOrders
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<CustomerOrder> CustomerOrders
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<CustomerOrder>("TalmeLin_devModel.FK_CustomerOrders_Part", "CustomerOrders");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<CustomerOrder>("TalmeLin_devModel.FK_CustomerOrders_Part", "CustomerOrders");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<CustomerOrder>("TalmeLin_devModel.FK_CustomerOrders_Part", "CustomerOrders", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<CustomerOrder>("TalmeLin_devModel.FK_CustomerOrders_Part", "CustomerOrders", value);
                 }
             }
         }
@@ -116,21 +116,21 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_CustomerShipping_Part", "CustomerShipping")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_CustomerShipping_Part", "CustomerShipping")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<CustomerShipping> CustomerShippings
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<CustomerShipping> CustomerShippings
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<CustomerShipping>("TalmeLin_devModel.FK_CustomerShipping_Part", "CustomerShipping");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<CustomerShipping>("TalmeLin_devModel.FK_CustomerShipping_Part", "CustomerShipping");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<CustomerShipping>("TalmeLin_devModel.FK_CustomerShipping_Part", "CustomerShipping", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<CustomerShipping>("TalmeLin_devModel.FK_CustomerShipping_Part", "CustomerShipping", value);
                 }
             }
         }
@@ -138,21 +138,21 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_Production_Part", "Production")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_Production_Part", "Production")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Production> Productions
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Production> Productions
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Production>("TalmeLin_devModel.FK_Production_Part", "Production");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Production>("TalmeLin_devModel.FK_Production_Part", "Production");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Production>("TalmeLin_devModel.FK_Production_Part", "Production", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Production>("TalmeLin_devModel.FK_Production_Part", "Production", value);
                 }
             }
         }
@@ -160,21 +160,21 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_SupplierDemand_Part", "SupplierDemand")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_SupplierDemand_Part", "SupplierDemand")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<SupplierDemand> SupplierDemands
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<SupplierDemand> SupplierDemands
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SupplierDemand>("TalmeLin_devModel.FK_SupplierDemand_Part", "SupplierDemand");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SupplierDemand>("TalmeLin_devModel.FK_SupplierDemand_Part", "SupplierDemand");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SupplierDemand>("TalmeLin_devModel.FK_SupplierDemand_Part", "SupplierDemand", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SupplierDemand>("TalmeLin_devModel.FK_SupplierDemand_Part", "SupplierDemand", value);
                 }
             }
         }
@@ -182,21 +182,21 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_SupplierShipping_Part", "SupplierShipping")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_SupplierShipping_Part", "SupplierShipping")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<SupplierShipping> SupplierShippings
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<SupplierShipping> SupplierShippings
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SupplierShipping>("TalmeLin_devModel.FK_SupplierShipping_Part", "SupplierShipping");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SupplierShipping>("TalmeLin_devModel.FK_SupplierShipping_Part", "SupplierShipping");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SupplierShipping>("TalmeLin_devModel.FK_SupplierShipping_Part", "SupplierShipping", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SupplierShipping>("TalmeLin_devModel.FK_SupplierShipping_Part", "SupplierShipping", value);
                 }
             }
         }
@@ -207,10 +207,10 @@ namespace TestProject.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="PeopleScorecard")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="PeopleScorecard")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class PeopleScorecard : global::System.Data.Objects.DataClasses.EntityObject
+    public class PeopleScorecard : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         private int _PeopleScoreID;
 
@@ -231,7 +231,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int PeopleScoreID
         {
@@ -244,7 +244,7 @@ namespace TestProject.Web
                 if (_PeopleScoreID != value)
                 {
                     this.ReportPropertyChanging("PeopleScoreID");
-                    _PeopleScoreID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PeopleScoreID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("PeopleScoreID");
                 }
             }
@@ -253,7 +253,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid UserId
         {
@@ -264,7 +264,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("UserId");
-                _UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UserId");
             }
         }
@@ -272,7 +272,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Round
         {
@@ -283,7 +283,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("Round");
-                _Round = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Round = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Round");
             }
         }
@@ -291,7 +291,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> ManEmpSatIndex
         {
@@ -302,7 +302,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("ManEmpSatIndex");
-                _ManEmpSatIndex = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ManEmpSatIndex = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ManEmpSatIndex");
             }
         }
@@ -310,7 +310,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> PlantEmpSatIndex
         {
@@ -321,7 +321,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("PlantEmpSatIndex");
-                _PlantEmpSatIndex = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PlantEmpSatIndex = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PlantEmpSatIndex");
             }
         }
@@ -329,7 +329,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> MoraleIndex
         {
@@ -340,7 +340,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("MoraleIndex");
-                _MoraleIndex = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MoraleIndex = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MoraleIndex");
             }
         }
@@ -348,7 +348,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> PerformanceIndex
         {
@@ -359,7 +359,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("PerformanceIndex");
-                _PerformanceIndex = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PerformanceIndex = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PerformanceIndex");
             }
         }
@@ -372,16 +372,16 @@ namespace TestProject.Web
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__PeopleSco__Round__6F4A8121", "Round")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__PeopleSco__Round__6F4A8121", "Round")]
         public global::TestProject.Web.Round Round1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__PeopleSco__Round__6F4A8121", "Round").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__PeopleSco__Round__6F4A8121", "Round").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__PeopleSco__Round__6F4A8121", "Round").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__PeopleSco__Round__6F4A8121", "Round").Value = value;
             }
         }
         /// <summary>
@@ -389,17 +389,17 @@ namespace TestProject.Web
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::TestProject.Web.Round> Round1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::TestProject.Web.Round> Round1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__PeopleSco__Round__6F4A8121", "Round");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__PeopleSco__Round__6F4A8121", "Round");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__PeopleSco__Round__6F4A8121", "Round", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__PeopleSco__Round__6F4A8121", "Round", value);
                 }
             }
         }
@@ -410,16 +410,16 @@ namespace TestProject.Web
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__PeopleSco__UserI__6E565CE8", "Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__PeopleSco__UserI__6E565CE8", "Users")]
         public global::TestProject.Web.User User
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK__PeopleSco__UserI__6E565CE8", "Users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK__PeopleSco__UserI__6E565CE8", "Users").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK__PeopleSco__UserI__6E565CE8", "Users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK__PeopleSco__UserI__6E565CE8", "Users").Value = value;
             }
         }
         /// <summary>
@@ -427,17 +427,17 @@ namespace TestProject.Web
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::TestProject.Web.User> UserReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::TestProject.Web.User> UserReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK__PeopleSco__UserI__6E565CE8", "Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK__PeopleSco__UserI__6E565CE8", "Users");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK__PeopleSco__UserI__6E565CE8", "Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK__PeopleSco__UserI__6E565CE8", "Users", value);
                 }
             }
         }
@@ -448,10 +448,10 @@ namespace TestProject.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="Plant")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="Plant")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class Plant : global::System.Data.Objects.DataClasses.EntityObject
+    public class Plant : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         private int _PlantID;
 
@@ -470,7 +470,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int PlantID
         {
@@ -483,7 +483,7 @@ namespace TestProject.Web
                 if (_PlantID != value)
                 {
                     this.ReportPropertyChanging("PlantID");
-                    _PlantID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PlantID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("PlantID");
                 }
             }
@@ -492,7 +492,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string PlantName
         {
@@ -503,7 +503,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("PlantName");
-                _PlantName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PlantName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("PlantName");
             }
         }
@@ -511,7 +511,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<int> LocationZone
         {
@@ -522,7 +522,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("LocationZone");
-                _LocationZone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LocationZone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("LocationZone");
             }
         }
@@ -530,7 +530,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string PlantPicture
         {
@@ -541,7 +541,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("PlantPicture");
-                _PlantPicture = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PlantPicture = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("PlantPicture");
             }
         }
@@ -549,7 +549,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string FilePath
         {
@@ -560,7 +560,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("FilePath");
-                _FilePath = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _FilePath = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("FilePath");
             }
         }
@@ -573,10 +573,10 @@ namespace TestProject.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="PlantDecision")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="PlantDecision")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class PlantDecision : global::System.Data.Objects.DataClasses.EntityObject
+    public class PlantDecision : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         private int _PlantDecID;
 
@@ -597,7 +597,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int PlantDecID
         {
@@ -610,7 +610,7 @@ namespace TestProject.Web
                 if (_PlantDecID != value)
                 {
                     this.ReportPropertyChanging("PlantDecID");
-                    _PlantDecID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PlantDecID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("PlantDecID");
                 }
             }
@@ -619,7 +619,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid UserId
         {
@@ -630,7 +630,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("UserId");
-                _UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UserId");
             }
         }
@@ -638,7 +638,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Round
         {
@@ -649,7 +649,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("Round");
-                _Round = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Round = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Round");
             }
         }
@@ -657,7 +657,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<int> StandardLaborHrs
         {
@@ -668,7 +668,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("StandardLaborHrs");
-                _StandardLaborHrs = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _StandardLaborHrs = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("StandardLaborHrs");
             }
         }
@@ -676,7 +676,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<int> NumShifts
         {
@@ -687,7 +687,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("NumShifts");
-                _NumShifts = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NumShifts = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("NumShifts");
             }
         }
@@ -695,7 +695,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<int> OTHours
         {
@@ -706,7 +706,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("OTHours");
-                _OTHours = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OTHours = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("OTHours");
             }
         }
@@ -714,7 +714,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<bool> WorkWeekends
         {
@@ -725,7 +725,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("WorkWeekends");
-                _WorkWeekends = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _WorkWeekends = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("WorkWeekends");
             }
         }
@@ -738,16 +738,16 @@ namespace TestProject.Web
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__PlantDeci__Round__25518C17", "Round")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__PlantDeci__Round__25518C17", "Round")]
         public global::TestProject.Web.Round Round1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__PlantDeci__Round__25518C17", "Round").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__PlantDeci__Round__25518C17", "Round").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__PlantDeci__Round__25518C17", "Round").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__PlantDeci__Round__25518C17", "Round").Value = value;
             }
         }
         /// <summary>
@@ -755,17 +755,17 @@ namespace TestProject.Web
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::TestProject.Web.Round> Round1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::TestProject.Web.Round> Round1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__PlantDeci__Round__25518C17", "Round");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__PlantDeci__Round__25518C17", "Round");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__PlantDeci__Round__25518C17", "Round", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__PlantDeci__Round__25518C17", "Round", value);
                 }
             }
         }
@@ -776,16 +776,16 @@ namespace TestProject.Web
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_PlantDecisions_Users", "Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_PlantDecisions_Users", "Users")]
         public global::TestProject.Web.User User
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK_PlantDecisions_Users", "Users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK_PlantDecisions_Users", "Users").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK_PlantDecisions_Users", "Users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK_PlantDecisions_Users", "Users").Value = value;
             }
         }
         /// <summary>
@@ -793,17 +793,17 @@ namespace TestProject.Web
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::TestProject.Web.User> UserReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::TestProject.Web.User> UserReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK_PlantDecisions_Users", "Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK_PlantDecisions_Users", "Users");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK_PlantDecisions_Users", "Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK_PlantDecisions_Users", "Users", value);
                 }
             }
         }
@@ -814,10 +814,10 @@ namespace TestProject.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="Player")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="Player")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class Player : global::System.Data.Objects.DataClasses.EntityObject
+    public class Player : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         private int _PlayerID;
 
@@ -834,7 +834,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int PlayerID
         {
@@ -847,7 +847,7 @@ namespace TestProject.Web
                 if (_PlayerID != value)
                 {
                     this.ReportPropertyChanging("PlayerID");
-                    _PlayerID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PlayerID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("PlayerID");
                 }
             }
@@ -856,7 +856,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Guid> UserID
         {
@@ -867,7 +867,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("UserID");
-                _UserID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UserID");
             }
         }
@@ -875,7 +875,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string FirstName
         {
@@ -886,7 +886,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("FirstName");
-                _FirstName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _FirstName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("FirstName");
             }
         }
@@ -894,7 +894,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string LastName
         {
@@ -905,7 +905,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("LastName");
-                _LastName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LastName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("LastName");
             }
         }
@@ -913,7 +913,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Email
         {
@@ -924,7 +924,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("Email");
-                _Email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Email = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Email");
             }
         }
@@ -932,7 +932,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string JobTitle
         {
@@ -943,7 +943,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("JobTitle");
-                _JobTitle = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _JobTitle = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("JobTitle");
             }
         }
@@ -951,7 +951,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Comment
         {
@@ -962,7 +962,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("Comment");
-                _Comment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Comment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Comment");
             }
         }

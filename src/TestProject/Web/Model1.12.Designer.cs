@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -14,7 +14,7 @@ namespace TestProject.Web
     [EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="PlayerSafety")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    public partial class PlayerSafety : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class PlayerSafety : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Private Fields
         private int _PlayerSafetyID;
@@ -729,7 +729,7 @@ namespace TestProject.Web
     [EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="Process")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    public partial class Process : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Process : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Private Fields
         private int _ProcessID;
@@ -903,7 +903,7 @@ namespace TestProject.Web
     [EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="ProcessConnection")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    public partial class ProcessConnection : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class ProcessConnection : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Private Fields
         private int _ProcessConnectionID;

@@ -1,8 +1,8 @@
 namespace TestProject.Web {
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="Product")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="Product")]
     [global::System.Serializable()]
-    public partial class Product : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class Product : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new Product object.
         /// </summary>
@@ -21,7 +21,7 @@ namespace TestProject.Web {
             return product;
         }
         private int _ProductID;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ProductID {
             get {
@@ -30,13 +30,13 @@ namespace TestProject.Web {
             set {
                 if ((this._ProductID != value)) {
                     this.ReportPropertyChanging("ProductID");
-                    this._ProductID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._ProductID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ProductID");
                 }
             }
         }
         private string _ProductName;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ProductName {
             get {
@@ -44,12 +44,12 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("ProductName");
-                this._ProductName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._ProductName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("ProductName");
             }
         }
         private string _ProductDescription;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ProductDescription {
             get {
@@ -57,12 +57,12 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("ProductDescription");
-                this._ProductDescription = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._ProductDescription = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("ProductDescription");
             }
         }
         private int _ProductType;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ProductType {
             get {
@@ -70,12 +70,12 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("ProductType");
-                this._ProductType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ProductType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProductType");
             }
         }
         private decimal _UnitPrice;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal UnitPrice {
             get {
@@ -83,12 +83,12 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("UnitPrice");
-                this._UnitPrice = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._UnitPrice = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UnitPrice");
             }
         }
         private global::System.Nullable<int> _QualityRequirement;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> QualityRequirement {
             get {
@@ -96,12 +96,12 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("QualityRequirement");
-                this._QualityRequirement = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._QualityRequirement = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("QualityRequirement");
             }
         }
         private string _Comp1;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Comp1 {
             get {
@@ -109,12 +109,12 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("Comp1");
-                this._Comp1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Comp1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Comp1");
             }
         }
         private string _Comp2;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Comp2 {
             get {
@@ -122,12 +122,12 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("Comp2");
-                this._Comp2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Comp2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Comp2");
             }
         }
         private string _Comp3;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Comp3 {
             get {
@@ -135,12 +135,12 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("Comp3");
-                this._Comp3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Comp3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Comp3");
             }
         }
         private string _Comp4;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Comp4 {
             get {
@@ -148,12 +148,12 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("Comp4");
-                this._Comp4 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Comp4 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Comp4");
             }
         }
         private string _Comp5;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Comp5 {
             get {
@@ -161,7 +161,7 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("Comp5");
-                this._Comp5 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Comp5 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Comp5");
             }
         }
@@ -169,9 +169,9 @@ namespace TestProject.Web {
 }
 namespace TestProject.Web {
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="Production")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="Production")]
     [global::System.Serializable()]
-    public partial class Production : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class Production : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new Production object.
         /// </summary>
@@ -188,7 +188,7 @@ namespace TestProject.Web {
             return production;
         }
         private int _ProductionID;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ProductionID {
             get {
@@ -197,13 +197,13 @@ namespace TestProject.Web {
             set {
                 if ((this._ProductionID != value)) {
                     this.ReportPropertyChanging("ProductionID");
-                    this._ProductionID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._ProductionID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ProductionID");
                 }
             }
         }
         private global::System.Guid _UserId;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid UserId {
             get {
@@ -211,12 +211,12 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("UserId");
-                this._UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UserId");
             }
         }
         private int _Round;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Round {
             get {
@@ -224,12 +224,12 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("Round");
-                this._Round = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Round = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Round");
             }
         }
         private int _PartID;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int PartID {
             get {
@@ -237,12 +237,12 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("PartID");
-                this._PartID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._PartID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PartID");
             }
         }
         private global::System.Nullable<int> _UnitsRequired;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> UnitsRequired {
             get {
@@ -250,12 +250,12 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("UnitsRequired");
-                this._UnitsRequired = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._UnitsRequired = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UnitsRequired");
             }
         }
         private global::System.Nullable<int> _UnitsManufactured;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> UnitsManufactured {
             get {
@@ -263,12 +263,12 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("UnitsManufactured");
-                this._UnitsManufactured = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._UnitsManufactured = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UnitsManufactured");
             }
         }
         private global::System.Nullable<int> _Priority;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> Priority {
             get {
@@ -276,12 +276,12 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("Priority");
-                this._Priority = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Priority = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Priority");
             }
         }
         private global::System.Nullable<int> _FGInventory;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> FGInventory {
             get {
@@ -289,12 +289,12 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("FGInventory");
-                this._FGInventory = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FGInventory = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FGInventory");
             }
         }
         private global::System.Nullable<decimal> _ProcessOEE;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> ProcessOEE {
             get {
@@ -302,12 +302,12 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("ProcessOEE");
-                this._ProcessOEE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ProcessOEE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProcessOEE");
             }
         }
         private global::System.Nullable<int> _ProcessInput;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> ProcessInput {
             get {
@@ -315,12 +315,12 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("ProcessInput");
-                this._ProcessInput = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ProcessInput = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProcessInput");
             }
         }
         private global::System.Nullable<int> _ProcessCapacity;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> ProcessCapacity {
             get {
@@ -328,12 +328,12 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("ProcessCapacity");
-                this._ProcessCapacity = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ProcessCapacity = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProcessCapacity");
             }
         }
         private global::System.Nullable<int> _ProcessOutput;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> ProcessOutput {
             get {
@@ -341,12 +341,12 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("ProcessOutput");
-                this._ProcessOutput = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ProcessOutput = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProcessOutput");
             }
         }
         private global::System.Nullable<int> _ProcessEndInventory;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> ProcessEndInventory {
             get {
@@ -354,79 +354,79 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("ProcessEndInventory");
-                this._ProcessEndInventory = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ProcessEndInventory = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProcessEndInventory");
             }
         }
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_Production_Part", "Part")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_Production_Part", "Part")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public TestProject.Web.Part Part {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestProject.Web.Part>("TalmeLin_devModel.FK_Production_Part", "Part").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestProject.Web.Part>("TalmeLin_devModel.FK_Production_Part", "Part").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestProject.Web.Part>("TalmeLin_devModel.FK_Production_Part", "Part").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestProject.Web.Part>("TalmeLin_devModel.FK_Production_Part", "Part").Value = value;
             }
         }
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<TestProject.Web.Part> PartReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<TestProject.Web.Part> PartReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestProject.Web.Part>("TalmeLin_devModel.FK_Production_Part", "Part");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestProject.Web.Part>("TalmeLin_devModel.FK_Production_Part", "Part");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<TestProject.Web.Part>("TalmeLin_devModel.FK_Production_Part", "Part", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<TestProject.Web.Part>("TalmeLin_devModel.FK_Production_Part", "Part", value);
                 }
             }
         }
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__Productio__Round__29221CFB", "Round")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__Productio__Round__29221CFB", "Round")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public TestProject.Web.Round Round1 {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestProject.Web.Round>("TalmeLin_devModel.FK__Productio__Round__29221CFB", "Round").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestProject.Web.Round>("TalmeLin_devModel.FK__Productio__Round__29221CFB", "Round").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestProject.Web.Round>("TalmeLin_devModel.FK__Productio__Round__29221CFB", "Round").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestProject.Web.Round>("TalmeLin_devModel.FK__Productio__Round__29221CFB", "Round").Value = value;
             }
         }
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<TestProject.Web.Round> Round1Reference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<TestProject.Web.Round> Round1Reference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestProject.Web.Round>("TalmeLin_devModel.FK__Productio__Round__29221CFB", "Round");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestProject.Web.Round>("TalmeLin_devModel.FK__Productio__Round__29221CFB", "Round");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<TestProject.Web.Round>("TalmeLin_devModel.FK__Productio__Round__29221CFB", "Round", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<TestProject.Web.Round>("TalmeLin_devModel.FK__Productio__Round__29221CFB", "Round", value);
                 }
             }
         }
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__Productio__UserI__38EE7070", "Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__Productio__UserI__38EE7070", "Users")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public TestProject.Web.User User {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestProject.Web.User>("TalmeLin_devModel.FK__Productio__UserI__38EE7070", "Users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestProject.Web.User>("TalmeLin_devModel.FK__Productio__UserI__38EE7070", "Users").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestProject.Web.User>("TalmeLin_devModel.FK__Productio__UserI__38EE7070", "Users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestProject.Web.User>("TalmeLin_devModel.FK__Productio__UserI__38EE7070", "Users").Value = value;
             }
         }
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<TestProject.Web.User> UserReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<TestProject.Web.User> UserReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestProject.Web.User>("TalmeLin_devModel.FK__Productio__UserI__38EE7070", "Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestProject.Web.User>("TalmeLin_devModel.FK__Productio__UserI__38EE7070", "Users");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<TestProject.Web.User>("TalmeLin_devModel.FK__Productio__UserI__38EE7070", "Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<TestProject.Web.User>("TalmeLin_devModel.FK__Productio__UserI__38EE7070", "Users", value);
                 }
             }
         }
@@ -434,9 +434,9 @@ namespace TestProject.Web {
 }
 namespace TestProject.Web {
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="Profile")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="Profile")]
     [global::System.Serializable()]
-    public partial class Profile : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class Profile : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new Profile object.
         /// </summary>
@@ -455,7 +455,7 @@ namespace TestProject.Web {
             return profile;
         }
         private global::System.Guid _UserId;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid UserId {
             get {
@@ -464,13 +464,13 @@ namespace TestProject.Web {
             set {
                 if ((this._UserId != value)) {
                     this.ReportPropertyChanging("UserId");
-                    this._UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("UserId");
                 }
             }
         }
         private string _PropertyNames;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string PropertyNames {
             get {
@@ -478,12 +478,12 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("PropertyNames");
-                this._PropertyNames = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._PropertyNames = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("PropertyNames");
             }
         }
         private string _PropertyValueStrings;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string PropertyValueStrings {
             get {
@@ -491,25 +491,25 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("PropertyValueStrings");
-                this._PropertyValueStrings = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._PropertyValueStrings = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("PropertyValueStrings");
             }
         }
         private byte[] _PropertyValueBinary;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public byte[] PropertyValueBinary {
             get {
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(this._PropertyValueBinary);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(this._PropertyValueBinary);
             }
             set {
                 this.ReportPropertyChanging("PropertyValueBinary");
-                this._PropertyValueBinary = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._PropertyValueBinary = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("PropertyValueBinary");
             }
         }
         private global::System.DateTime _LastUpdatedDate;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime LastUpdatedDate {
             get {
@@ -517,31 +517,31 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("LastUpdatedDate");
-                this._LastUpdatedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._LastUpdatedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("LastUpdatedDate");
             }
         }
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "UserProfile", "Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "UserProfile", "Users")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public TestProject.Web.User User {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestProject.Web.User>("TalmeLin_devModel.UserProfile", "Users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestProject.Web.User>("TalmeLin_devModel.UserProfile", "Users").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestProject.Web.User>("TalmeLin_devModel.UserProfile", "Users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestProject.Web.User>("TalmeLin_devModel.UserProfile", "Users").Value = value;
             }
         }
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<TestProject.Web.User> UserReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<TestProject.Web.User> UserReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestProject.Web.User>("TalmeLin_devModel.UserProfile", "Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestProject.Web.User>("TalmeLin_devModel.UserProfile", "Users");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<TestProject.Web.User>("TalmeLin_devModel.UserProfile", "Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<TestProject.Web.User>("TalmeLin_devModel.UserProfile", "Users", value);
                 }
             }
         }
@@ -549,9 +549,9 @@ namespace TestProject.Web {
 }
 namespace TestProject.Web {
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="Role")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="Role")]
     [global::System.Serializable()]
-    public partial class Role : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class Role : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new Role object.
         /// </summary>
@@ -566,7 +566,7 @@ namespace TestProject.Web {
             return role;
         }
         private global::System.Guid _ApplicationId;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid ApplicationId {
             get {
@@ -574,12 +574,12 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("ApplicationId");
-                this._ApplicationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ApplicationId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ApplicationId");
             }
         }
         private global::System.Guid _RoleId;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid RoleId {
             get {
@@ -588,13 +588,13 @@ namespace TestProject.Web {
             set {
                 if ((this._RoleId != value)) {
                     this.ReportPropertyChanging("RoleId");
-                    this._RoleId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._RoleId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("RoleId");
                 }
             }
         }
         private string _RoleName;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string RoleName {
             get {
@@ -602,12 +602,12 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("RoleName");
-                this._RoleName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._RoleName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("RoleName");
             }
         }
         private string _Description;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Description {
             get {
@@ -615,45 +615,45 @@ namespace TestProject.Web {
             }
             set {
                 this.ReportPropertyChanging("Description");
-                this._Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Description");
             }
         }
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "RoleApplication", "Applications")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "RoleApplication", "Applications")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public TestProject.Web.Application Application {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestProject.Web.Application>("TalmeLin_devModel.RoleApplication", "Applications").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestProject.Web.Application>("TalmeLin_devModel.RoleApplication", "Applications").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestProject.Web.Application>("TalmeLin_devModel.RoleApplication", "Applications").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestProject.Web.Application>("TalmeLin_devModel.RoleApplication", "Applications").Value = value;
             }
         }
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<TestProject.Web.Application> ApplicationReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<TestProject.Web.Application> ApplicationReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestProject.Web.Application>("TalmeLin_devModel.RoleApplication", "Applications");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestProject.Web.Application>("TalmeLin_devModel.RoleApplication", "Applications");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<TestProject.Web.Application>("TalmeLin_devModel.RoleApplication", "Applications", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<TestProject.Web.Application>("TalmeLin_devModel.RoleApplication", "Applications", value);
                 }
             }
         }
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "UsersInRoles", "Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "UsersInRoles", "Users")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<TestProject.Web.User> Users {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<TestProject.Web.User> Users {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<TestProject.Web.User>("TalmeLin_devModel.UsersInRoles", "Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<TestProject.Web.User>("TalmeLin_devModel.UsersInRoles", "Users");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<TestProject.Web.User>("TalmeLin_devModel.UsersInRoles", "Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<TestProject.Web.User>("TalmeLin_devModel.UsersInRoles", "Users", value);
                 }
             }
         }

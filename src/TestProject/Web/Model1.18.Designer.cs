@@ -5,8 +5,8 @@ namespace TestProject.Web
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="UsersOpenAuthAccount")]
-    public partial class UsersOpenAuthAccount : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="UsersOpenAuthAccount")]
+    public partial class UsersOpenAuthAccount : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -34,7 +34,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ApplicationName
         {
@@ -48,7 +48,7 @@ namespace TestProject.Web
                 {
                     OnApplicationNameChanging(value);
                     ReportPropertyChanging("ApplicationName");
-                    _ApplicationName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ApplicationName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ApplicationName");
                     OnApplicationNameChanged();
                 }
@@ -61,7 +61,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ProviderName
         {
@@ -75,7 +75,7 @@ namespace TestProject.Web
                 {
                     OnProviderNameChanging(value);
                     ReportPropertyChanging("ProviderName");
-                    _ProviderName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ProviderName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ProviderName");
                     OnProviderNameChanged();
                 }
@@ -88,7 +88,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ProviderUserId
         {
@@ -102,7 +102,7 @@ namespace TestProject.Web
                 {
                     OnProviderUserIdChanging(value);
                     ReportPropertyChanging("ProviderUserId");
-                    _ProviderUserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ProviderUserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ProviderUserId");
                     OnProviderUserIdChanged();
                 }
@@ -115,7 +115,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ProviderUserName
         {
@@ -127,7 +127,7 @@ namespace TestProject.Web
             {
                 OnProviderUserNameChanging(value);
                 ReportPropertyChanging("ProviderUserName");
-                _ProviderUserName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _ProviderUserName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ProviderUserName");
                 OnProviderUserNameChanged();
             }
@@ -139,7 +139,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MembershipUserName
         {
@@ -151,7 +151,7 @@ namespace TestProject.Web
             {
                 OnMembershipUserNameChanging(value);
                 ReportPropertyChanging("MembershipUserName");
-                _MembershipUserName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _MembershipUserName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("MembershipUserName");
                 OnMembershipUserNameChanged();
             }
@@ -163,7 +163,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> LastUsedUtc
         {
@@ -175,7 +175,7 @@ namespace TestProject.Web
             {
                 OnLastUsedUtcChanging(value);
                 ReportPropertyChanging("LastUsedUtc");
-                _LastUsedUtc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LastUsedUtc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LastUsedUtc");
                 OnLastUsedUtcChanged();
             }
@@ -192,7 +192,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "OpenAuthAccount_UserData", "UsersOpenAuthData")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "OpenAuthAccount_UserData", "UsersOpenAuthData")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -200,11 +200,11 @@ namespace TestProject.Web
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UsersOpenAuthData>("TalmeLin_devModel.OpenAuthAccount_UserData", "UsersOpenAuthData").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UsersOpenAuthData>("TalmeLin_devModel.OpenAuthAccount_UserData", "UsersOpenAuthData").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UsersOpenAuthData>("TalmeLin_devModel.OpenAuthAccount_UserData", "UsersOpenAuthData").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UsersOpenAuthData>("TalmeLin_devModel.OpenAuthAccount_UserData", "UsersOpenAuthData").Value = value;
             }
         }
 
@@ -213,17 +213,17 @@ namespace TestProject.Web
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<UsersOpenAuthData> UsersOpenAuthDataReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<UsersOpenAuthData> UsersOpenAuthDataReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UsersOpenAuthData>("TalmeLin_devModel.OpenAuthAccount_UserData", "UsersOpenAuthData");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UsersOpenAuthData>("TalmeLin_devModel.OpenAuthAccount_UserData", "UsersOpenAuthData");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<UsersOpenAuthData>("TalmeLin_devModel.OpenAuthAccount_UserData", "UsersOpenAuthData", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<UsersOpenAuthData>("TalmeLin_devModel.OpenAuthAccount_UserData", "UsersOpenAuthData", value);
                 }
             }
         }
@@ -237,8 +237,8 @@ namespace TestProject.Web
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="UsersOpenAuthData")]
-    public partial class UsersOpenAuthData : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="UsersOpenAuthData")]
+    public partial class UsersOpenAuthData : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
 
@@ -262,7 +262,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ApplicationName
         {
@@ -276,7 +276,7 @@ namespace TestProject.Web
                 {
                     OnApplicationNameChanging(value);
                     ReportPropertyChanging("ApplicationName");
-                    _ApplicationName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ApplicationName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ApplicationName");
                     OnApplicationNameChanged();
                 }
@@ -289,7 +289,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MembershipUserName
         {
@@ -303,7 +303,7 @@ namespace TestProject.Web
                 {
                     OnMembershipUserNameChanging(value);
                     ReportPropertyChanging("MembershipUserName");
-                    _MembershipUserName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _MembershipUserName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("MembershipUserName");
                     OnMembershipUserNameChanged();
                 }
@@ -316,7 +316,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean HasLocalPassword
         {
@@ -328,7 +328,7 @@ namespace TestProject.Web
             {
                 OnHasLocalPasswordChanging(value);
                 ReportPropertyChanging("HasLocalPassword");
-                _HasLocalPassword = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HasLocalPassword = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HasLocalPassword");
                 OnHasLocalPasswordChanged();
             }
@@ -345,21 +345,21 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "OpenAuthAccount_UserData", "UsersOpenAuthAccounts")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "OpenAuthAccount_UserData", "UsersOpenAuthAccounts")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<UsersOpenAuthAccount> UsersOpenAuthAccounts
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<UsersOpenAuthAccount> UsersOpenAuthAccounts
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<UsersOpenAuthAccount>("TalmeLin_devModel.OpenAuthAccount_UserData", "UsersOpenAuthAccounts");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<UsersOpenAuthAccount>("TalmeLin_devModel.OpenAuthAccount_UserData", "UsersOpenAuthAccounts");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<UsersOpenAuthAccount>("TalmeLin_devModel.OpenAuthAccount_UserData", "UsersOpenAuthAccounts", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<UsersOpenAuthAccount>("TalmeLin_devModel.OpenAuthAccount_UserData", "UsersOpenAuthAccounts", value);
                 }
             }
         }

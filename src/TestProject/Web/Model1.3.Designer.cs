@@ -7,10 +7,10 @@ namespace TestProject.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="aspnet_PersonalizationPerUser")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="aspnet_PersonalizationPerUser")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class aspnet_PersonalizationPerUser : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class aspnet_PersonalizationPerUser : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
 
@@ -36,7 +36,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid Id
         {
@@ -50,7 +50,7 @@ namespace TestProject.Web
                 {
                     OnIdChanging(value);
                     ReportPropertyChanging("Id");
-                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Id");
                     OnIdChanged();
                 }
@@ -63,7 +63,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Guid> PathId
         {
@@ -75,7 +75,7 @@ namespace TestProject.Web
             {
                 OnPathIdChanging(value);
                 ReportPropertyChanging("PathId");
-                _PathId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PathId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PathId");
                 OnPathIdChanged();
             }
@@ -87,7 +87,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Guid> UserId
         {
@@ -99,7 +99,7 @@ namespace TestProject.Web
             {
                 OnUserIdChanging(value);
                 ReportPropertyChanging("UserId");
-                _UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UserId");
                 OnUserIdChanged();
             }
@@ -111,19 +111,19 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte[] PageSettings
         {
             get
             {
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_PageSettings);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_PageSettings);
             }
             set
             {
                 OnPageSettingsChanging(value);
                 ReportPropertyChanging("PageSettings");
-                _PageSettings = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PageSettings = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("PageSettings");
                 OnPageSettingsChanged();
             }
@@ -135,7 +135,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime LastUpdatedDate
         {
@@ -147,7 +147,7 @@ namespace TestProject.Web
             {
                 OnLastUpdatedDateChanging(value);
                 ReportPropertyChanging("LastUpdatedDate");
-                _LastUpdatedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LastUpdatedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LastUpdatedDate");
                 OnLastUpdatedDateChanged();
             }
@@ -163,7 +163,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__aspnet_Pe__PathI__0697FACD", "aspnet_Paths")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__aspnet_Pe__PathI__0697FACD", "aspnet_Paths")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -171,11 +171,11 @@ namespace TestProject.Web
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TestProject.Web.aspnet_Paths>("TalmeLin_devModel.FK__aspnet_Pe__PathI__0697FACD", "aspnet_Paths").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TestProject.Web.aspnet_Paths>("TalmeLin_devModel.FK__aspnet_Pe__PathI__0697FACD", "aspnet_Paths").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TestProject.Web.aspnet_Paths>("TalmeLin_devModel.FK__aspnet_Pe__PathI__0697FACD", "aspnet_Paths").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TestProject.Web.aspnet_Paths>("TalmeLin_devModel.FK__aspnet_Pe__PathI__0697FACD", "aspnet_Paths").Value = value;
             }
         }
         /// <summary>
@@ -183,17 +183,17 @@ namespace TestProject.Web
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<TestProject.Web.aspnet_Paths> aspnet_PathsReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<TestProject.Web.aspnet_Paths> aspnet_PathsReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TestProject.Web.aspnet_Paths>("TalmeLin_devModel.FK__aspnet_Pe__PathI__0697FACD", "aspnet_Paths");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TestProject.Web.aspnet_Paths>("TalmeLin_devModel.FK__aspnet_Pe__PathI__0697FACD", "aspnet_Paths");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TestProject.Web.aspnet_Paths>("TalmeLin_devModel.FK__aspnet_Pe__PathI__0697FACD", "aspnet_Paths", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TestProject.Web.aspnet_Paths>("TalmeLin_devModel.FK__aspnet_Pe__PathI__0697FACD", "aspnet_Paths", value);
                 }
             }
         }
@@ -201,7 +201,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__aspnet_Pe__UserI__078C1F06", "aspnet_Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__aspnet_Pe__UserI__078C1F06", "aspnet_Users")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -209,11 +209,11 @@ namespace TestProject.Web
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TestProject.Web.aspnet_Users>("TalmeLin_devModel.FK__aspnet_Pe__UserI__078C1F06", "aspnet_Users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TestProject.Web.aspnet_Users>("TalmeLin_devModel.FK__aspnet_Pe__UserI__078C1F06", "aspnet_Users").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TestProject.Web.aspnet_Users>("TalmeLin_devModel.FK__aspnet_Pe__UserI__078C1F06", "aspnet_Users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TestProject.Web.aspnet_Users>("TalmeLin_devModel.FK__aspnet_Pe__UserI__078C1F06", "aspnet_Users").Value = value;
             }
         }
         /// <summary>
@@ -221,17 +221,17 @@ namespace TestProject.Web
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<TestProject.Web.aspnet_Users> aspnet_UsersReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<TestProject.Web.aspnet_Users> aspnet_UsersReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TestProject.Web.aspnet_Users>("TalmeLin_devModel.FK__aspnet_Pe__UserI__078C1F06", "aspnet_Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TestProject.Web.aspnet_Users>("TalmeLin_devModel.FK__aspnet_Pe__UserI__078C1F06", "aspnet_Users");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TestProject.Web.aspnet_Users>("TalmeLin_devModel.FK__aspnet_Pe__UserI__078C1F06", "aspnet_Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TestProject.Web.aspnet_Users>("TalmeLin_devModel.FK__aspnet_Pe__UserI__078C1F06", "aspnet_Users", value);
                 }
             }
         }
@@ -243,10 +243,10 @@ namespace TestProject.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="aspnet_Profile")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="aspnet_Profile")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class aspnet_Profile : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class aspnet_Profile : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
 
@@ -276,7 +276,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid UserId
         {
@@ -290,7 +290,7 @@ namespace TestProject.Web
                 {
                     OnUserIdChanging(value);
                     ReportPropertyChanging("UserId");
-                    _UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("UserId");
                     OnUserIdChanged();
                 }
@@ -303,7 +303,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PropertyNames
         {
@@ -315,7 +315,7 @@ namespace TestProject.Web
             {
                 OnPropertyNamesChanging(value);
                 ReportPropertyChanging("PropertyNames");
-                _PropertyNames = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PropertyNames = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("PropertyNames");
                 OnPropertyNamesChanged();
             }
@@ -327,7 +327,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PropertyValuesString
         {
@@ -339,7 +339,7 @@ namespace TestProject.Web
             {
                 OnPropertyValuesStringChanging(value);
                 ReportPropertyChanging("PropertyValuesString");
-                _PropertyValuesString = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PropertyValuesString = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("PropertyValuesString");
                 OnPropertyValuesStringChanged();
             }
@@ -351,19 +351,19 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte[] PropertyValuesBinary
         {
             get
             {
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_PropertyValuesBinary);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_PropertyValuesBinary);
             }
             set
             {
                 OnPropertyValuesBinaryChanging(value);
                 ReportPropertyChanging("PropertyValuesBinary");
-                _PropertyValuesBinary = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PropertyValuesBinary = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("PropertyValuesBinary");
                 OnPropertyValuesBinaryChanged();
             }
@@ -375,7 +375,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime LastUpdatedDate
         {
@@ -387,7 +387,7 @@ namespace TestProject.Web
             {
                 OnLastUpdatedDateChanging(value);
                 ReportPropertyChanging("LastUpdatedDate");
-                _LastUpdatedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LastUpdatedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LastUpdatedDate");
                 OnLastUpdatedDateChanged();
             }
@@ -403,7 +403,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__aspnet_Pr__UserI__607251E5", "aspnet_Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__aspnet_Pr__UserI__607251E5", "aspnet_Users")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -411,11 +411,11 @@ namespace TestProject.Web
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TestProject.Web.aspnet_Users>("TalmeLin_devModel.FK__aspnet_Pr__UserI__607251E5", "aspnet_Users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TestProject.Web.aspnet_Users>("TalmeLin_devModel.FK__aspnet_Pr__UserI__607251E5", "aspnet_Users").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TestProject.Web.aspnet_Users>("TalmeLin_devModel.FK__aspnet_Pr__UserI__607251E5", "aspnet_Users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TestProject.Web.aspnet_Users>("TalmeLin_devModel.FK__aspnet_Pr__UserI__607251E5", "aspnet_Users").Value = value;
             }
         }
         /// <summary>
@@ -423,17 +423,17 @@ namespace TestProject.Web
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<TestProject.Web.aspnet_Users> aspnet_UsersReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<TestProject.Web.aspnet_Users> aspnet_UsersReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TestProject.Web.aspnet_Users>("TalmeLin_devModel.FK__aspnet_Pr__UserI__607251E5", "aspnet_Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TestProject.Web.aspnet_Users>("TalmeLin_devModel.FK__aspnet_Pr__UserI__607251E5", "aspnet_Users");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TestProject.Web.aspnet_Users>("TalmeLin_devModel.FK__aspnet_Pr__UserI__607251E5", "aspnet_Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TestProject.Web.aspnet_Users>("TalmeLin_devModel.FK__aspnet_Pr__UserI__607251E5", "aspnet_Users", value);
                 }
             }
         }
@@ -445,10 +445,10 @@ namespace TestProject.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="aspnet_Roles")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="aspnet_Roles")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class aspnet_Roles : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class aspnet_Roles : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
 
@@ -476,7 +476,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid ApplicationId
         {
@@ -488,7 +488,7 @@ namespace TestProject.Web
             {
                 OnApplicationIdChanging(value);
                 ReportPropertyChanging("ApplicationId");
-                _ApplicationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ApplicationId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ApplicationId");
                 OnApplicationIdChanged();
             }
@@ -500,7 +500,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid RoleId
         {
@@ -514,7 +514,7 @@ namespace TestProject.Web
                 {
                     OnRoleIdChanging(value);
                     ReportPropertyChanging("RoleId");
-                    _RoleId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _RoleId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("RoleId");
                     OnRoleIdChanged();
                 }
@@ -527,7 +527,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String RoleName
         {
@@ -539,7 +539,7 @@ namespace TestProject.Web
             {
                 OnRoleNameChanging(value);
                 ReportPropertyChanging("RoleName");
-                _RoleName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _RoleName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("RoleName");
                 OnRoleNameChanged();
             }
@@ -551,7 +551,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LoweredRoleName
         {
@@ -563,7 +563,7 @@ namespace TestProject.Web
             {
                 OnLoweredRoleNameChanging(value);
                 ReportPropertyChanging("LoweredRoleName");
-                _LoweredRoleName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _LoweredRoleName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("LoweredRoleName");
                 OnLoweredRoleNameChanged();
             }
@@ -575,7 +575,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Description
         {
@@ -587,7 +587,7 @@ namespace TestProject.Web
             {
                 OnDescriptionChanging(value);
                 ReportPropertyChanging("Description");
-                _Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Description");
                 OnDescriptionChanged();
             }
@@ -603,7 +603,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__aspnet_Ro__Appli__69FBBC1F", "aspnet_Applications")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__aspnet_Ro__Appli__69FBBC1F", "aspnet_Applications")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -611,11 +611,11 @@ namespace TestProject.Web
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TestProject.Web.aspnet_Applications>("TalmeLin_devModel.FK__aspnet_Ro__Appli__69FBBC1F", "aspnet_Applications").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TestProject.Web.aspnet_Applications>("TalmeLin_devModel.FK__aspnet_Ro__Appli__69FBBC1F", "aspnet_Applications").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TestProject.Web.aspnet_Applications>("TalmeLin_devModel.FK__aspnet_Ro__Appli__69FBBC1F", "aspnet_Applications").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TestProject.Web.aspnet_Applications>("TalmeLin_devModel.FK__aspnet_Ro__Appli__69FBBC1F", "aspnet_Applications").Value = value;
             }
         }
         /// <summary>
@@ -623,17 +623,17 @@ namespace TestProject.Web
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<TestProject.Web.aspnet_Applications> aspnet_ApplicationsReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<TestProject.Web.aspnet_Applications> aspnet_ApplicationsReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TestProject.Web.aspnet_Applications>("TalmeLin_devModel.FK__aspnet_Ro__Appli__69FBBC1F", "aspnet_Applications");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TestProject.Web.aspnet_Applications>("TalmeLin_devModel.FK__aspnet_Ro__Appli__69FBBC1F", "aspnet_Applications");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TestProject.Web.aspnet_Applications>("TalmeLin_devModel.FK__aspnet_Ro__Appli__69FBBC1F", "aspnet_Applications", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TestProject.Web.aspnet_Applications>("TalmeLin_devModel.FK__aspnet_Ro__Appli__69FBBC1F", "aspnet_Applications", value);
                 }
             }
         }
@@ -641,21 +641,21 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "aspnet_UsersInRoles", "aspnet_Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "aspnet_UsersInRoles", "aspnet_Users")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<TestProject.Web.aspnet_Users> aspnet_Users
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<TestProject.Web.aspnet_Users> aspnet_Users
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TestProject.Web.aspnet_Users>("TalmeLin_devModel.aspnet_UsersInRoles", "aspnet_Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TestProject.Web.aspnet_Users>("TalmeLin_devModel.aspnet_UsersInRoles", "aspnet_Users");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TestProject.Web.aspnet_Users>("TalmeLin_devModel.aspnet_UsersInRoles", "aspnet_Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TestProject.Web.aspnet_Users>("TalmeLin_devModel.aspnet_UsersInRoles", "aspnet_Users", value);
                 }
             }
         }
@@ -667,10 +667,10 @@ namespace TestProject.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="aspnet_SchemaVersions")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="aspnet_SchemaVersions")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class aspnet_SchemaVersions : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class aspnet_SchemaVersions : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
 
@@ -696,7 +696,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Feature
         {
@@ -710,7 +710,7 @@ namespace TestProject.Web
                 {
                     OnFeatureChanging(value);
                     ReportPropertyChanging("Feature");
-                    _Feature = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Feature = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Feature");
                     OnFeatureChanged();
                 }
@@ -723,7 +723,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CompatibleSchemaVersion
         {
@@ -737,7 +737,7 @@ namespace TestProject.Web
                 {
                     OnCompatibleSchemaVersionChanging(value);
                     ReportPropertyChanging("CompatibleSchemaVersion");
-                    _CompatibleSchemaVersion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _CompatibleSchemaVersion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("CompatibleSchemaVersion");
                     OnCompatibleSchemaVersionChanged();
                 }
@@ -750,7 +750,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsCurrentVersion
         {
@@ -762,7 +762,7 @@ namespace TestProject.Web
             {
                 OnIsCurrentVersionChanging(value);
                 ReportPropertyChanging("IsCurrentVersion");
-                _IsCurrentVersion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsCurrentVersion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsCurrentVersion");
                 OnIsCurrentVersionChanged();
             }

@@ -6,10 +6,10 @@ namespace TestProject.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="BalanceSheet")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="BalanceSheet")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class BalanceSheet : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class BalanceSheet : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -36,7 +36,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 BalShtID
         {
@@ -49,7 +49,7 @@ namespace TestProject.Web
                 if (_BalShtID != value)
                 {
                     this.ReportPropertyChanging("BalShtID");
-                    this._BalShtID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._BalShtID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("BalShtID");
                     }
             }
@@ -59,7 +59,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid UserId
         {
@@ -70,7 +70,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("UserId");
-                this._UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UserId");
             }
         }
@@ -79,7 +79,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Round
         {
@@ -90,7 +90,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("Round");
-                this._Round = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Round = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Round");
             }
         }
@@ -99,7 +99,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Cash
         {
@@ -110,7 +110,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("Cash");
-                this._Cash = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Cash = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Cash");
             }
         }
@@ -119,7 +119,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> AccRev
         {
@@ -130,7 +130,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("AccRev");
-                this._AccRev = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._AccRev = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("AccRev");
             }
         }
@@ -139,7 +139,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Inventory
         {
@@ -150,7 +150,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("Inventory");
-                this._Inventory = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Inventory = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Inventory");
             }
         }
@@ -159,7 +159,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Equipment
         {
@@ -170,7 +170,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("Equipment");
-                this._Equipment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Equipment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Equipment");
             }
         }
@@ -179,7 +179,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Building
         {
@@ -190,7 +190,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("Building");
-                this._Building = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Building = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Building");
             }
         }
@@ -199,7 +199,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Land
         {
@@ -210,7 +210,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("Land");
-                this._Land = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Land = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Land");
             }
         }
@@ -219,7 +219,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> AccDep
         {
@@ -230,7 +230,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("AccDep");
-                this._AccDep = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._AccDep = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("AccDep");
             }
         }
@@ -239,7 +239,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> NetFixedAssets
         {
@@ -250,7 +250,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("NetFixedAssets");
-                this._NetFixedAssets = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._NetFixedAssets = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("NetFixedAssets");
             }
         }
@@ -259,7 +259,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> TotalAssets
         {
@@ -270,7 +270,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("TotalAssets");
-                this._TotalAssets = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._TotalAssets = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("TotalAssets");
             }
         }
@@ -279,7 +279,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> AccPay
         {
@@ -290,7 +290,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("AccPay");
-                this._AccPay = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._AccPay = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("AccPay");
             }
         }
@@ -299,7 +299,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> AccExp
         {
@@ -310,7 +310,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("AccExp");
-                this._AccExp = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._AccExp = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("AccExp");
             }
         }
@@ -319,7 +319,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> OtherExp
         {
@@ -330,7 +330,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("OtherExp");
-                this._OtherExp = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._OtherExp = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("OtherExp");
             }
         }
@@ -339,7 +339,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> CurrLia
         {
@@ -350,7 +350,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("CurrLia");
-                this._CurrLia = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CurrLia = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CurrLia");
             }
         }
@@ -359,7 +359,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> RetEarnings
         {
@@ -370,7 +370,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("RetEarnings");
-                this._RetEarnings = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._RetEarnings = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("RetEarnings");
             }
         }
@@ -379,7 +379,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> NetLTLia
         {
@@ -390,7 +390,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("NetLTLia");
-                this._NetLTLia = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._NetLTLia = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("NetLTLia");
             }
         }
@@ -399,7 +399,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> LiaEq
         {
@@ -410,7 +410,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("LiaEq");
-                this._LiaEq = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._LiaEq = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("LiaEq");
             }
         }
@@ -424,7 +424,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__BalanceSh__Round__1DB06A4F", "Round")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__BalanceSh__Round__1DB06A4F", "Round")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -432,11 +432,11 @@ namespace TestProject.Web
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__BalanceSh__Round__1DB06A4F", "Round").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__BalanceSh__Round__1DB06A4F", "Round").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__BalanceSh__Round__1DB06A4F", "Round").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__BalanceSh__Round__1DB06A4F", "Round").Value = value;
             }
         }
         /// <summary>
@@ -444,17 +444,17 @@ namespace TestProject.Web
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::TestProject.Web.Round> Round1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::TestProject.Web.Round> Round1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__BalanceSh__Round__1DB06A4F", "Round");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__BalanceSh__Round__1DB06A4F", "Round");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__BalanceSh__Round__1DB06A4F", "Round", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__BalanceSh__Round__1DB06A4F", "Round", value);
                 }
             }
         }
@@ -462,7 +462,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_BalanceSheet_Users", "Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_BalanceSheet_Users", "Users")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -470,11 +470,11 @@ namespace TestProject.Web
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK_BalanceSheet_Users", "Users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK_BalanceSheet_Users", "Users").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK_BalanceSheet_Users", "Users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK_BalanceSheet_Users", "Users").Value = value;
             }
         }
         /// <summary>
@@ -482,17 +482,17 @@ namespace TestProject.Web
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::TestProject.Web.User> UserReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::TestProject.Web.User> UserReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK_BalanceSheet_Users", "Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK_BalanceSheet_Users", "Users");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK_BalanceSheet_Users", "Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK_BalanceSheet_Users", "Users", value);
                 }
             }
         }
@@ -503,10 +503,10 @@ namespace TestProject.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="Competitor")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="Competitor")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Competitor : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Competitor : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -531,7 +531,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CompetitorID
         {
@@ -544,7 +544,7 @@ namespace TestProject.Web
                 if (_CompetitorID != value)
                 {
                     this.ReportPropertyChanging("CompetitorID");
-                    this._CompetitorID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._CompetitorID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("CompetitorID");
                     }
             }
@@ -554,7 +554,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CompetitorName
         {
@@ -565,7 +565,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("CompetitorName");
-                this._CompetitorName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._CompetitorName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("CompetitorName");
             }
         }
@@ -579,10 +579,10 @@ namespace TestProject.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="Customer")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="Customer")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Customer : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Customer : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -625,7 +625,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CustomerID
         {
@@ -638,7 +638,7 @@ namespace TestProject.Web
                 if (_CustomerID != value)
                 {
                     this.ReportPropertyChanging("CustomerID");
-                    this._CustomerID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._CustomerID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("CustomerID");
                     }
             }
@@ -648,7 +648,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CustomerName
         {
@@ -659,7 +659,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("CustomerName");
-                this._CustomerName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._CustomerName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("CustomerName");
             }
         }
@@ -668,7 +668,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CustomerType
         {
@@ -679,7 +679,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("CustomerType");
-                this._CustomerType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CustomerType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CustomerType");
             }
         }
@@ -688,7 +688,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CustomerDescription
         {
@@ -699,7 +699,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("CustomerDescription");
-                this._CustomerDescription = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._CustomerDescription = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("CustomerDescription");
             }
         }
@@ -708,7 +708,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Negotiator
         {
@@ -719,7 +719,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("Negotiator");
-                this._Negotiator = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Negotiator = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Negotiator");
             }
         }
@@ -728,7 +728,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> LocationZone
         {
@@ -739,7 +739,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("LocationZone");
-                this._LocationZone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._LocationZone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("LocationZone");
             }
         }
@@ -748,7 +748,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PricePreference
         {
@@ -759,7 +759,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("PricePreference");
-                this._PricePreference = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._PricePreference = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PricePreference");
             }
         }
@@ -768,7 +768,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 QualityPreference
         {
@@ -779,7 +779,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("QualityPreference");
-                this._QualityPreference = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._QualityPreference = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("QualityPreference");
             }
         }
@@ -788,7 +788,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 DeliveryPreference
         {
@@ -799,7 +799,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("DeliveryPreference");
-                this._DeliveryPreference = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._DeliveryPreference = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DeliveryPreference");
             }
         }
@@ -808,7 +808,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PremiumFreightExpectation
         {
@@ -819,7 +819,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("PremiumFreightExpectation");
-                this._PremiumFreightExpectation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._PremiumFreightExpectation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PremiumFreightExpectation");
             }
         }
@@ -828,7 +828,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ServiceLevelExpectation
         {
@@ -839,7 +839,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("ServiceLevelExpectation");
-                this._ServiceLevelExpectation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ServiceLevelExpectation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ServiceLevelExpectation");
             }
         }
@@ -848,7 +848,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DecisionStyle
         {
@@ -859,7 +859,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("DecisionStyle");
-                this._DecisionStyle = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._DecisionStyle = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("DecisionStyle");
             }
         }
@@ -873,21 +873,21 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_AccountsReceivable_Customer", "AccountsReceivable")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_AccountsReceivable_Customer", "AccountsReceivable")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::TestProject.Web.AccountsReceivable> AccountsReceivables
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::TestProject.Web.AccountsReceivable> AccountsReceivables
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::TestProject.Web.AccountsReceivable>("TalmeLin_devModel.FK_AccountsReceivable_Customer", "AccountsReceivable");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::TestProject.Web.AccountsReceivable>("TalmeLin_devModel.FK_AccountsReceivable_Customer", "AccountsReceivable");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::TestProject.Web.AccountsReceivable>("TalmeLin_devModel.FK_AccountsReceivable_Customer", "AccountsReceivable", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::TestProject.Web.AccountsReceivable>("TalmeLin_devModel.FK_AccountsReceivable_Customer", "AccountsReceivable", value);
                 }
             }
         }
@@ -895,21 +895,21 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_CustomerDemand_Customer", "CustomerDemand")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_CustomerDemand_Customer", "CustomerDemand")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::TestProject.Web.CustomerDemand> CustomerDemands
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::TestProject.Web.CustomerDemand> CustomerDemands
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::TestProject.Web.CustomerDemand>("TalmeLin_devModel.FK_CustomerDemand_Customer", "CustomerDemand");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::TestProject.Web.CustomerDemand>("TalmeLin_devModel.FK_CustomerDemand_Customer", "CustomerDemand");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::TestProject.Web.CustomerDemand>("TalmeLin_devModel.FK_CustomerDemand_Customer", "CustomerDemand", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::TestProject.Web.CustomerDemand>("TalmeLin_devModel.FK_CustomerDemand_Customer", "CustomerDemand", value);
                 }
             }
         }
@@ -917,21 +917,21 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_CustomerOrders_CustomerOrders", "CustomerOrders")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_CustomerOrders_CustomerOrders", "CustomerOrders")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::TestProject.Web.CustomerOrder> CustomerOrders
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::TestProject.Web.CustomerOrder> CustomerOrders
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::TestProject.Web.CustomerOrder>("TalmeLin_devModel.FK_CustomerOrders_CustomerOrders", "CustomerOrders");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::TestProject.Web.CustomerOrder>("TalmeLin_devModel.FK_CustomerOrders_CustomerOrders", "CustomerOrders");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::TestProject.Web.CustomerOrder>("TalmeLin_devModel.FK_CustomerOrders_CustomerOrders", "CustomerOrders", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::TestProject.Web.CustomerOrder>("TalmeLin_devModel.FK_CustomerOrders_CustomerOrders", "CustomerOrders", value);
                 }
             }
         }
@@ -939,21 +939,21 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_CustomerScorecard_Customer", "CustomerScorecard")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_CustomerScorecard_Customer", "CustomerScorecard")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::TestProject.Web.CustomerScorecard> CustomerScorecards
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::TestProject.Web.CustomerScorecard> CustomerScorecards
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::TestProject.Web.CustomerScorecard>("TalmeLin_devModel.FK_CustomerScorecard_Customer", "CustomerScorecard");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::TestProject.Web.CustomerScorecard>("TalmeLin_devModel.FK_CustomerScorecard_Customer", "CustomerScorecard");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::TestProject.Web.CustomerScorecard>("TalmeLin_devModel.FK_CustomerScorecard_Customer", "CustomerScorecard", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::TestProject.Web.CustomerScorecard>("TalmeLin_devModel.FK_CustomerScorecard_Customer", "CustomerScorecard", value);
                 }
             }
         }
@@ -961,21 +961,21 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_CustomerShipping_Customer", "CustomerShipping")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_CustomerShipping_Customer", "CustomerShipping")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::TestProject.Web.CustomerShipping> CustomerShippings
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::TestProject.Web.CustomerShipping> CustomerShippings
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::TestProject.Web.CustomerShipping>("TalmeLin_devModel.FK_CustomerShipping_Customer", "CustomerShipping");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::TestProject.Web.CustomerShipping>("TalmeLin_devModel.FK_CustomerShipping_Customer", "CustomerShipping");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::TestProject.Web.CustomerShipping>("TalmeLin_devModel.FK_CustomerShipping_Customer", "CustomerShipping", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::TestProject.Web.CustomerShipping>("TalmeLin_devModel.FK_CustomerShipping_Customer", "CustomerShipping", value);
                 }
             }
         }
@@ -983,21 +983,21 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_Schedule_Customer", "Schedule")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_Schedule_Customer", "Schedule")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::TestProject.Web.Schedule> Schedules
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::TestProject.Web.Schedule> Schedules
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::TestProject.Web.Schedule>("TalmeLin_devModel.FK_Schedule_Customer", "Schedule");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::TestProject.Web.Schedule>("TalmeLin_devModel.FK_Schedule_Customer", "Schedule");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::TestProject.Web.Schedule>("TalmeLin_devModel.FK_Schedule_Customer", "Schedule", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::TestProject.Web.Schedule>("TalmeLin_devModel.FK_Schedule_Customer", "Schedule", value);
                 }
             }
         }

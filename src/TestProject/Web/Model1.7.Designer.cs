@@ -7,10 +7,10 @@ namespace TestProject.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="CustomerShipping")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="CustomerShipping")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class CustomerShipping : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class CustomerShipping : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -40,7 +40,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CustomerShippingID
         {
@@ -54,7 +54,7 @@ namespace TestProject.Web
                 {
                     OnCustomerShippingIDChanging(value);
                     ReportPropertyChanging("CustomerShippingID");
-                    _CustomerShippingID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _CustomerShippingID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("CustomerShippingID");
                     OnCustomerShippingIDChanged();
                 }
@@ -67,7 +67,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid UserId
         {
@@ -79,7 +79,7 @@ namespace TestProject.Web
             {
                 OnUserIdChanging(value);
                 ReportPropertyChanging("UserId");
-                _UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UserId");
                 OnUserIdChanged();
             }
@@ -91,7 +91,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Round
         {
@@ -103,7 +103,7 @@ namespace TestProject.Web
             {
                 OnRoundChanging(value);
                 ReportPropertyChanging("Round");
-                _Round = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Round = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Round");
                 OnRoundChanged();
             }
@@ -115,7 +115,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CustomerID
         {
@@ -127,7 +127,7 @@ namespace TestProject.Web
             {
                 OnCustomerIDChanging(value);
                 ReportPropertyChanging("CustomerID");
-                _CustomerID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CustomerID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CustomerID");
                 OnCustomerIDChanged();
             }
@@ -139,7 +139,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> CustomerType
         {
@@ -151,7 +151,7 @@ namespace TestProject.Web
             {
                 OnCustomerTypeChanging(value);
                 ReportPropertyChanging("CustomerType");
-                _CustomerType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CustomerType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CustomerType");
                 OnCustomerTypeChanged();
             }
@@ -163,7 +163,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 OrderNumber
         {
@@ -175,7 +175,7 @@ namespace TestProject.Web
             {
                 OnOrderNumberChanging(value);
                 ReportPropertyChanging("OrderNumber");
-                _OrderNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OrderNumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("OrderNumber");
                 OnOrderNumberChanged();
             }
@@ -187,7 +187,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PartID
         {
@@ -199,7 +199,7 @@ namespace TestProject.Web
             {
                 OnPartIDChanging(value);
                 ReportPropertyChanging("PartID");
-                _PartID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PartID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PartID");
                 OnPartIDChanged();
             }
@@ -211,7 +211,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PartName
         {
@@ -223,7 +223,7 @@ namespace TestProject.Web
             {
                 OnPartNameChanging(value);
                 ReportPropertyChanging("PartName");
-                _PartName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PartName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PartName");
                 OnPartNameChanged();
             }
@@ -235,7 +235,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> Priority
         {
@@ -247,7 +247,7 @@ namespace TestProject.Web
             {
                 OnPriorityChanging(value);
                 ReportPropertyChanging("Priority");
-                _Priority = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Priority = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Priority");
                 OnPriorityChanged();
             }
@@ -259,7 +259,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> UnitsOrdered
         {
@@ -271,7 +271,7 @@ namespace TestProject.Web
             {
                 OnUnitsOrderedChanging(value);
                 ReportPropertyChanging("UnitsOrdered");
-                _UnitsOrdered = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UnitsOrdered = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UnitsOrdered");
                 OnUnitsOrderedChanged();
             }
@@ -283,7 +283,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> ShippingType
         {
@@ -295,7 +295,7 @@ namespace TestProject.Web
             {
                 OnShippingTypeChanging(value);
                 ReportPropertyChanging("ShippingType");
-                _ShippingType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ShippingType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ShippingType");
                 OnShippingTypeChanged();
             }
@@ -307,7 +307,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> BegInventory
         {
@@ -319,7 +319,7 @@ namespace TestProject.Web
             {
                 OnBegInventoryChanging(value);
                 ReportPropertyChanging("BegInventory");
-                _BegInventory = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BegInventory = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BegInventory");
                 OnBegInventoryChanged();
             }
@@ -331,7 +331,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> VolumeShipped
         {
@@ -343,7 +343,7 @@ namespace TestProject.Web
             {
                 OnVolumeShippedChanging(value);
                 ReportPropertyChanging("VolumeShipped");
-                _VolumeShipped = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _VolumeShipped = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("VolumeShipped");
                 OnVolumeShippedChanged();
             }
@@ -355,7 +355,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> EndInventory
         {
@@ -367,7 +367,7 @@ namespace TestProject.Web
             {
                 OnEndInventoryChanging(value);
                 ReportPropertyChanging("EndInventory");
-                _EndInventory = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EndInventory = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EndInventory");
                 OnEndInventoryChanged();
             }
@@ -379,7 +379,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> UnfulfilledParts
         {
@@ -391,7 +391,7 @@ namespace TestProject.Web
             {
                 OnUnfulfilledPartsChanging(value);
                 ReportPropertyChanging("UnfulfilledParts");
-                _UnfulfilledParts = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UnfulfilledParts = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UnfulfilledParts");
                 OnUnfulfilledPartsChanged();
             }
@@ -403,7 +403,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Price
         {
@@ -415,7 +415,7 @@ namespace TestProject.Web
             {
                 OnPriceChanging(value);
                 ReportPropertyChanging("Price");
-                _Price = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Price = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Price");
                 OnPriceChanged();
             }
@@ -427,7 +427,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Revenue
         {
@@ -439,7 +439,7 @@ namespace TestProject.Web
             {
                 OnRevenueChanging(value);
                 ReportPropertyChanging("Revenue");
-                _Revenue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Revenue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Revenue");
                 OnRevenueChanged();
             }
@@ -451,7 +451,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> Defects
         {
@@ -463,7 +463,7 @@ namespace TestProject.Web
             {
                 OnDefectsChanging(value);
                 ReportPropertyChanging("Defects");
-                _Defects = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Defects = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Defects");
                 OnDefectsChanged();
             }
@@ -475,7 +475,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ShippingCost
         {
@@ -487,7 +487,7 @@ namespace TestProject.Web
             {
                 OnShippingCostChanging(value);
                 ReportPropertyChanging("ShippingCost");
-                _ShippingCost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ShippingCost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ShippingCost");
                 OnShippingCostChanged();
             }
@@ -504,7 +504,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_CustomerShipping_Customer", "Customer")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_CustomerShipping_Customer", "Customer")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -512,11 +512,11 @@ namespace TestProject.Web
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Customer>("TalmeLin_devModel.FK_CustomerShipping_Customer", "Customer").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Customer>("TalmeLin_devModel.FK_CustomerShipping_Customer", "Customer").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Customer>("TalmeLin_devModel.FK_CustomerShipping_Customer", "Customer").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Customer>("TalmeLin_devModel.FK_CustomerShipping_Customer", "Customer").Value = value;
             }
         }
         /// <summary>
@@ -524,17 +524,17 @@ namespace TestProject.Web
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::TestProject.Web.Customer> CustomerReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::TestProject.Web.Customer> CustomerReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Customer>("TalmeLin_devModel.FK_CustomerShipping_Customer", "Customer");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Customer>("TalmeLin_devModel.FK_CustomerShipping_Customer", "Customer");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::TestProject.Web.Customer>("TalmeLin_devModel.FK_CustomerShipping_Customer", "Customer", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::TestProject.Web.Customer>("TalmeLin_devModel.FK_CustomerShipping_Customer", "Customer", value);
                 }
             }
         }
@@ -544,16 +544,16 @@ namespace TestProject.Web
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__CustomerS__Round__2180FB33", "Round")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__CustomerS__Round__2180FB33", "Round")]
         public global::TestProject.Web.Round Round1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__CustomerS__Round__2180FB33", "Round").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__CustomerS__Round__2180FB33", "Round").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__CustomerS__Round__2180FB33", "Round").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__CustomerS__Round__2180FB33", "Round").Value = value;
             }
         }
         /// <summary>
@@ -561,17 +561,17 @@ namespace TestProject.Web
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::TestProject.Web.Round> Round1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::TestProject.Web.Round> Round1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__CustomerS__Round__2180FB33", "Round");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__CustomerS__Round__2180FB33", "Round");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__CustomerS__Round__2180FB33", "Round", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::TestProject.Web.Round>("TalmeLin_devModel.FK__CustomerS__Round__2180FB33", "Round", value);
                 }
             }
         }
@@ -580,17 +580,17 @@ namespace TestProject.Web
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_CustomerShipping_Part", "Part")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_CustomerShipping_Part", "Part")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::TestProject.Web.Part Part
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Part>("TalmeLin_devModel.FK_CustomerShipping_Part", "Part").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Part>("TalmeLin_devModel.FK_CustomerShipping_Part", "Part").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Part>("TalmeLin_devModel.FK_CustomerShipping_Part", "Part").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Part>("TalmeLin_devModel.FK_CustomerShipping_Part", "Part").Value = value;
             }
         }
         /// <summary>
@@ -598,17 +598,17 @@ namespace TestProject.Web
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::TestProject.Web.Part> PartReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::TestProject.Web.Part> PartReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Part>("TalmeLin_devModel.FK_CustomerShipping_Part", "Part");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Part>("TalmeLin_devModel.FK_CustomerShipping_Part", "Part");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::TestProject.Web.Part>("TalmeLin_devModel.FK_CustomerShipping_Part", "Part", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::TestProject.Web.Part>("TalmeLin_devModel.FK_CustomerShipping_Part", "Part", value);
                 }
             }
         }
@@ -617,17 +617,17 @@ namespace TestProject.Web
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_CustomerShipping_Users", "Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_CustomerShipping_Users", "Users")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::TestProject.Web.User User
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK_CustomerShipping_Users", "Users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK_CustomerShipping_Users", "Users").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK_CustomerShipping_Users", "Users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK_CustomerShipping_Users", "Users").Value = value;
             }
         }
         /// <summary>
@@ -635,17 +635,17 @@ namespace TestProject.Web
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::TestProject.Web.User> UserReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::TestProject.Web.User> UserReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK_CustomerShipping_Users", "Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK_CustomerShipping_Users", "Users");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK_CustomerShipping_Users", "Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::TestProject.Web.User>("TalmeLin_devModel.FK_CustomerShipping_Users", "Users", value);
                 }
             }
         }
@@ -657,10 +657,10 @@ namespace TestProject.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="Equipment")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="Equipment")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class Equipment : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Equipment : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
 
         #region Factory Method
@@ -690,7 +690,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 EquipmentID
         {
@@ -704,7 +704,7 @@ namespace TestProject.Web
                 {
                     OnEquipmentIDChanging(value);
                     ReportPropertyChanging("EquipmentID");
-                    _EquipmentID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _EquipmentID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("EquipmentID");
                     OnEquipmentIDChanged();
                 }
@@ -717,7 +717,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EquipmentName
         {
@@ -729,7 +729,7 @@ namespace TestProject.Web
             {
                 OnEquipmentNameChanging(value);
                 ReportPropertyChanging("EquipmentName");
-                _EquipmentName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _EquipmentName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("EquipmentName");
                 OnEquipmentNameChanged();
             }
@@ -741,7 +741,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> EquipmentCategory
         {
@@ -753,7 +753,7 @@ namespace TestProject.Web
             {
                 OnEquipmentCategoryChanging(value);
                 ReportPropertyChanging("EquipmentCategory");
-                _EquipmentCategory = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EquipmentCategory = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EquipmentCategory");
                 OnEquipmentCategoryChanged();
             }
@@ -765,7 +765,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> ProcessID
         {
@@ -777,7 +777,7 @@ namespace TestProject.Web
             {
                 OnProcessIDChanging(value);
                 ReportPropertyChanging("ProcessID");
-                _ProcessID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ProcessID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ProcessID");
                 OnProcessIDChanged();
             }
@@ -789,7 +789,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ProcessName
         {
@@ -801,7 +801,7 @@ namespace TestProject.Web
             {
                 OnProcessNameChanging(value);
                 ReportPropertyChanging("ProcessName");
-                _ProcessName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ProcessName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ProcessName");
                 OnProcessNameChanged();
             }
@@ -813,7 +813,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal AssetValue
         {
@@ -825,7 +825,7 @@ namespace TestProject.Web
             {
                 OnAssetValueChanging(value);
                 ReportPropertyChanging("AssetValue");
-                _AssetValue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _AssetValue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("AssetValue");
                 OnAssetValueChanged();
             }
@@ -837,7 +837,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> TPMProgram
         {
@@ -849,7 +849,7 @@ namespace TestProject.Web
             {
                 OnTPMProgramChanging(value);
                 ReportPropertyChanging("TPMProgram");
-                _TPMProgram = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TPMProgram = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TPMProgram");
                 OnTPMProgramChanged();
             }
@@ -861,7 +861,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Nature
         {
@@ -873,7 +873,7 @@ namespace TestProject.Web
             {
                 OnNatureChanging(value);
                 ReportPropertyChanging("Nature");
-                _Nature = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Nature = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Nature");
                 OnNatureChanged();
             }
@@ -885,7 +885,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> Condition
         {
@@ -897,7 +897,7 @@ namespace TestProject.Web
             {
                 OnConditionChanging(value);
                 ReportPropertyChanging("Condition");
-                _Condition = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Condition = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Condition");
                 OnConditionChanged();
             }
@@ -909,7 +909,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> Age
         {
@@ -921,7 +921,7 @@ namespace TestProject.Web
             {
                 OnAgeChanging(value);
                 ReportPropertyChanging("Age");
-                _Age = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Age = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Age");
                 OnAgeChanged();
             }
@@ -933,7 +933,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> AutoCapital
         {
@@ -945,7 +945,7 @@ namespace TestProject.Web
             {
                 OnAutoCapitalChanging(value);
                 ReportPropertyChanging("AutoCapital");
-                _AutoCapital = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _AutoCapital = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("AutoCapital");
                 OnAutoCapitalChanged();
             }
@@ -957,7 +957,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ModernCapital
         {
@@ -969,7 +969,7 @@ namespace TestProject.Web
             {
                 OnModernCapitalChanging(value);
                 ReportPropertyChanging("ModernCapital");
-                _ModernCapital = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ModernCapital = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ModernCapital");
                 OnModernCapitalChanged();
             }
@@ -981,7 +981,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> AutoLevel
         {
@@ -993,7 +993,7 @@ namespace TestProject.Web
             {
                 OnAutoLevelChanging(value);
                 ReportPropertyChanging("AutoLevel");
-                _AutoLevel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _AutoLevel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("AutoLevel");
                 OnAutoLevelChanged();
             }
@@ -1005,7 +1005,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal MaxRunRate
         {
@@ -1017,7 +1017,7 @@ namespace TestProject.Web
             {
                 OnMaxRunRateChanging(value);
                 ReportPropertyChanging("MaxRunRate");
-                _MaxRunRate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MaxRunRate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MaxRunRate");
                 OnMaxRunRateChanged();
             }
@@ -1029,7 +1029,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal MaxUptime
         {
@@ -1041,7 +1041,7 @@ namespace TestProject.Web
             {
                 OnMaxUptimeChanging(value);
                 ReportPropertyChanging("MaxUptime");
-                _MaxUptime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MaxUptime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MaxUptime");
                 OnMaxUptimeChanged();
             }
@@ -1053,7 +1053,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal MaxYield
         {
@@ -1065,7 +1065,7 @@ namespace TestProject.Web
             {
                 OnMaxYieldChanging(value);
                 ReportPropertyChanging("MaxYield");
-                _MaxYield = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MaxYield = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MaxYield");
                 OnMaxYieldChanged();
             }
@@ -1077,7 +1077,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Scrap
         {
@@ -1089,7 +1089,7 @@ namespace TestProject.Web
             {
                 OnScrapChanging(value);
                 ReportPropertyChanging("Scrap");
-                _Scrap = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Scrap = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Scrap");
                 OnScrapChanged();
             }
@@ -1101,19 +1101,19 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte[] Photo
         {
             get
             {
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_Photo);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_Photo);
             }
             set
             {
                 OnPhotoChanging(value);
                 ReportPropertyChanging("Photo");
-                _Photo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Photo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Photo");
                 OnPhotoChanged();
             }
@@ -1130,7 +1130,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_Equipment_Process", "Process")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_Equipment_Process", "Process")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -1138,11 +1138,11 @@ namespace TestProject.Web
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Process>("TalmeLin_devModel.FK_Equipment_Process", "Process").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Process>("TalmeLin_devModel.FK_Equipment_Process", "Process").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Process>("TalmeLin_devModel.FK_Equipment_Process", "Process").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Process>("TalmeLin_devModel.FK_Equipment_Process", "Process").Value = value;
             }
         }
         /// <summary>
@@ -1150,17 +1150,17 @@ namespace TestProject.Web
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::TestProject.Web.Process> ProcessReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::TestProject.Web.Process> ProcessReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Process>("TalmeLin_devModel.FK_Equipment_Process", "Process");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::TestProject.Web.Process>("TalmeLin_devModel.FK_Equipment_Process", "Process");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::TestProject.Web.Process>("TalmeLin_devModel.FK_Equipment_Process", "Process", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::TestProject.Web.Process>("TalmeLin_devModel.FK_Equipment_Process", "Process", value);
                 }
             }
         }

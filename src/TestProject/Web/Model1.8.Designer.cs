@@ -11,10 +11,10 @@ namespace TestProject.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="ExternalData")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="ExternalData")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class ExternalData : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class ExternalData : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new ExternalData object.
@@ -33,7 +33,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ExtDataID
         {
@@ -47,7 +47,7 @@ namespace TestProject.Web
                 {
                     OnExtDataIDChanging(value);
                     ReportPropertyChanging("ExtDataID");
-                    _ExtDataID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ExtDataID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ExtDataID");
                     OnExtDataIDChanged();
                 }
@@ -60,7 +60,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Round
         {
@@ -72,7 +72,7 @@ namespace TestProject.Web
             {
                 OnRoundChanging(value);
                 ReportPropertyChanging("Round");
-                _Round = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Round = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Round");
                 OnRoundChanged();
             }
@@ -84,7 +84,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> EnergyIndex
         {
@@ -96,7 +96,7 @@ namespace TestProject.Web
             {
                 OnEnergyIndexChanging(value);
                 ReportPropertyChanging("EnergyIndex");
-                _EnergyIndex = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EnergyIndex = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EnergyIndex");
                 OnEnergyIndexChanged();
             }
@@ -108,7 +108,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> UtilityIndex
         {
@@ -120,7 +120,7 @@ namespace TestProject.Web
             {
                 OnUtilityIndexChanging(value);
                 ReportPropertyChanging("UtilityIndex");
-                _UtilityIndex = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UtilityIndex = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UtilityIndex");
                 OnUtilityIndexChanged();
             }
@@ -132,7 +132,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> AccRecDays
         {
@@ -144,7 +144,7 @@ namespace TestProject.Web
             {
                 OnAccRecDaysChanging(value);
                 ReportPropertyChanging("AccRecDays");
-                _AccRecDays = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _AccRecDays = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("AccRecDays");
                 OnAccRecDaysChanged();
             }
@@ -156,7 +156,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> AccPayDays
         {
@@ -168,7 +168,7 @@ namespace TestProject.Web
             {
                 OnAccPayDaysChanging(value);
                 ReportPropertyChanging("AccPayDays");
-                _AccPayDays = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _AccPayDays = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("AccPayDays");
                 OnAccPayDaysChanged();
             }
@@ -180,7 +180,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> StandardLaborHrs
         {
@@ -192,7 +192,7 @@ namespace TestProject.Web
             {
                 OnStandardLaborHrsChanging(value);
                 ReportPropertyChanging("StandardLaborHrs");
-                _StandardLaborHrs = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _StandardLaborHrs = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("StandardLaborHrs");
                 OnStandardLaborHrsChanged();
             }
@@ -204,7 +204,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> InvDays
         {
@@ -216,7 +216,7 @@ namespace TestProject.Web
             {
                 OnInvDaysChanging(value);
                 ReportPropertyChanging("InvDays");
-                _InvDays = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _InvDays = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("InvDays");
                 OnInvDaysChanged();
             }
@@ -228,7 +228,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> DefectRate
         {
@@ -240,7 +240,7 @@ namespace TestProject.Web
             {
                 OnDefectRateChanging(value);
                 ReportPropertyChanging("DefectRate");
-                _DefectRate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DefectRate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DefectRate");
                 OnDefectRateChanged();
             }
@@ -252,7 +252,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> MarketIndex
         {
@@ -264,7 +264,7 @@ namespace TestProject.Web
             {
                 OnMarketIndexChanging(value);
                 ReportPropertyChanging("MarketIndex");
-                _MarketIndex = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MarketIndex = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MarketIndex");
                 OnMarketIndexChanged();
             }
@@ -276,7 +276,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ProbMachineFail
         {
@@ -288,7 +288,7 @@ namespace TestProject.Web
             {
                 OnProbMachineFailChanging(value);
                 ReportPropertyChanging("ProbMachineFail");
-                _ProbMachineFail = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ProbMachineFail = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ProbMachineFail");
                 OnProbMachineFailChanged();
             }
@@ -300,7 +300,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> InterestRate
         {
@@ -312,7 +312,7 @@ namespace TestProject.Web
             {
                 OnInterestRateChanging(value);
                 ReportPropertyChanging("InterestRate");
-                _InterestRate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _InterestRate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("InterestRate");
                 OnInterestRateChanged();
             }
@@ -330,18 +330,18 @@ namespace TestProject.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__ExternalD__Round__22751F6C", "Round")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__ExternalD__Round__22751F6C", "Round")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public Round Round1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__ExternalD__Round__22751F6C", "Round").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__ExternalD__Round__22751F6C", "Round").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__ExternalD__Round__22751F6C", "Round").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__ExternalD__Round__22751F6C", "Round").Value = value;
             }
         }
         /// <summary>
@@ -349,17 +349,17 @@ namespace TestProject.Web
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Round> Round1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Round> Round1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__ExternalD__Round__22751F6C", "Round");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__ExternalD__Round__22751F6C", "Round");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Round>("TalmeLin_devModel.FK__ExternalD__Round__22751F6C", "Round", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Round>("TalmeLin_devModel.FK__ExternalD__Round__22751F6C", "Round", value);
                 }
             }
         }
@@ -375,10 +375,10 @@ namespace TestProject.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="FinancialScorecard")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="FinancialScorecard")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class FinancialScorecard : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class FinancialScorecard : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new FinancialScorecard object.
@@ -399,7 +399,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 FinancialScoreID
         {
@@ -413,7 +413,7 @@ namespace TestProject.Web
                 {
                     OnFinancialScoreIDChanging(value);
                     ReportPropertyChanging("FinancialScoreID");
-                    _FinancialScoreID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _FinancialScoreID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("FinancialScoreID");
                     OnFinancialScoreIDChanged();
                 }
@@ -426,7 +426,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid UserId
         {
@@ -438,7 +438,7 @@ namespace TestProject.Web
             {
                 OnUserIdChanging(value);
                 ReportPropertyChanging("UserId");
-                _UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UserId");
                 OnUserIdChanged();
             }
@@ -450,7 +450,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Round
         {
@@ -462,7 +462,7 @@ namespace TestProject.Web
             {
                 OnRoundChanging(value);
                 ReportPropertyChanging("Round");
-                _Round = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Round = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Round");
                 OnRoundChanged();
             }
@@ -474,7 +474,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> RevenueGrowthIndex
         {
@@ -486,7 +486,7 @@ namespace TestProject.Web
             {
                 OnRevenueGrowthIndexChanging(value);
                 ReportPropertyChanging("RevenueGrowthIndex");
-                _RevenueGrowthIndex = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RevenueGrowthIndex = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("RevenueGrowthIndex");
                 OnRevenueGrowthIndexChanged();
             }
@@ -498,7 +498,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> EBITIndex
         {
@@ -510,7 +510,7 @@ namespace TestProject.Web
             {
                 OnEBITIndexChanging(value);
                 ReportPropertyChanging("EBITIndex");
-                _EBITIndex = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EBITIndex = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EBITIndex");
                 OnEBITIndexChanged();
             }
@@ -522,7 +522,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> CashFlowIndex
         {
@@ -534,7 +534,7 @@ namespace TestProject.Web
             {
                 OnCashFlowIndexChanging(value);
                 ReportPropertyChanging("CashFlowIndex");
-                _CashFlowIndex = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CashFlowIndex = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CashFlowIndex");
                 OnCashFlowIndexChanged();
             }
@@ -546,7 +546,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ROCIndex
         {
@@ -558,7 +558,7 @@ namespace TestProject.Web
             {
                 OnROCIndexChanging(value);
                 ReportPropertyChanging("ROCIndex");
-                _ROCIndex = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ROCIndex = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ROCIndex");
                 OnROCIndexChanged();
             }
@@ -576,18 +576,18 @@ namespace TestProject.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__Financial__Round__703EA55A", "Round")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__Financial__Round__703EA55A", "Round")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public Round Round1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__Financial__Round__703EA55A", "Round").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__Financial__Round__703EA55A", "Round").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__Financial__Round__703EA55A", "Round").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__Financial__Round__703EA55A", "Round").Value = value;
             }
         }
         /// <summary>
@@ -595,17 +595,17 @@ namespace TestProject.Web
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Round> Round1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Round> Round1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__Financial__Round__703EA55A", "Round");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__Financial__Round__703EA55A", "Round");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Round>("TalmeLin_devModel.FK__Financial__Round__703EA55A", "Round", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Round>("TalmeLin_devModel.FK__Financial__Round__703EA55A", "Round", value);
                 }
             }
         }
@@ -613,18 +613,18 @@ namespace TestProject.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__Financial__UserI__6D6238AF", "Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__Financial__UserI__6D6238AF", "Users")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public User User
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK__Financial__UserI__6D6238AF", "Users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK__Financial__UserI__6D6238AF", "Users").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK__Financial__UserI__6D6238AF", "Users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK__Financial__UserI__6D6238AF", "Users").Value = value;
             }
         }
         /// <summary>
@@ -632,17 +632,17 @@ namespace TestProject.Web
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<User> UserReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<User> UserReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK__Financial__UserI__6D6238AF", "Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK__Financial__UserI__6D6238AF", "Users");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("TalmeLin_devModel.FK__Financial__UserI__6D6238AF", "Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("TalmeLin_devModel.FK__Financial__UserI__6D6238AF", "Users", value);
                 }
             }
         }
@@ -658,10 +658,10 @@ namespace TestProject.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="Game")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="Game")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Game : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Game : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new Game object.
@@ -684,7 +684,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 GameID
         {
@@ -698,7 +698,7 @@ namespace TestProject.Web
                 {
                     OnGameIDChanging(value);
                     ReportPropertyChanging("GameID");
-                    _GameID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _GameID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("GameID");
                     OnGameIDChanged();
                 }
@@ -711,7 +711,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String GameName
         {
@@ -723,7 +723,7 @@ namespace TestProject.Web
             {
                 OnGameNameChanging(value);
                 ReportPropertyChanging("GameName");
-                _GameName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _GameName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("GameName");
                 OnGameNameChanged();
             }
@@ -735,7 +735,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PlantID
         {
@@ -747,7 +747,7 @@ namespace TestProject.Web
             {
                 OnPlantIDChanging(value);
                 ReportPropertyChanging("PlantID");
-                _PlantID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PlantID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PlantID");
                 OnPlantIDChanged();
             }
@@ -759,7 +759,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid UserId
         {
@@ -771,7 +771,7 @@ namespace TestProject.Web
             {
                 OnUserIdChanging(value);
                 ReportPropertyChanging("UserId");
-                _UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UserId");
                 OnUserIdChanged();
             }
@@ -783,7 +783,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> Difficulty
         {
@@ -795,7 +795,7 @@ namespace TestProject.Web
             {
                 OnDifficultyChanging(value);
                 ReportPropertyChanging("Difficulty");
-                _Difficulty = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Difficulty = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Difficulty");
                 OnDifficultyChanged();
             }
@@ -807,7 +807,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Comments
         {
@@ -819,7 +819,7 @@ namespace TestProject.Web
             {
                 OnCommentsChanging(value);
                 ReportPropertyChanging("Comments");
-                _Comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Comments");
                 OnCommentsChanged();
             }
@@ -837,18 +837,18 @@ namespace TestProject.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_Game_Game", "Game1")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_Game_Game", "Game1")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public Game Game1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Game>("TalmeLin_devModel.FK_Game_Game", "Game1").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Game>("TalmeLin_devModel.FK_Game_Game", "Game1").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Game>("TalmeLin_devModel.FK_Game_Game", "Game1").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Game>("TalmeLin_devModel.FK_Game_Game", "Game1").Value = value;
             }
         }
         /// <summary>
@@ -856,17 +856,17 @@ namespace TestProject.Web
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Game> Game1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Game> Game1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Game>("TalmeLin_devModel.FK_Game_Game", "Game1");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Game>("TalmeLin_devModel.FK_Game_Game", "Game1");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Game>("TalmeLin_devModel.FK_Game_Game", "Game1", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Game>("TalmeLin_devModel.FK_Game_Game", "Game1", value);
                 }
             }
         }
@@ -874,18 +874,18 @@ namespace TestProject.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_Game_Game", "Game")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_Game_Game", "Game")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public Game Game2
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Game>("TalmeLin_devModel.FK_Game_Game", "Game").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Game>("TalmeLin_devModel.FK_Game_Game", "Game").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Game>("TalmeLin_devModel.FK_Game_Game", "Game").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Game>("TalmeLin_devModel.FK_Game_Game", "Game").Value = value;
             }
         }
         /// <summary>
@@ -893,17 +893,17 @@ namespace TestProject.Web
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Game> Game2Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Game> Game2Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Game>("TalmeLin_devModel.FK_Game_Game", "Game");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Game>("TalmeLin_devModel.FK_Game_Game", "Game");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Game>("TalmeLin_devModel.FK_Game_Game", "Game", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Game>("TalmeLin_devModel.FK_Game_Game", "Game", value);
                 }
             }
         }
@@ -911,20 +911,20 @@ namespace TestProject.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_GameCustomers_Game", "GameCustomers")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_GameCustomers_Game", "GameCustomers")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<GameCustomer> GameCustomers
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<GameCustomer> GameCustomers
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<GameCustomer>("TalmeLin_devModel.FK_GameCustomers_Game", "GameCustomers");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<GameCustomer>("TalmeLin_devModel.FK_GameCustomers_Game", "GameCustomers");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<GameCustomer>("TalmeLin_devModel.FK_GameCustomers_Game", "GameCustomers", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<GameCustomer>("TalmeLin_devModel.FK_GameCustomers_Game", "GameCustomers", value);
                 }
             }
         }
@@ -932,20 +932,20 @@ namespace TestProject.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_PlayerLabor_Game", "PlayerLabor")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_PlayerLabor_Game", "PlayerLabor")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<PlayerLabor> PlayerLabors
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<PlayerLabor> PlayerLabors
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<PlayerLabor>("TalmeLin_devModel.FK_PlayerLabor_Game", "PlayerLabor");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<PlayerLabor>("TalmeLin_devModel.FK_PlayerLabor_Game", "PlayerLabor");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<PlayerLabor>("TalmeLin_devModel.FK_PlayerLabor_Game", "PlayerLabor", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<PlayerLabor>("TalmeLin_devModel.FK_PlayerLabor_Game", "PlayerLabor", value);
                 }
             }
         }
@@ -961,10 +961,10 @@ namespace TestProject.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="GameCustomer")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="GameCustomer")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class GameCustomer : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class GameCustomer : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new GameCustomer object.
@@ -985,7 +985,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 GameCustomerID
         {
@@ -999,7 +999,7 @@ namespace TestProject.Web
                 {
                     OnGameCustomerIDChanging(value);
                     ReportPropertyChanging("GameCustomerID");
-                    _GameCustomerID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _GameCustomerID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("GameCustomerID");
                     OnGameCustomerIDChanged();
                 }
@@ -1012,7 +1012,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 GameID
         {
@@ -1024,7 +1024,7 @@ namespace TestProject.Web
             {
                 OnGameIDChanging(value);
                 ReportPropertyChanging("GameID");
-                _GameID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _GameID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("GameID");
                 OnGameIDChanged();
             }
@@ -1036,7 +1036,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CustomerID
         {
@@ -1048,7 +1048,7 @@ namespace TestProject.Web
             {
                 OnCustomerIDChanging(value);
                 ReportPropertyChanging("CustomerID");
-                _CustomerID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CustomerID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CustomerID");
                 OnCustomerIDChanged();
             }
@@ -1066,18 +1066,18 @@ namespace TestProject.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_GameCustomers_Game", "Game")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_GameCustomers_Game", "Game")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public Game Game
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Game>("TalmeLin_devModel.FK_GameCustomers_Game", "Game").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Game>("TalmeLin_devModel.FK_GameCustomers_Game", "Game").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Game>("TalmeLin_devModel.FK_GameCustomers_Game", "Game").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Game>("TalmeLin_devModel.FK_GameCustomers_Game", "Game").Value = value;
             }
         }
         /// <summary>
@@ -1085,17 +1085,17 @@ namespace TestProject.Web
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Game> GameReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Game> GameReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Game>("TalmeLin_devModel.FK_GameCustomers_Game", "Game");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Game>("TalmeLin_devModel.FK_GameCustomers_Game", "Game");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Game>("TalmeLin_devModel.FK_GameCustomers_Game", "Game", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Game>("TalmeLin_devModel.FK_GameCustomers_Game", "Game", value);
                 }
             }
         }
@@ -1111,10 +1111,10 @@ namespace TestProject.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="GameEquipment")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="GameEquipment")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class GameEquipment : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class GameEquipment : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new GameEquipment object.
@@ -1135,7 +1135,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 GameEquipmentID
         {
@@ -1149,7 +1149,7 @@ namespace TestProject.Web
                 {
                     OnGameEquipmentIDChanging(value);
                     ReportPropertyChanging("GameEquipmentID");
-                    _GameEquipmentID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _GameEquipmentID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("GameEquipmentID");
                     OnGameEquipmentIDChanged();
                 }
@@ -1162,7 +1162,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 GameID
         {
@@ -1174,7 +1174,7 @@ namespace TestProject.Web
             {
                 OnGameIDChanging(value);
                 ReportPropertyChanging("GameID");
-                _GameID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _GameID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("GameID");
                 OnGameIDChanged();
             }
@@ -1186,7 +1186,7 @@ namespace TestProject.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 EquipmentID
         {
@@ -1198,7 +1198,7 @@ namespace TestProject.Web
             {
                 OnEquipmentIDChanging(value);
                 ReportPropertyChanging("EquipmentID");
-                _EquipmentID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EquipmentID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EquipmentID");
                 OnEquipmentIDChanged();
             }

@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -638,7 +638,7 @@ namespace TestProject.Web {
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "MembershipApplication", "Memberships")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Membership> Memberships
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Membership> Memberships
         {
             get
             {
@@ -660,7 +660,7 @@ namespace TestProject.Web {
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "RoleApplication", "Roles")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Role> Roles
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Role> Roles
         {
             get
             {
@@ -682,7 +682,7 @@ namespace TestProject.Web {
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "UserApplication", "Users")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<User> Users
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<User> Users
         {
             get
             {
@@ -816,7 +816,7 @@ namespace TestProject.Web {
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__aspnet_Me__Appli__4B7734FF", "aspnet_Membership")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<aspnet_Membership> aspnet_Membership
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<aspnet_Membership> aspnet_Membership
         {
             get
             {
@@ -838,7 +838,7 @@ namespace TestProject.Web {
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__aspnet_Pa__Appli__7D0E9093", "aspnet_Paths")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<aspnet_Paths> aspnet_Paths
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<aspnet_Paths> aspnet_Paths
         {
             get
             {
@@ -860,7 +860,7 @@ namespace TestProject.Web {
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__aspnet_Ro__Appli__69FBBC1F", "aspnet_Roles")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<aspnet_Roles> aspnet_Roles
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<aspnet_Roles> aspnet_Roles
         {
             get
             {
@@ -882,7 +882,7 @@ namespace TestProject.Web {
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__aspnet_Us__Appli__3B40CD36", "aspnet_Users")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<aspnet_Users> aspnet_Users
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<aspnet_Users> aspnet_Users
         {
             get
             {

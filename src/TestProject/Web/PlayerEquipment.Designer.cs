@@ -4,9 +4,9 @@ namespace TestProject.Web {
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="PlayerEquipment")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="PlayerEquipment")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class PlayerEquipment : global::System.Data.Objects.DataClasses.EntityObject {
+    public class PlayerEquipment : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new PlayerEquipment object.
         /// </summary>
@@ -26,7 +26,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int PlayerEquipmentID {
             get {
@@ -35,7 +35,7 @@ namespace TestProject.Web {
             set {
                 if ((_PlayerEquipmentID != value)) {
                     ReportPropertyChanging("PlayerEquipmentID");
-                    _PlayerEquipmentID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PlayerEquipmentID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PlayerEquipmentID");
                 }
             }
@@ -45,7 +45,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid UserId {
             get {
@@ -53,7 +53,7 @@ namespace TestProject.Web {
             }
             set {
                 ReportPropertyChanging("UserId");
-                _UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UserId");
             }
         }
@@ -62,7 +62,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Round {
             get {
@@ -70,7 +70,7 @@ namespace TestProject.Web {
             }
             set {
                 ReportPropertyChanging("Round");
-                _Round = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Round = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Round");
             }
         }
@@ -79,7 +79,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ProcessID {
             get {
@@ -87,7 +87,7 @@ namespace TestProject.Web {
             }
             set {
                 ReportPropertyChanging("ProcessID");
-                _ProcessID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ProcessID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ProcessID");
             }
         }
@@ -96,7 +96,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string OldValue {
             get {
@@ -104,7 +104,7 @@ namespace TestProject.Web {
             }
             set {
                 ReportPropertyChanging("OldValue");
-                _OldValue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _OldValue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("OldValue");
             }
         }
@@ -113,7 +113,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string NewValue {
             get {
@@ -121,7 +121,7 @@ namespace TestProject.Web {
             }
             set {
                 ReportPropertyChanging("NewValue");
-                _NewValue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NewValue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NewValue");
             }
         }
@@ -130,7 +130,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> OldAge {
             get {
@@ -138,7 +138,7 @@ namespace TestProject.Web {
             }
             set {
                 ReportPropertyChanging("OldAge");
-                _OldAge = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OldAge = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("OldAge");
             }
         }
@@ -147,7 +147,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> NewAge {
             get {
@@ -155,7 +155,7 @@ namespace TestProject.Web {
             }
             set {
                 ReportPropertyChanging("NewAge");
-                _NewAge = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NewAge = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NewAge");
             }
         }
@@ -164,7 +164,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> OldCondition {
             get {
@@ -172,7 +172,7 @@ namespace TestProject.Web {
             }
             set {
                 ReportPropertyChanging("OldCondition");
-                _OldCondition = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OldCondition = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("OldCondition");
             }
         }
@@ -181,7 +181,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string NewCondition {
             get {
@@ -189,7 +189,7 @@ namespace TestProject.Web {
             }
             set {
                 ReportPropertyChanging("NewCondition");
-                _NewCondition = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NewCondition = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NewCondition");
             }
         }
@@ -198,7 +198,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> AutoCapital {
             get {
@@ -206,7 +206,7 @@ namespace TestProject.Web {
             }
             set {
                 ReportPropertyChanging("AutoCapital");
-                _AutoCapital = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _AutoCapital = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("AutoCapital");
             }
         }
@@ -215,7 +215,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> ModernCapital {
             get {
@@ -223,7 +223,7 @@ namespace TestProject.Web {
             }
             set {
                 ReportPropertyChanging("ModernCapital");
-                _ModernCapital = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ModernCapital = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ModernCapital");
             }
         }
@@ -232,7 +232,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> OtherCapital {
             get {
@@ -240,7 +240,7 @@ namespace TestProject.Web {
             }
             set {
                 ReportPropertyChanging("OtherCapital");
-                _OtherCapital = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OtherCapital = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("OtherCapital");
             }
         }
@@ -249,7 +249,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> TotalCapital {
             get {
@@ -257,7 +257,7 @@ namespace TestProject.Web {
             }
             set {
                 ReportPropertyChanging("TotalCapital");
-                _TotalCapital = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TotalCapital = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TotalCapital");
             }
         }
@@ -266,7 +266,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> OldAuto {
             get {
@@ -274,7 +274,7 @@ namespace TestProject.Web {
             }
             set {
                 ReportPropertyChanging("OldAuto");
-                _OldAuto = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OldAuto = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("OldAuto");
             }
         }
@@ -283,7 +283,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> NewAuto {
             get {
@@ -291,7 +291,7 @@ namespace TestProject.Web {
             }
             set {
                 ReportPropertyChanging("NewAuto");
-                _NewAuto = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NewAuto = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NewAuto");
             }
         }
@@ -300,7 +300,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> OldOutput {
             get {
@@ -308,7 +308,7 @@ namespace TestProject.Web {
             }
             set {
                 ReportPropertyChanging("OldOutput");
-                _OldOutput = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OldOutput = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("OldOutput");
             }
         }
@@ -317,7 +317,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> NewOutput {
             get {
@@ -325,7 +325,7 @@ namespace TestProject.Web {
             }
             set {
                 ReportPropertyChanging("NewOutput");
-                _NewOutput = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NewOutput = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NewOutput");
             }
         }
@@ -334,7 +334,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> OldUptime {
             get {
@@ -342,7 +342,7 @@ namespace TestProject.Web {
             }
             set {
                 ReportPropertyChanging("OldUptime");
-                _OldUptime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OldUptime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("OldUptime");
             }
         }
@@ -351,7 +351,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> NewUptime {
             get {
@@ -359,7 +359,7 @@ namespace TestProject.Web {
             }
             set {
                 ReportPropertyChanging("NewUptime");
-                _NewUptime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NewUptime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NewUptime");
             }
         }
@@ -368,7 +368,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> OldYield {
             get {
@@ -376,7 +376,7 @@ namespace TestProject.Web {
             }
             set {
                 ReportPropertyChanging("OldYield");
-                _OldYield = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OldYield = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("OldYield");
             }
         }
@@ -385,7 +385,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> NewYield {
             get {
@@ -393,7 +393,7 @@ namespace TestProject.Web {
             }
             set {
                 ReportPropertyChanging("NewYield");
-                _NewYield = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NewYield = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NewYield");
             }
         }
@@ -402,7 +402,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> Scrap {
             get {
@@ -410,7 +410,7 @@ namespace TestProject.Web {
             }
             set {
                 ReportPropertyChanging("Scrap");
-                _Scrap = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Scrap = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Scrap");
             }
         }
@@ -423,13 +423,13 @@ namespace TestProject.Web {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__PlayerEqu__Round__2645B050", "Round")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__PlayerEqu__Round__2645B050", "Round")]
         public Round Round1 {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__PlayerEqu__Round__2645B050", "Round").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__PlayerEqu__Round__2645B050", "Round").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__PlayerEqu__Round__2645B050", "Round").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__PlayerEqu__Round__2645B050", "Round").Value = value;
             }
         }
         /// <summary>
@@ -437,13 +437,13 @@ namespace TestProject.Web {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Round> Round1Reference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Round> Round1Reference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__PlayerEqu__Round__2645B050", "Round");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__PlayerEqu__Round__2645B050", "Round");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<Round>("TalmeLin_devModel.FK__PlayerEqu__Round__2645B050", "Round", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<Round>("TalmeLin_devModel.FK__PlayerEqu__Round__2645B050", "Round", value);
                 }
             }
         }
@@ -453,13 +453,13 @@ namespace TestProject.Web {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_PlayerEquipment_Process", "Process")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_PlayerEquipment_Process", "Process")]
         public Process Process {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Process>("TalmeLin_devModel.FK_PlayerEquipment_Process", "Process").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Process>("TalmeLin_devModel.FK_PlayerEquipment_Process", "Process").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Process>("TalmeLin_devModel.FK_PlayerEquipment_Process", "Process").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Process>("TalmeLin_devModel.FK_PlayerEquipment_Process", "Process").Value = value;
             }
         }
         /// <summary>
@@ -467,13 +467,13 @@ namespace TestProject.Web {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Process> ProcessReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Process> ProcessReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Process>("TalmeLin_devModel.FK_PlayerEquipment_Process", "Process");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Process>("TalmeLin_devModel.FK_PlayerEquipment_Process", "Process");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<Process>("TalmeLin_devModel.FK_PlayerEquipment_Process", "Process", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<Process>("TalmeLin_devModel.FK_PlayerEquipment_Process", "Process", value);
                 }
             }
         }
@@ -483,13 +483,13 @@ namespace TestProject.Web {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_PlayerEquipment_Users", "Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_PlayerEquipment_Users", "Users")]
         public User User {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK_PlayerEquipment_Users", "Users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK_PlayerEquipment_Users", "Users").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK_PlayerEquipment_Users", "Users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK_PlayerEquipment_Users", "Users").Value = value;
             }
         }
         /// <summary>
@@ -497,13 +497,13 @@ namespace TestProject.Web {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<User> UserReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<User> UserReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK_PlayerEquipment_Users", "Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK_PlayerEquipment_Users", "Users");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<User>("TalmeLin_devModel.FK_PlayerEquipment_Users", "Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<User>("TalmeLin_devModel.FK_PlayerEquipment_Users", "Users", value);
                 }
             }
         }

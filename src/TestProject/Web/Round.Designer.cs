@@ -1,5 +1,5 @@
 using System;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -44,7 +44,7 @@ namespace TestProject.Web {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__AccountsP__Round__1BC821DD", "AccountsPayable")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__AccountsP__Round__1BC821DD", "AccountsPayable")]
         public EntityCollection<AccountsPayable> AccountsPayables {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<AccountsPayable>("TalmeLin_devModel.FK__AccountsP__Round__1BC821DD", "AccountsPayable");
@@ -59,7 +59,7 @@ namespace TestProject.Web {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__AccountsR__Round__1CBC4616", "AccountsReceivable")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__AccountsR__Round__1CBC4616", "AccountsReceivable")]
         public EntityCollection<AccountsReceivable> AccountsReceivables {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<AccountsReceivable>("TalmeLin_devModel.FK__AccountsR__Round__1CBC4616", "AccountsReceivable");
@@ -74,7 +74,7 @@ namespace TestProject.Web {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__BalanceSh__Round__1DB06A4F", "BalanceSheet")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__BalanceSh__Round__1DB06A4F", "BalanceSheet")]
         public EntityCollection<BalanceSheet> BalanceSheets {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<BalanceSheet>("TalmeLin_devModel.FK__BalanceSh__Round__1DB06A4F", "BalanceSheet");
@@ -89,7 +89,7 @@ namespace TestProject.Web {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__CustomerD__Round__1EA48E88", "CustomerDemand")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__CustomerD__Round__1EA48E88", "CustomerDemand")]
         public EntityCollection<CustomerDemand> CustomerDemands {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<CustomerDemand>("TalmeLin_devModel.FK__CustomerD__Round__1EA48E88", "CustomerDemand");
@@ -104,7 +104,7 @@ namespace TestProject.Web {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__CustomerO__Round__1F98B2C1", "CustomerOrders")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__CustomerO__Round__1F98B2C1", "CustomerOrders")]
         public EntityCollection<CustomerOrder> CustomerOrders {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<CustomerOrder>("TalmeLin_devModel.FK__CustomerO__Round__1F98B2C1", "CustomerOrders");
@@ -119,7 +119,7 @@ namespace TestProject.Web {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__CustomerS__Round__208CD6FA", "CustomerScorecard")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__CustomerS__Round__208CD6FA", "CustomerScorecard")]
         public EntityCollection<CustomerScorecard> CustomerScorecards {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<CustomerScorecard>("TalmeLin_devModel.FK__CustomerS__Round__208CD6FA", "CustomerScorecard");
@@ -134,7 +134,7 @@ namespace TestProject.Web {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__CustomerS__Round__2180FB33", "CustomerShipping")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__CustomerS__Round__2180FB33", "CustomerShipping")]
         public EntityCollection<CustomerShipping> CustomerShippings {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<CustomerShipping>("TalmeLin_devModel.FK__CustomerS__Round__2180FB33", "CustomerShipping");
@@ -149,7 +149,7 @@ namespace TestProject.Web {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__ExternalD__Round__22751F6C", "ExternalData")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__ExternalD__Round__22751F6C", "ExternalData")]
         public EntityCollection<ExternalData> ExternalDatas {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ExternalData>("TalmeLin_devModel.FK__ExternalD__Round__22751F6C", "ExternalData");
@@ -164,7 +164,7 @@ namespace TestProject.Web {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__Financial__Round__703EA55A", "FinancialScorecard")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__Financial__Round__703EA55A", "FinancialScorecard")]
         public EntityCollection<FinancialScorecard> FinancialScorecards {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FinancialScorecard>("TalmeLin_devModel.FK__Financial__Round__703EA55A", "FinancialScorecard");
@@ -179,7 +179,7 @@ namespace TestProject.Web {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__HiringStr__Round__236943A5", "HiringStrategy")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__HiringStr__Round__236943A5", "HiringStrategy")]
         public EntityCollection<HiringStrategy> HiringStrategies {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<HiringStrategy>("TalmeLin_devModel.FK__HiringStr__Round__236943A5", "HiringStrategy");
@@ -194,7 +194,7 @@ namespace TestProject.Web {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__IncomeSta__Round__245D67DE", "IncomeStatement")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__IncomeSta__Round__245D67DE", "IncomeStatement")]
         public EntityCollection<IncomeStatement> IncomeStatements {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<IncomeStatement>("TalmeLin_devModel.FK__IncomeSta__Round__245D67DE", "IncomeStatement");
@@ -209,7 +209,7 @@ namespace TestProject.Web {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__MacroEcon__Round__7D98A078", "MacroEconomy")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__MacroEcon__Round__7D98A078", "MacroEconomy")]
         public EntityCollection<MacroEconomy> MacroEconomies {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<MacroEconomy>("TalmeLin_devModel.FK__MacroEcon__Round__7D98A078", "MacroEconomy");
@@ -224,7 +224,7 @@ namespace TestProject.Web {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__MicroEcon__Round__00750D23", "MicroEconomy")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__MicroEcon__Round__00750D23", "MicroEconomy")]
         public EntityCollection<MicroEconomy> MicroEconomies {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<MicroEconomy>("TalmeLin_devModel.FK__MicroEcon__Round__00750D23", "MicroEconomy");
@@ -239,7 +239,7 @@ namespace TestProject.Web {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__Operation__Round__7132C993", "OperationalScorecard")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__Operation__Round__7132C993", "OperationalScorecard")]
         public EntityCollection<OperationalScorecard> OperationalScorecards {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<OperationalScorecard>("TalmeLin_devModel.FK__Operation__Round__7132C993", "OperationalScorecard");
@@ -254,7 +254,7 @@ namespace TestProject.Web {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__PeopleSco__Round__6F4A8121", "PeopleScorecard")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__PeopleSco__Round__6F4A8121", "PeopleScorecard")]
         public EntityCollection<PeopleScorecard> PeopleScorecards {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<PeopleScorecard>("TalmeLin_devModel.FK__PeopleSco__Round__6F4A8121", "PeopleScorecard");
@@ -269,7 +269,7 @@ namespace TestProject.Web {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__PlantDeci__Round__25518C17", "PlantDecisions")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__PlantDeci__Round__25518C17", "PlantDecisions")]
         public EntityCollection<PlantDecision> PlantDecisions {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<PlantDecision>("TalmeLin_devModel.FK__PlantDeci__Round__25518C17", "PlantDecisions");
@@ -284,7 +284,7 @@ namespace TestProject.Web {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__PlayerEqu__Round__2645B050", "PlayerEquipment")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__PlayerEqu__Round__2645B050", "PlayerEquipment")]
         public EntityCollection<PlayerEquipment> PlayerEquipments {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<PlayerEquipment>("TalmeLin_devModel.FK__PlayerEqu__Round__2645B050", "PlayerEquipment");
@@ -299,7 +299,7 @@ namespace TestProject.Web {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__PlayerLab__Round__2739D489", "PlayerLabor")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__PlayerLab__Round__2739D489", "PlayerLabor")]
         public EntityCollection<PlayerLabor> PlayerLabors {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<PlayerLabor>("TalmeLin_devModel.FK__PlayerLab__Round__2739D489", "PlayerLabor");
@@ -314,7 +314,7 @@ namespace TestProject.Web {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__PlayerSaf__Round__282DF8C2", "PlayerSafety")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__PlayerSaf__Round__282DF8C2", "PlayerSafety")]
         public EntityCollection<PlayerSafety> PlayerSafeties {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<PlayerSafety>("TalmeLin_devModel.FK__PlayerSaf__Round__282DF8C2", "PlayerSafety");
@@ -329,7 +329,7 @@ namespace TestProject.Web {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__Productio__Round__29221CFB", "Production")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__Productio__Round__29221CFB", "Production")]
         public EntityCollection<Production> Productions {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Production>("TalmeLin_devModel.FK__Productio__Round__29221CFB", "Production");
@@ -344,7 +344,7 @@ namespace TestProject.Web {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__Schedule__Round__2A164134", "Schedule")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__Schedule__Round__2A164134", "Schedule")]
         public EntityCollection<Schedule> Schedules {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Schedule>("TalmeLin_devModel.FK__Schedule__Round__2A164134", "Schedule");
@@ -359,7 +359,7 @@ namespace TestProject.Web {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__Schedulin__Round__2B0A656D", "SchedulingStrategy")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__Schedulin__Round__2B0A656D", "SchedulingStrategy")]
         public EntityCollection<SchedulingStrategy> SchedulingStrategies {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SchedulingStrategy>("TalmeLin_devModel.FK__Schedulin__Round__2B0A656D", "SchedulingStrategy");
@@ -374,7 +374,7 @@ namespace TestProject.Web {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__ShippingS__Round__2BFE89A6", "ShippingStrategy")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__ShippingS__Round__2BFE89A6", "ShippingStrategy")]
         public EntityCollection<ShippingStrategy> ShippingStrategies {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ShippingStrategy>("TalmeLin_devModel.FK__ShippingS__Round__2BFE89A6", "ShippingStrategy");
@@ -389,7 +389,7 @@ namespace TestProject.Web {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__Statement__Round__2DE6D218", "StatementCashFlows")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__Statement__Round__2DE6D218", "StatementCashFlows")]
         public EntityCollection<StatementCashFlow> StatementCashFlows {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<StatementCashFlow>("TalmeLin_devModel.FK__Statement__Round__2DE6D218", "StatementCashFlows");
@@ -404,7 +404,7 @@ namespace TestProject.Web {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__SupplierD__Round__2EDAF651", "SupplierDemand")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__SupplierD__Round__2EDAF651", "SupplierDemand")]
         public EntityCollection<SupplierDemand> SupplierDemands {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SupplierDemand>("TalmeLin_devModel.FK__SupplierD__Round__2EDAF651", "SupplierDemand");
@@ -419,7 +419,7 @@ namespace TestProject.Web {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__SupplierO__Round__2FCF1A8A", "SupplierOrders")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__SupplierO__Round__2FCF1A8A", "SupplierOrders")]
         public EntityCollection<SupplierOrder> SupplierOrders {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SupplierOrder>("TalmeLin_devModel.FK__SupplierO__Round__2FCF1A8A", "SupplierOrders");
@@ -434,7 +434,7 @@ namespace TestProject.Web {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__SupplierS__Round__2CF2ADDF", "SupplierStrategy")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__SupplierS__Round__2CF2ADDF", "SupplierStrategy")]
         public EntityCollection<SupplierStrategy> SupplierStrategies {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SupplierStrategy>("TalmeLin_devModel.FK__SupplierS__Round__2CF2ADDF", "SupplierStrategy");
@@ -449,7 +449,7 @@ namespace TestProject.Web {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__SupplierS__Round__30C33EC3", "SupplierScorecard")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__SupplierS__Round__30C33EC3", "SupplierScorecard")]
         public EntityCollection<SupplierScorecard> SupplierScorecards {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SupplierScorecard>("TalmeLin_devModel.FK__SupplierS__Round__30C33EC3", "SupplierScorecard");
@@ -464,7 +464,7 @@ namespace TestProject.Web {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__SupplierS__Round__31B762FC", "SupplierShipping")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__SupplierS__Round__31B762FC", "SupplierShipping")]
         public EntityCollection<SupplierShipping> SupplierShippings {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SupplierShipping>("TalmeLin_devModel.FK__SupplierS__Round__31B762FC", "SupplierShipping");

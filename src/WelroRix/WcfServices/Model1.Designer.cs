@@ -1,10 +1,24 @@
 using System;
 using System.ComponentModel;
-using System.Data.EntityClient;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
+
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("WelroRix.DatabaseModel", "FK_Administrador_Persona", "Administrador", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::WelroRix.WcfServices.Administrador), "Persona", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::WelroRix.WcfServices.Persona), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("WelroRix.DatabaseModel", "FK_Alumno_Persona", "Alumno", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::WelroRix.WcfServices.Alumno), "Persona", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::WelroRix.WcfServices.Persona), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("WelroRix.DatabaseModel", "FK_Curso_Horario", "Curso", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::WelroRix.WcfServices.Curso), "Horario", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::WelroRix.WcfServices.Horario), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("WelroRix.DatabaseModel", "FK_Horario_Aula", "Aula", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::WelroRix.WcfServices.Aula), "Horario", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::WelroRix.WcfServices.Horario), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("WelroRix.DatabaseModel", "FK_Matricula_Alumno", "Alumno", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::WelroRix.WcfServices.Alumno), "Matricula", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::WelroRix.WcfServices.Matricula), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("WelroRix.DatabaseModel", "FK_Matricula_Curso", "Curso", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::WelroRix.WcfServices.Curso), "Matricula", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::WelroRix.WcfServices.Matricula), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("WelroRix.DatabaseModel", "FK_Matricula_Nota", "Matricula", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::WelroRix.WcfServices.Matricula), "Nota", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::WelroRix.WcfServices.Nota), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("WelroRix.DatabaseModel", "FK_Profesor_Persona", "Persona", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::WelroRix.WcfServices.Persona), "Profesor", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::WelroRix.WcfServices.Profesor), true)]
+
+#endregion
 
 namespace WelroRix.WcfServices
 {

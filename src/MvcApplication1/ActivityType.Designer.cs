@@ -1,0 +1,49 @@
+using System;
+using System.Data.Entity.Core.Objects.DataClasses;
+using System.Runtime.Serialization;
+
+namespace MvcApplication1
+{
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="MvcApplication1Model", Name="ActivityType")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public partial class ActivityType : EntityObject
+    {
+        /// <summary>
+        /// Create a new ActivityType object.
+        /// </summary>
+        /// <param name="id">Initial value of the Id property.</param>
+        public static ActivityType CreateActivityType(global::System.Int32 id)
+        {
+            ActivityType activityType = new ActivityType();
+            activityType.Id = id;
+            return activityType;
+        }
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 Id
+        {
+            get
+            {
+                return _Id;
+            }
+            set
+            {
+                if (_Id != value)
+                {
+                    ReportPropertyChanging("Id");
+                    _Id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("Id");
+                }
+            }
+        }
+        private global::System.Int32 _Id;
+    }
+}

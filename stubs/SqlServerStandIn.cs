@@ -41,7 +41,7 @@ namespace SqlServerStandIn {
             readonly DbCommandTree tree;
             public Definition(DbCommandTree tree) { this.tree = tree; }
             public override DbCommand CreateCommand() {
-                var command = new StandInCommand { Tree = tree, CommandText = tree.CommandTreeKind + " command tree" };
+                var command = new StandInCommand { Tree = tree };
                 foreach (var p in tree.Parameters) command.Parameters.Add(new StandInParameter { ParameterName = p.Key });
                 return command;
             }
@@ -178,8 +178,10 @@ namespace SqlServerStandIn {
     public sealed class StandInCommand : DbCommand, ICloneable {
         readonly StandInParameterCollection parameters = new StandInParameterCollection();
         internal DbCommandTree Tree;
+        string text;
 
-        public override string CommandText { get; set; } = "";
+        /// <summary>No SQL: for EF's logs, the text of a tree's command is the tree printed.</summary>
+        public override string CommandText { get => text ?? Tree?.ToString() ?? ""; set => text = value; }
         public override int CommandTimeout { get; set; } = 30;
         public override CommandType CommandType { get; set; } = CommandType.Text;
         public override bool DesignTimeVisible { get; set; }
@@ -211,7 +213,7 @@ namespace SqlServerStandIn {
         }
 
         public object Clone() {
-            var clone = new StandInCommand { Tree = Tree, CommandText = CommandText, CommandTimeout = CommandTimeout, Connection = Connection, Transaction = Transaction };
+            var clone = new StandInCommand { Tree = Tree, text = text, CommandTimeout = CommandTimeout, Connection = Connection, Transaction = Transaction };
             foreach (StandInParameter p in parameters)
                 clone.Parameters.Add(new StandInParameter { ParameterName = p.ParameterName, DbType = p.DbType, Direction = p.Direction, Size = p.Size, Value = p.Value });
             return clone;

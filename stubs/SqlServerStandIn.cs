@@ -175,7 +175,7 @@ namespace SqlServerStandIn {
     }
 
     /// <summary>A command that evaluates an EF command tree; SQL text is not understood.</summary>
-    public sealed class StandInCommand : DbCommand, ICloneable {
+    public sealed class StandInCommand : DbCommand {
         readonly StandInParameterCollection parameters = new StandInParameterCollection();
         internal DbCommandTree Tree;
         string text;
@@ -210,13 +210,6 @@ namespace SqlServerStandIn {
         public override object ExecuteScalar() {
             var table = Run(out _);
             return table.Rows.Count == 0 || table.Columns.Count == 0 ? null : table.Rows[0][0];
-        }
-
-        public object Clone() {
-            var clone = new StandInCommand { Tree = Tree, text = text, CommandTimeout = CommandTimeout, Connection = Connection, Transaction = Transaction };
-            foreach (StandInParameter p in parameters)
-                clone.Parameters.Add(new StandInParameter { ParameterName = p.ParameterName, DbType = p.DbType, Direction = p.Direction, Size = p.Size, Value = p.Value });
-            return clone;
         }
     }
 

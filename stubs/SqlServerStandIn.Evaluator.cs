@@ -242,8 +242,10 @@ namespace SqlServerStandIn {
                 case DbExpressionKind.IsEmpty: return Each(((DbIsEmptyExpression)e).Argument).Count == 0;
                 case DbExpressionKind.Distinct: return Each(((DbDistinctExpression)e).Argument).Distinct(ValueComparer.Instance).ToList();
                 case DbExpressionKind.UnionAll: {
+                    // Rows take the column names of the left input (the result's), as in SQL.
                     var b = (DbBinaryExpression)e;
-                    return Each(b.Left).Concat(Each(b.Right)).ToList();
+                    var row = ((CollectionType)e.ResultType.EdmType).TypeUsage.EdmType as RowType;
+                    return Each(b.Left).Concat(Each(b.Right)).Select(x => row != null && x is Rec r ? new Rec(NamesOf(row), r.Values) : x).ToList();
                 }
                 case DbExpressionKind.Intersect: {
                     var b = (DbBinaryExpression)e;

@@ -1,3 +1,5 @@
+#pragma warning disable 1591
+
 #region EDM Relationship Metadata
 
 [assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]

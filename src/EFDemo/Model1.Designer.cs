@@ -619,6 +619,174 @@ namespace EFDemo {
         }
         #endregion
     }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AdventureWorks2008Model", Name="Person")]
+    [global::System.Serializable()]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    public class Person : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new Person object.
+        /// </summary>
+        /// <param name="businessEntityID">Initial value of the BusinessEntityID property.</param>
+        public static Person CreatePerson(int businessEntityID) {
+            Person person = new Person();
+            person.BusinessEntityID = businessEntityID;
+            return person;
+        }
+        #endregion
+        #region Primitive Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public int BusinessEntityID {
+            get {
+                return _BusinessEntityID;
+            }
+            set {
+                if (_BusinessEntityID != value) {
+                    ReportPropertyChanging("BusinessEntityID");
+                    _BusinessEntityID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("BusinessEntityID");
+                }
+            }
+        }
+        private int _BusinessEntityID;
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AdventureWorks2008Model", Name="vEmployee")]
+    [global::System.Serializable()]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    public class vEmployee : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new vEmployee object.
+        /// </summary>
+        /// <param name="businessEntityID">Initial value of the BusinessEntityID property.</param>
+        public static vEmployee CreatevEmployee(int businessEntityID) {
+            vEmployee vEmployee = new vEmployee();
+            vEmployee.BusinessEntityID = businessEntityID;
+            return vEmployee;
+        }
+        #endregion
+        #region Primitive Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public int BusinessEntityID {
+            get {
+                return _BusinessEntityID;
+            }
+            set {
+                if (_BusinessEntityID != value) {
+                    ReportPropertyChanging("BusinessEntityID");
+                    _BusinessEntityID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("BusinessEntityID");
+                }
+            }
+        }
+        private int _BusinessEntityID;
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AdventureWorks2008Model", Name="vAdditionalContactInfo")]
+    [global::System.Serializable()]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    public class vAdditionalContactInfo : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new vAdditionalContactInfo object.
+        /// </summary>
+        /// <param name="businessEntityID">Initial value of the BusinessEntityID property.</param>
+        public static vAdditionalContactInfo CreatevAdditionalContactInfo(int businessEntityID) {
+            vAdditionalContactInfo vAdditionalContactInfo = new vAdditionalContactInfo();
+            vAdditionalContactInfo.BusinessEntityID = businessEntityID;
+            return vAdditionalContactInfo;
+        }
+        #endregion
+        #region Primitive Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public int BusinessEntityID {
+            get {
+                return _BusinessEntityID;
+            }
+            set {
+                if (_BusinessEntityID != value) {
+                    ReportPropertyChanging("BusinessEntityID");
+                    _BusinessEntityID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("BusinessEntityID");
+                }
+            }
+        }
+        private int _BusinessEntityID;
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AdventureWorks2008Model", Name="vPersonDemographic")]
+    [global::System.Serializable()]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    public class vPersonDemographic : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new vPersonDemographic object.
+        /// </summary>
+        /// <param name="businessEntityID">Initial value of the BusinessEntityID property.</param>
+        public static vPersonDemographic CreatevPersonDemographic(int businessEntityID) {
+            vPersonDemographic vPersonDemographic = new vPersonDemographic();
+            vPersonDemographic.BusinessEntityID = businessEntityID;
+            return vPersonDemographic;
+        }
+        #endregion
+        #region Primitive Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public int BusinessEntityID {
+            get {
+                return _BusinessEntityID;
+            }
+            set {
+                if (_BusinessEntityID != value) {
+                    ReportPropertyChanging("BusinessEntityID");
+                    _BusinessEntityID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("BusinessEntityID");
+                }
+            }
+        }
+        private int _BusinessEntityID;
+        #endregion
+    }
     #endregion
     
 }

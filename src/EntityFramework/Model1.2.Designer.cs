@@ -950,6 +950,202 @@ namespace EntityFramework
 
         #endregion
     }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Model", Name="PRODUCTS")]
+    [global::System.Serializable()]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    public class PRODUCTS : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
+    {
+        #region Factory Method
+    
+        /// <summary>
+        /// Create a new PRODUCTS object.
+        /// </summary>
+        /// <param name="pRODUCTID">Initial value of the PRODUCTID property.</param>
+        public static PRODUCTS CreatePRODUCTS(global::System.Int32 pRODUCTID)
+        {
+            PRODUCTS pRODUCTS = new PRODUCTS();
+            pRODUCTS.PRODUCTID = pRODUCTID;
+            return pRODUCTS;
+        }
+
+        #endregion
+
+        #region Primitive Properties
+    
+        private global::System.Int32 _PRODUCTID;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Int32 PRODUCTID
+        {
+            get
+            {
+                return _PRODUCTID;
+            }
+            set
+            {
+                this.ReportPropertyChanging("PRODUCTID");
+                _PRODUCTID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("PRODUCTID");
+            }
+        }
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Model", Name="REGIONS")]
+    [global::System.Serializable()]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    public class REGIONS : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
+    {
+        #region Factory Method
+    
+        /// <summary>
+        /// Create a new REGIONS object.
+        /// </summary>
+        /// <param name="rEGIONID">Initial value of the REGIONID property.</param>
+        public static REGIONS CreateREGIONS(global::System.Int32 rEGIONID)
+        {
+            REGIONS rEGIONS = new REGIONS();
+            rEGIONS.REGIONID = rEGIONID;
+            return rEGIONS;
+        }
+
+        #endregion
+
+        #region Primitive Properties
+    
+        private global::System.Int32 _REGIONID;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Int32 REGIONID
+        {
+            get
+            {
+                return _REGIONID;
+            }
+            set
+            {
+                this.ReportPropertyChanging("REGIONID");
+                _REGIONID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("REGIONID");
+            }
+        }
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Model", Name="SUPPLIERS")]
+    [global::System.Serializable()]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    public class SUPPLIERS : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
+    {
+        #region Factory Method
+    
+        /// <summary>
+        /// Create a new SUPPLIERS object.
+        /// </summary>
+        /// <param name="sUPPLIERID">Initial value of the SUPPLIERID property.</param>
+        public static SUPPLIERS CreateSUPPLIERS(global::System.Int32 sUPPLIERID)
+        {
+            SUPPLIERS sUPPLIERS = new SUPPLIERS();
+            sUPPLIERS.SUPPLIERID = sUPPLIERID;
+            return sUPPLIERS;
+        }
+
+        #endregion
+
+        #region Primitive Properties
+    
+        private global::System.Int32 _SUPPLIERID;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Int32 SUPPLIERID
+        {
+            get
+            {
+                return _SUPPLIERID;
+            }
+            set
+            {
+                this.ReportPropertyChanging("SUPPLIERID");
+                _SUPPLIERID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("SUPPLIERID");
+            }
+        }
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Model", Name="TERRITORIES")]
+    [global::System.Serializable()]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    public class TERRITORIES : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
+    {
+        #region Factory Method
+    
+        /// <summary>
+        /// Create a new TERRITORIES object.
+        /// </summary>
+        /// <param name="tERRITORYID">Initial value of the TERRITORYID property.</param>
+        public static TERRITORIES CreateTERRITORIES(global::System.String tERRITORYID)
+        {
+            TERRITORIES tERRITORIES = new TERRITORIES();
+            tERRITORIES.TERRITORYID = tERRITORYID;
+            return tERRITORIES;
+        }
+
+        #endregion
+
+        #region Primitive Properties
+    
+        private global::System.String _TERRITORYID;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String TERRITORYID
+        {
+            get
+            {
+                return _TERRITORYID;
+            }
+            set
+            {
+                this.ReportPropertyChanging("TERRITORYID");
+                _TERRITORYID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this.ReportPropertyChanged("TERRITORYID");
+            }
+        }
+
+        #endregion
+    }
 
     #endregion
 }

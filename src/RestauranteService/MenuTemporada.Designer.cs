@@ -1,34 +1,27 @@
-using System;
-using System.Data.Entity.Core.Objects.DataClasses;
-using System.Runtime.Serialization;
-
 namespace RestauranteService
 {
-    /// <summary>
-    /// No Metadata Documentation available.
-    /// </summary>
-    [EdmEntityTypeAttribute(NamespaceName="RestauranteModel", Name="MenuTemporada")]
+    using System;
+    using System.ComponentModel;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
+    using System.Runtime.Serialization;
+    using System.Xml.Serialization;
+    
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
+    [EdmEntityTypeAttribute(NamespaceName="RestauranteModel", Name="MenuTemporada")]
     public partial class MenuTemporada : EntityObject
     {
-        /// <summary>
-        /// Create a new MenuTemporada object.
-        /// </summary>
-        /// <param name="idMenuTemp">Initial value of the idMenuTemp property.</param>
-        public static MenuTemporada CreateMenuTemporada(global::System.Int32 idMenuTemp)
+        public static MenuTemporada CreateMenuTemporada(int idMenuTemp)
         {
             MenuTemporada menuTemporada = new MenuTemporada();
             menuTemporada.idMenuTemp = idMenuTemp;
             return menuTemporada;
         }
-
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
+        [DataMember()]
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        [DataMemberAttribute()]
-        public global::System.Int32 idMenuTemp
+        public int idMenuTemp
         {
             get
             {
@@ -38,12 +31,16 @@ namespace RestauranteService
             {
                 if (_idMenuTemp != value)
                 {
+                    OnidMenuTempChanging(value);
                     ReportPropertyChanging("idMenuTemp");
                     _idMenuTemp = StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("idMenuTemp");
+                    OnidMenuTempChanged();
                 }
             }
         }
-        private global::System.Int32 _idMenuTemp;
+        private int _idMenuTemp;
+        partial void OnidMenuTempChanging(int value);
+        partial void OnidMenuTempChanged();
     }
 }

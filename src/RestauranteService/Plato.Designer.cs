@@ -1,34 +1,27 @@
-using System;
-using System.Data.Entity.Core.Objects.DataClasses;
-using System.Runtime.Serialization;
-
 namespace RestauranteService
 {
-    /// <summary>
-    /// No Metadata Documentation available.
-    /// </summary>
-    [EdmEntityTypeAttribute(NamespaceName="RestauranteModel", Name="Plato")]
+    using System;
+    using System.ComponentModel;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
+    using System.Runtime.Serialization;
+    using System.Xml.Serialization;
+    
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
+    [EdmEntityTypeAttribute(NamespaceName="RestauranteModel", Name="Plato")]
     public partial class Plato : EntityObject
     {
-        /// <summary>
-        /// Create a new Plato object.
-        /// </summary>
-        /// <param name="idPlato">Initial value of the idPlato property.</param>
-        public static Plato CreatePlato(global::System.Int32 idPlato)
+        public static Plato CreatePlato(int idPlato)
         {
             Plato plato = new Plato();
             plato.idPlato = idPlato;
             return plato;
         }
-
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
+        [DataMember()]
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        [DataMemberAttribute()]
-        public global::System.Int32 idPlato
+        public int idPlato
         {
             get
             {
@@ -38,12 +31,16 @@ namespace RestauranteService
             {
                 if (_idPlato != value)
                 {
+                    OnidPlatoChanging(value);
                     ReportPropertyChanging("idPlato");
                     _idPlato = StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("idPlato");
+                    OnidPlatoChanged();
                 }
             }
         }
-        private global::System.Int32 _idPlato;
+        private int _idPlato;
+        partial void OnidPlatoChanging(int value);
+        partial void OnidPlatoChanged();
     }
 }

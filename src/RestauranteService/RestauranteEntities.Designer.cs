@@ -1,6 +1,3 @@
-using System.Data.Entity.Core.EntityClient;
-using System.Data.Entity.Core.Objects;
-
 #region EDM Relationship Metadata
 
 [assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
@@ -11,35 +8,40 @@ using System.Data.Entity.Core.Objects;
 
 namespace RestauranteService
 {
-    /// <summary>
-    /// No Metadata Documentation available.
-    /// </summary>
-    public partial class RestauranteEntities : ObjectContext
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
+    using System.Xml.Serialization;
+    
+    public class RestauranteEntities : ObjectContext
     {
+        #region Constructors
+    
         /// <summary>
         /// Initializes a new RestauranteEntities object using the connection string found in the 'RestauranteEntities' section of the application configuration file.
         /// </summary>
         public RestauranteEntities() : base("name=RestauranteEntities", "RestauranteEntities")
         {
+            ContextOptions.LazyLoadingEnabled = true;
         }
-
+    
         /// <summary>
         /// Initialize a new RestauranteEntities object.
         /// </summary>
         public RestauranteEntities(string connectionString) : base(connectionString, "RestauranteEntities")
         {
+            ContextOptions.LazyLoadingEnabled = true;
         }
-
+    
         /// <summary>
         /// Initialize a new RestauranteEntities object.
         /// </summary>
         public RestauranteEntities(EntityConnection connection) : base(connection, "RestauranteEntities")
         {
+            ContextOptions.LazyLoadingEnabled = true;
         }
-
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
+        #endregion
+        #region ObjectSet Properties
         public ObjectSet<Menu> Menu
         {
             get
@@ -52,10 +54,6 @@ namespace RestauranteService
             }
         }
         private ObjectSet<Menu> _Menu;
-
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
         public ObjectSet<MenuTemporada> MenuTemporada
         {
             get
@@ -68,10 +66,6 @@ namespace RestauranteService
             }
         }
         private ObjectSet<MenuTemporada> _MenuTemporada;
-
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
         public ObjectSet<Plato> Plato
         {
             get
@@ -84,7 +78,8 @@ namespace RestauranteService
             }
         }
         private ObjectSet<Plato> _Plato;
-
+        #endregion
+        #region AddTo Methods
         /// <summary>
         /// Deprecated Method for adding a new object to the Menu EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
         /// </summary>
@@ -92,7 +87,6 @@ namespace RestauranteService
         {
             base.AddObject("Menu", menu);
         }
-
         /// <summary>
         /// Deprecated Method for adding a new object to the MenuTemporada EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
         /// </summary>
@@ -100,7 +94,6 @@ namespace RestauranteService
         {
             base.AddObject("MenuTemporada", menuTemporada);
         }
-
         /// <summary>
         /// Deprecated Method for adding a new object to the Plato EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
         /// </summary>
@@ -108,5 +101,7 @@ namespace RestauranteService
         {
             base.AddObject("Plato", plato);
         }
+        #endregion
+
     }
 }

@@ -1044,5 +1044,275 @@ namespace SIF_2
         #endregion
     
     }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityType(NamespaceName="ContabilidadModel", Name="Salidas")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public partial class Salidas : EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new Salidas object.
+        /// </summary>
+        /// <param name="id">Initial value of the Id property.</param>
+        public static Salidas CreateSalidas(global::System.Int32 id)
+        {
+            Salidas salidas = new Salidas();
+            salidas.Id = id;
+            return salidas;
+        }
+        #endregion
+        #region Primitive Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 Id
+        {
+            get
+            {
+                return _Id;
+            }
+            set
+            {
+                if (_Id != value)
+                {
+                    OnIdChanging(value);
+                    ReportPropertyChanging("Id");
+                    _Id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("Id");
+                    OnIdChanged();
+                }
+            }
+        }
+        private global::System.Int32 _Id;
+        partial void OnIdChanging(global::System.Int32 value);
+        partial void OnIdChanged();
+
+        #endregion
+    
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityType(NamespaceName="ContabilidadModel", Name="sysdiagrams")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public partial class sysdiagrams : EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new sysdiagrams object.
+        /// </summary>
+        /// <param name="diagram_id">Initial value of the diagram_id property.</param>
+        public static sysdiagrams Createsysdiagrams(global::System.Int32 diagram_id)
+        {
+            sysdiagrams sysdiagrams = new sysdiagrams();
+            sysdiagrams.diagram_id = diagram_id;
+            return sysdiagrams;
+        }
+        #endregion
+        #region Primitive Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 diagram_id
+        {
+            get
+            {
+                return _diagram_id;
+            }
+            set
+            {
+                if (_diagram_id != value)
+                {
+                    Ondiagram_idChanging(value);
+                    ReportPropertyChanging("diagram_id");
+                    _diagram_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("diagram_id");
+                    Ondiagram_idChanged();
+                }
+            }
+        }
+        private global::System.Int32 _diagram_id;
+        partial void Ondiagram_idChanging(global::System.Int32 value);
+        partial void Ondiagram_idChanged();
+
+        #endregion
+    
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityType(NamespaceName="ContabilidadModel", Name="UsuarioM")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public partial class UsuarioM : EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new UsuarioM object.
+        /// </summary>
+        /// <param name="id">Initial value of the Id property.</param>
+        public static UsuarioM CreateUsuarioM(global::System.Int32 id)
+        {
+            UsuarioM usuarioM = new UsuarioM();
+            usuarioM.Id = id;
+            return usuarioM;
+        }
+        #endregion
+        #region Primitive Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 Id
+        {
+            get
+            {
+                return _Id;
+            }
+            set
+            {
+                if (_Id != value)
+                {
+                    OnIdChanging(value);
+                    ReportPropertyChanging("Id");
+                    _Id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("Id");
+                    OnIdChanged();
+                }
+            }
+        }
+        private global::System.Int32 _Id;
+        partial void OnIdChanging(global::System.Int32 value);
+        partial void OnIdChanged();
+
+        #endregion
+    
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityType(NamespaceName="ContabilidadModel", Name="UsuarioP")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public partial class UsuarioP : EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new UsuarioP object.
+        /// </summary>
+        /// <param name="id">Initial value of the Id property.</param>
+        public static UsuarioP CreateUsuarioP(global::System.Int32 id)
+        {
+            UsuarioP usuarioP = new UsuarioP();
+            usuarioP.Id = id;
+            return usuarioP;
+        }
+        #endregion
+        #region Primitive Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 Id
+        {
+            get
+            {
+                return _Id;
+            }
+            set
+            {
+                if (_Id != value)
+                {
+                    OnIdChanging(value);
+                    ReportPropertyChanging("Id");
+                    _Id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("Id");
+                    OnIdChanged();
+                }
+            }
+        }
+        private global::System.Int32 _Id;
+        partial void OnIdChanging(global::System.Int32 value);
+        partial void OnIdChanged();
+
+        #endregion
+    
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityType(NamespaceName="ContabilidadModel", Name="Usuarios")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public partial class Usuarios : EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new Usuarios object.
+        /// </summary>
+        /// <param name="id">Initial value of the Id property.</param>
+        public static Usuarios CreateUsuarios(global::System.Int32 id)
+        {
+            Usuarios usuarios = new Usuarios();
+            usuarios.Id = id;
+            return usuarios;
+        }
+        #endregion
+        #region Primitive Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 Id
+        {
+            get
+            {
+                return _Id;
+            }
+            set
+            {
+                if (_Id != value)
+                {
+                    OnIdChanging(value);
+                    ReportPropertyChanging("Id");
+                    _Id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("Id");
+                    OnIdChanged();
+                }
+            }
+        }
+        private global::System.Int32 _Id;
+        partial void OnIdChanging(global::System.Int32 value);
+        partial void OnIdChanged();
+
+        #endregion
+    
+    }
     #endregion
 }

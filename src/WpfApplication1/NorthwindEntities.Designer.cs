@@ -1,18 +1,20 @@
-using System.Data.Entity.Core.EntityClient;
-using System.Data.Entity.Core.Objects;
-
 namespace WpfApplication1
 {
+    #region Contexts
+
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    public partial class NorthwindEntities : ObjectContext
+    public partial class NorthwindEntities : global::System.Data.Entity.Core.Objects.ObjectContext
     {
+        #region Constructors
+
         /// <summary>
         /// Initializes a new NorthwindEntities object using the connection string found in the 'NorthwindEntities' section of the application configuration file.
         /// </summary>
         public NorthwindEntities() : base("name=NorthwindEntities", "NorthwindEntities")
         {
+            this.ContextOptions.LazyLoadingEnabled = true;
         }
 
         /// <summary>
@@ -20,78 +22,88 @@ namespace WpfApplication1
         /// </summary>
         public NorthwindEntities(string connectionString) : base(connectionString, "NorthwindEntities")
         {
+            this.ContextOptions.LazyLoadingEnabled = true;
         }
 
         /// <summary>
         /// Initialize a new NorthwindEntities object.
         /// </summary>
-        public NorthwindEntities(EntityConnection connection) : base(connection, "NorthwindEntities")
+        public NorthwindEntities(global::System.Data.Entity.Core.EntityClient.EntityConnection connection) : base(connection, "NorthwindEntities")
         {
+            this.ContextOptions.LazyLoadingEnabled = true;
         }
+
+        #endregion
+
+        #region ObjectSet Properties
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public ObjectSet<Employees> Employees
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Employees> Employees
         {
             get
             {
-                if ((_Employees == null))
+                if ((this._Employees == null))
                 {
-                    _Employees = base.CreateObjectSet<Employees>("Employees");
+                    this._Employees = base.CreateObjectSet<Employees>("Employees");
                 }
-                return _Employees;
+                return this._Employees;
             }
         }
-        private ObjectSet<Employees> _Employees;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Employees> _Employees;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public ObjectSet<Invoices> Invoices
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Invoices> Invoices
         {
             get
             {
-                if ((_Invoices == null))
+                if ((this._Invoices == null))
                 {
-                    _Invoices = base.CreateObjectSet<Invoices>("Invoices");
+                    this._Invoices = base.CreateObjectSet<Invoices>("Invoices");
                 }
-                return _Invoices;
+                return this._Invoices;
             }
         }
-        private ObjectSet<Invoices> _Invoices;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Invoices> _Invoices;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public ObjectSet<Order_Details> Order_Details
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Order_Details> Order_Details
         {
             get
             {
-                if ((_Order_Details == null))
+                if ((this._Order_Details == null))
                 {
-                    _Order_Details = base.CreateObjectSet<Order_Details>("Order_Details");
+                    this._Order_Details = base.CreateObjectSet<Order_Details>("Order_Details");
                 }
-                return _Order_Details;
+                return this._Order_Details;
             }
         }
-        private ObjectSet<Order_Details> _Order_Details;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Order_Details> _Order_Details;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public ObjectSet<Orders> Orders
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Orders> Orders
         {
             get
             {
-                if ((_Orders == null))
+                if ((this._Orders == null))
                 {
-                    _Orders = base.CreateObjectSet<Orders>("Orders");
+                    this._Orders = base.CreateObjectSet<Orders>("Orders");
                 }
-                return _Orders;
+                return this._Orders;
             }
         }
-        private ObjectSet<Orders> _Orders;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Orders> _Orders;
+
+        #endregion
+
+        #region AddTo Methods
 
         /// <summary>
         /// Deprecated Method for adding a new object to the Employees EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
@@ -124,5 +136,10 @@ namespace WpfApplication1
         {
             base.AddObject("Orders", orders);
         }
+
+        #endregion
+
     }
+
+    #endregion
 }

@@ -1,5 +1,8 @@
 using System.Data.Entity.Core.EntityClient;
 using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
+using System.Data.Entity.Core.Metadata.Edm;
+using System.Xml.Serialization;
 
 #region EDM Relationship Metadata
 
@@ -12,87 +15,88 @@ using System.Data.Entity.Core.Objects;
 namespace CarTracker.Data
 {
     /// <summary>
-    /// No Metadata Documentation available.
+    /// There are no comments for ASPNETDBEntities1 in the schema.
     /// </summary>
-    public partial class ASPNETDBEntities1 : ObjectContext
+    public class ASPNETDBEntities1 : ObjectContext
     {
+        #region Constructors
+    
         /// <summary>
         /// Initializes a new ASPNETDBEntities1 object using the connection string found in the 'ASPNETDBEntities1' section of the application configuration file.
         /// </summary>
-        public ASPNETDBEntities1() : base("name=ASPNETDBEntities1", "ASPNETDBEntities1")
+        public ASPNETDBEntities1() : 
+                base("name=ASPNETDBEntities1", "ASPNETDBEntities1")
         {
+            this.ContextOptions.LazyLoadingEnabled = true;
         }
-
+    
         /// <summary>
         /// Initialize a new ASPNETDBEntities1 object.
         /// </summary>
-        public ASPNETDBEntities1(string connectionString) : base(connectionString, "ASPNETDBEntities1")
+        public ASPNETDBEntities1(string connectionString) : 
+                base(connectionString, "ASPNETDBEntities1")
         {
+            this.ContextOptions.LazyLoadingEnabled = true;
         }
-
         /// <summary>
-        /// Initialize a new ASPNETDBEntities1 object.
+        /// Initializes a new ASPNETDBEntities1 object.
         /// </summary>
-        public ASPNETDBEntities1(EntityConnection connection) : base(connection, "ASPNETDBEntities1")
+        public ASPNETDBEntities1(EntityConnection connection) : 
+                base(connection, "ASPNETDBEntities1")
         {
+            this.ContextOptions.LazyLoadingEnabled = true;
         }
-
+        #endregion
+        #region ObjectSet Properties
         /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        public ObjectSet<Car> Car
-        {
-            get
-            {
-                if ((_Car == null))
-                {
-                    _Car = base.CreateObjectSet<Car>("Car");
-                }
-                return _Car;
-            }
-        }
-        private ObjectSet<Car> _Car;
-
-        /// <summary>
-        /// No Metadata Documentation available.
+        /// There are no comments for aspnet_Users in the schema.
         /// </summary>
         public ObjectSet<aspnet_Users> aspnet_Users
         {
             get
             {
-                if ((_aspnet_Users == null))
+                if ((this._aspnet_Users == null))
                 {
-                    _aspnet_Users = base.CreateObjectSet<aspnet_Users>("aspnet_Users");
+                    this._aspnet_Users = base.CreateObjectSet<aspnet_Users>("aspnet_Users");
                 }
-                return _aspnet_Users;
+                return this._aspnet_Users;
             }
         }
         private ObjectSet<aspnet_Users> _aspnet_Users;
-
+    
         /// <summary>
-        /// No Metadata Documentation available.
+        /// There are no comments for Car in the schema.
+        /// </summary>
+        public ObjectSet<Car> Car
+        {
+            get
+            {
+                if ((this._Car == null))
+                {
+                    this._Car = base.CreateObjectSet<Car>("Car");
+                }
+                return this._Car;
+            }
+        }
+        private ObjectSet<Car> _Car;
+    
+        /// <summary>
+        /// There are no comments for Refuelling in the schema.
         /// </summary>
         public ObjectSet<Refuelling> Refuelling
         {
             get
             {
-                if ((_Refuelling == null))
+                if ((this._Refuelling == null))
                 {
-                    _Refuelling = base.CreateObjectSet<Refuelling>("Refuelling");
+                    this._Refuelling = base.CreateObjectSet<Refuelling>("Refuelling");
                 }
-                return _Refuelling;
+                return this._Refuelling;
             }
         }
         private ObjectSet<Refuelling> _Refuelling;
-
-        /// <summary>
-        /// Deprecated Method for adding a new object to the Car EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
-        /// </summary>
-        public void AddToCar(Car car)
-        {
-            base.AddObject("Car", car);
-        }
-
+        #endregion
+        #region AddTo Methods
         /// <summary>
         /// Deprecated Method for adding a new object to the aspnet_Users EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
         /// </summary>
@@ -100,7 +104,13 @@ namespace CarTracker.Data
         {
             base.AddObject("aspnet_Users", aspnet_Users);
         }
-
+        /// <summary>
+        /// Deprecated Method for adding a new object to the Car EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// </summary>
+        public void AddToCar(Car car)
+        {
+            base.AddObject("Car", car);
+        }
         /// <summary>
         /// Deprecated Method for adding a new object to the Refuelling EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
         /// </summary>
@@ -108,5 +118,6 @@ namespace CarTracker.Data
         {
             base.AddObject("Refuelling", refuelling);
         }
+        #endregion
     }
 }

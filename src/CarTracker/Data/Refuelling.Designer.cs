@@ -1,17 +1,23 @@
 using System;
+using System.ComponentModel;
 using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
+using System.Xml.Serialization;
 
 namespace CarTracker.Data
 {
+    #region Entities
+    
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
     [EdmEntityTypeAttribute(NamespaceName="ASPNETDBModel1", Name="Refuelling")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    public partial class Refuelling : EntityObject
+    public class Refuelling : EntityObject
     {
+        #region Factory Method
+    
         /// <summary>
         /// Create a new Refuelling object.
         /// </summary>
@@ -23,6 +29,9 @@ namespace CarTracker.Data
             return refuelling;
         }
 
+        #endregion
+        #region Primitive Properties
+    
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -36,14 +45,15 @@ namespace CarTracker.Data
             }
             set
             {
-                if (_Id != value)
-                {
-                    ReportPropertyChanging("Id");
-                    _Id = StructuralObject.SetValidValue(value);
-                    ReportPropertyChanged("Id");
-                }
+                this.ReportPropertyChanging("Id");
+                this._Id = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("Id");
             }
         }
         private global::System.Int32 _Id;
+
+        #endregion
     }
+
+    #endregion
 }

@@ -1,17 +1,23 @@
 using System;
+using System.ComponentModel;
 using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
+using System.Xml.Serialization;
 
 namespace CarTracker.Data
 {
+    #region Entities
+    
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
     [EdmEntityTypeAttribute(NamespaceName="ASPNETDBModel1", Name="aspnet_Users")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    public partial class aspnet_Users : EntityObject
+    public class aspnet_Users : EntityObject
     {
+        #region Factory Method
+    
         /// <summary>
         /// Create a new aspnet_Users object.
         /// </summary>
@@ -23,6 +29,9 @@ namespace CarTracker.Data
             return aspnet_Users;
         }
 
+        #endregion
+        #region Primitive Properties
+    
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -36,14 +45,15 @@ namespace CarTracker.Data
             }
             set
             {
-                if (_UserId != value)
-                {
-                    ReportPropertyChanging("UserId");
-                    _UserId = StructuralObject.SetValidValue(value);
-                    ReportPropertyChanged("UserId");
-                }
+                this.ReportPropertyChanging("UserId");
+                this._UserId = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("UserId");
             }
         }
         private global::System.Guid _UserId;
+
+        #endregion
     }
+
+    #endregion
 }

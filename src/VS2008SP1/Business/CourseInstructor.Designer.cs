@@ -1,17 +1,21 @@
 using System;
 using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
+using System.Xml.Serialization;
 
 namespace VS2008SP1.Business
 {
+    #region Entities
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
     [EdmEntityTypeAttribute(NamespaceName="SchoolDataModel", Name="CourseInstructor")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    public partial class CourseInstructor : EntityObject
+    public class CourseInstructor : EntityObject
     {
+        #region Factory Method
+    
         /// <summary>
         /// Create a new CourseInstructor object.
         /// </summary>
@@ -22,7 +26,9 @@ namespace VS2008SP1.Business
             courseInstructor.Id = id;
             return courseInstructor;
         }
-
+        #endregion
+        #region Primitive Properties
+        
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -36,14 +42,14 @@ namespace VS2008SP1.Business
             }
             set
             {
-                if (_Id != value)
-                {
-                    ReportPropertyChanging("Id");
-                    _Id = StructuralObject.SetValidValue(value);
-                    ReportPropertyChanged("Id");
-                }
+                this.ReportPropertyChanging("Id");
+                _Id = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("Id");
             }
         }
         private global::System.Int32 _Id;
+
+        #endregion
     }
+    #endregion
 }

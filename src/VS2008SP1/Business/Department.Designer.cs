@@ -1,17 +1,21 @@
 using System;
 using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
+using System.Xml.Serialization;
 
 namespace VS2008SP1.Business
 {
+    #region Entities
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
     [EdmEntityTypeAttribute(NamespaceName="SchoolDataModel", Name="Department")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    public partial class Department : EntityObject
+    public class Department : EntityObject
     {
+        #region Factory Method
+    
         /// <summary>
         /// Create a new Department object.
         /// </summary>
@@ -22,7 +26,9 @@ namespace VS2008SP1.Business
             department.DepartmentID = departmentID;
             return department;
         }
-
+        #endregion
+        #region Primitive Properties
+        
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -36,14 +42,14 @@ namespace VS2008SP1.Business
             }
             set
             {
-                if (_DepartmentID != value)
-                {
-                    ReportPropertyChanging("DepartmentID");
-                    _DepartmentID = StructuralObject.SetValidValue(value);
-                    ReportPropertyChanged("DepartmentID");
-                }
+                this.ReportPropertyChanging("DepartmentID");
+                _DepartmentID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("DepartmentID");
             }
         }
         private global::System.Int32 _DepartmentID;
+
+        #endregion
     }
+    #endregion
 }

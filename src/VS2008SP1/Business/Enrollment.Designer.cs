@@ -1,17 +1,21 @@
 using System;
 using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
+using System.Xml.Serialization;
 
 namespace VS2008SP1.Business
 {
+    #region Entities
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
     [EdmEntityTypeAttribute(NamespaceName="SchoolDataModel", Name="Enrollment")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    public partial class Enrollment : EntityObject
+    public class Enrollment : EntityObject
     {
+        #region Factory Method
+    
         /// <summary>
         /// Create a new Enrollment object.
         /// </summary>
@@ -22,7 +26,9 @@ namespace VS2008SP1.Business
             enrollment.EnrollmentID = enrollmentID;
             return enrollment;
         }
-
+        #endregion
+        #region Primitive Properties
+        
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -36,14 +42,14 @@ namespace VS2008SP1.Business
             }
             set
             {
-                if (_EnrollmentID != value)
-                {
-                    ReportPropertyChanging("EnrollmentID");
-                    _EnrollmentID = StructuralObject.SetValidValue(value);
-                    ReportPropertyChanged("EnrollmentID");
-                }
+                this.ReportPropertyChanging("EnrollmentID");
+                _EnrollmentID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("EnrollmentID");
             }
         }
         private global::System.Int32 _EnrollmentID;
+
+        #endregion
     }
+    #endregion
 }

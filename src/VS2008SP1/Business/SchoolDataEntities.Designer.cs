@@ -1,5 +1,8 @@
+using System;
 using System.Data.Entity.Core.EntityClient;
 using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
+using System.Runtime.Serialization;
 
 #region EDM Relationship Metadata
 
@@ -12,48 +15,52 @@ using System.Data.Entity.Core.Objects;
 
 namespace VS2008SP1.Business
 {
+    #region Contexts
+    
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    public partial class SchoolDataEntities : ObjectContext
+    public class SchoolDataEntities : ObjectContext
     {
-        /// <summary>
-        /// Initializes a new SchoolDataEntities object using the connection string found in the 'SchoolDataEntities' section of the application configuration file.
-        /// </summary>
-        public SchoolDataEntities() : base("name=SchoolDataEntities", "SchoolDataEntities")
-        {
-        }
-
-        /// <summary>
-        /// Initialize a new SchoolDataEntities object.
-        /// </summary>
-        public SchoolDataEntities(string connectionString) : base(connectionString, "SchoolDataEntities")
-        {
-        }
-
-        /// <summary>
-        /// Initialize a new SchoolDataEntities object.
-        /// </summary>
-        public SchoolDataEntities(EntityConnection connection) : base(connection, "SchoolDataEntities")
-        {
-        }
-
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        public ObjectSet<Person> Person
-        {
-            get
-            {
-                if ((_Person == null))
-                {
-                    _Person = base.CreateObjectSet<Person>("Person");
-                }
-                return _Person;
-            }
-        }
+        #region Private Fields
+    
+        private ObjectSet<CourseInstructor> _CourseInstructor;
+        private ObjectSet<Department> _Department;
+        private ObjectSet<Enrollment> _Enrollment;
         private ObjectSet<Person> _Person;
 
+        #endregion
+        #region Constructors
+    
+        /// <summary>
+        /// Initializes a new SchoolDataEntities context initialized from the named connection string in the application's configuration file.
+        /// </summary>
+        public SchoolDataEntities() : 
+                base("name=SchoolDataEntities", "SchoolDataEntities")
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new SchoolDataEntities context initialized from the specified named connection string in the application's configuration file.
+        /// </summary>
+        /// <param name="connectionString">No Metadata Documentation available.</param>
+        public SchoolDataEntities(string connectionString) : 
+                base(connectionString, "SchoolDataEntities")
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new SchoolDataEntities context using a specific EntityConnection object.
+        /// </summary>
+        /// <param name="connection">No Metadata Documentation available.</param>
+        public SchoolDataEntities(EntityConnection connection) : 
+                base(connection, "SchoolDataEntities")
+        {
+        }
+
+        #endregion
+        #region ObjectSet Properties
+    
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -63,13 +70,12 @@ namespace VS2008SP1.Business
             {
                 if ((_CourseInstructor == null))
                 {
-                    _CourseInstructor = base.CreateObjectSet<CourseInstructor>("CourseInstructor");
+                    _CourseInstructor = CreateObjectSet<CourseInstructor>("CourseInstructor");
                 }
                 return _CourseInstructor;
             }
         }
-        private ObjectSet<CourseInstructor> _CourseInstructor;
-
+    
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -79,13 +85,12 @@ namespace VS2008SP1.Business
             {
                 if ((_Department == null))
                 {
-                    _Department = base.CreateObjectSet<Department>("Department");
+                    _Department = CreateObjectSet<Department>("Department");
                 }
                 return _Department;
             }
         }
-        private ObjectSet<Department> _Department;
-
+    
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -95,43 +100,69 @@ namespace VS2008SP1.Business
             {
                 if ((_Enrollment == null))
                 {
-                    _Enrollment = base.CreateObjectSet<Enrollment>("Enrollment");
+                    _Enrollment = CreateObjectSet<Enrollment>("Enrollment");
                 }
                 return _Enrollment;
             }
         }
-        private ObjectSet<Enrollment> _Enrollment;
-
+    
         /// <summary>
-        /// Deprecated Method for adding a new object to the Person EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// No Metadata Documentation available.
         /// </summary>
+        public ObjectSet<Person> Person
+        {
+            get
+            {
+                if ((_Person == null))
+                {
+                    _Person = CreateObjectSet<Person>("Person");
+                }
+                return _Person;
+            }
+        }
+
+        #endregion
+        #region AddTo Methods
+    
+        /// <summary>
+        /// Adds a new CourseInstructor object to the CourseInstructor EntitySet.
+        /// </summary>
+        /// <param name="courseInstructor">No Metadata Documentation available.</param>
+        public void AddToCourseInstructor(CourseInstructor courseInstructor)
+        {
+            base.AddObject("CourseInstructor", courseInstructor);
+        }
+    
+        /// <summary>
+        /// Adds a new Department object to the Department EntitySet.
+        /// </summary>
+        /// <param name="department">No Metadata Documentation available.</param>
+        public void AddToDepartment(Department department)
+        {
+            base.AddObject("Department", department);
+        }
+    
+        /// <summary>
+        /// Adds a new Enrollment object to the Enrollment EntitySet.
+        /// </summary>
+        /// <param name="enrollment">No Metadata Documentation available.</param>
+        public void AddToEnrollment(Enrollment enrollment)
+        {
+            base.AddObject("Enrollment", enrollment);
+        }
+    
+        /// <summary>
+        /// Adds a new Person object to the Person EntitySet.
+        /// </summary>
+        /// <param name="person">No Metadata Documentation available.</param>
         public void AddToPerson(Person person)
         {
             base.AddObject("Person", person);
         }
 
-        /// <summary>
-        /// Deprecated Method for adding a new object to the CourseInstructor EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
-        /// </summary>
-        public void AddToCourseInstructor(CourseInstructor courseInstructor)
-        {
-            base.AddObject("CourseInstructor", courseInstructor);
-        }
-
-        /// <summary>
-        /// Deprecated Method for adding a new object to the Department EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
-        /// </summary>
-        public void AddToDepartment(Department department)
-        {
-            base.AddObject("Department", department);
-        }
-
-        /// <summary>
-        /// Deprecated Method for adding a new object to the Enrollment EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
-        /// </summary>
-        public void AddToEnrollment(Enrollment enrollment)
-        {
-            base.AddObject("Enrollment", enrollment);
-        }
+        #endregion
     }
+    
+
+    #endregion
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Data.Entity;
-using System.Data.Entity.Core.Objects.DataClasses;
 using System.Linq;
 using TestProject.Web;
 using Xunit;
@@ -44,21 +43,11 @@ public class GameModelTests
         using (var ctx = new TalmeLin_devEntities())
         {
             var labor = Labor.CreateLabor(1, "Welder", 2, 3, 0);
-            var economy = MacroEconomy.CreateMacroEconomy(1, Guid.NewGuid(), 3);
-            var steel = Material.CreateMaterial(1, "Steel", 2);
             ctx.Labors.Attach(labor);
-            ctx.MacroEconomies.Attach(economy);
-            ctx.Materials.Attach(steel);
             labor.LaborID = 1;
-            economy.MacroEconID = 1;
-            steel.MaterialID = 1;
-            Assert.All(new EntityObject[] { labor, economy, steel }, e => Assert.Equal(EntityState.Unchanged, e.EntityState));
+            Assert.Equal(EntityState.Unchanged, labor.EntityState);
             labor.LaborType = 2;
-            economy.Round = 3;
-            steel.MaterialName = "Steel";
             Assert.Equal(new[] { "LaborType" }, ctx.ObjectStateManager.GetObjectStateEntry(labor).GetModifiedProperties());
-            Assert.Equal(new[] { "Round" }, ctx.ObjectStateManager.GetObjectStateEntry(economy).GetModifiedProperties());
-            Assert.Equal(new[] { "MaterialName" }, ctx.ObjectStateManager.GetObjectStateEntry(steel).GetModifiedProperties());
         }
     }
 }

@@ -13,18 +13,18 @@ public class RecipeModelsTests
         using (var ctx = new ohjaus5.ohjaus5Entities())
         {
             var keitto = ohjaus5.Ruokalaji.CreateRuokalaji("Keitto", 1);
-            var r = ohjaus5.Resepti.CreateResepti("Hernekeitto", 1, 1);
-            r.Ruokalaji = keitto;
+            var r = new ohjaus5.Resepti { Nimi = "Hernekeitto", ReseptiID = 1, Ruokalaji = keitto };
             r.Aine.Add(ohjaus5.Aine.CreateAine("Herne", 1));
             r.Aine.Add(ohjaus5.Aine.CreateAine("Sipuli", 2));
-            r.Ohje.Add(ohjaus5.Ohje.CreateOhje(1, 1, "Liota herneet"));
-            r.Ohje.Add(ohjaus5.Ohje.CreateOhje(2, 1, "Keitä"));
             ctx.Resepti.AddObject(r);
+            ctx.Ohje.AddObject(ohjaus5.Ohje.CreateOhje(1, 1, "Liota herneet"));
+            ctx.Ohje.AddObject(ohjaus5.Ohje.CreateOhje(2, 1, "Keitä"));
             ctx.SaveChanges();
         }
         using (var ctx = new ohjaus5.ohjaus5Entities())
         {
             var r = ctx.Resepti.Include("Aine").Include("Ohje").Single(x => x.Ruokalaji.Nimi == "Keitto");
+            Assert.Equal(1, r.RuokalajiID);
             Assert.Equal(new[] { "Herne", "Sipuli" }, r.Aine.Select(a => a.Nimi).OrderBy(n => n));
             Assert.Equal("Keitä", r.Ohje.Single(o => o.Vaihenro == 2).Ohjeteksti);
             var sipuli = ctx.Aine.Single(a => a.AineID == 2);
@@ -58,10 +58,9 @@ public class RecipeModelsTests
     {
         using (var ctx = new entity.tietokannat2Entities())
         {
-            var paaruoka = entity.Ruokalaji.CreateRuokalaji("Pääruoka", 1);
-            paaruoka.Resepti.Add(entity.Resepti.CreateResepti("Lasagne", 1, 1));
-            paaruoka.Resepti.Add(entity.Resepti.CreateResepti("Kalakeitto", 2, 1));
-            ctx.AddToRuokalaji(paaruoka);
+            ctx.AddToRuokalaji(entity.Ruokalaji.CreateRuokalaji("Pääruoka", 1));
+            ctx.AddToResepti(entity.Resepti.CreateResepti("Lasagne", 1, 1));
+            ctx.AddToResepti(entity.Resepti.CreateResepti("Kalakeitto", 2, 1));
             ctx.AddToRuokalaji(entity.Ruokalaji.CreateRuokalaji("Jälkiruoka", 2));
             ctx.SaveChanges();
         }
@@ -80,15 +79,11 @@ public class RecipeModelsTests
     {
         using (var ctx = new malli2.luento20malliEntities())
         {
-            var r = malli2.Resepti.CreateResepti("Pulla", 1, 1);
-            r.Ruokalaji = malli2.Ruokalaji.CreateRuokalaji("Leivonnainen", 1);
-            var jauho = malli2.Aine.CreateAine("Vehnäjauho", 1);
-            var g = malli2.Yksikko.CreateYksikko("gramma", "g");
+            ctx.AddToResepti(new malli2.Resepti { Nimi = "Pulla", ReseptiID = 1, Ruokalaji = malli2.Ruokalaji.CreateRuokalaji("Leivonnainen", 1) });
+            ctx.AddToAine(malli2.Aine.CreateAine("Vehnäjauho", 1));
+            ctx.AddToYksikko(malli2.Yksikko.CreateYksikko("gramma", "g"));
             var l = malli2.Liittyy.CreateLiittyy(1, 1, "g");
             l.Maara = 500m;
-            l.Resepti = r;
-            l.Aine = jauho;
-            l.Yksikko = g;
             ctx.AddToLiittyy(l);
             ctx.SaveChanges();
         }
@@ -100,6 +95,7 @@ public class RecipeModelsTests
             l.ReseptiReference.Load();
             l.YksikkoReference.Load();
             Assert.Equal("Pulla", l.Resepti.Nimi);
+            Assert.Equal(1, l.Resepti.RuokalajiID);
             Assert.Equal("gramma", l.Yksikko.Nimi);
             Assert.Equal(500m, l.Maara);
         }

@@ -30,7 +30,7 @@ public class RelatedModelsPartTwoTests
             dato.Fabrica1 = fabrica;
             dato.Articulo1 = articulo;
             dato.Proveedore = p1;
-            dato.Proveedore1 = p2;
+            dato.Proveedor_Opcional = "P2";
             ctx.Fabricas.AddObject(fabrica);
             ctx.SaveChanges();
         }
@@ -39,6 +39,7 @@ public class RelatedModelsPartTwoTests
             var dato = ctx.Datos.Include("Proveedore").Include("Proveedore1").Single(d => d.Fabrica == "F1");
             Assert.Equal("P1", dato.Proveedore.Codigo);
             Assert.Equal("P2", dato.Proveedore1.Codigo);
+            Assert.Equal("P1", dato.Proveedor);
             Assert.Equal("A1", dato.Articulo);
             dato.Articulo1Reference.Load();
             Assert.Equal(800, dato.PesoEntrada - dato.PesoSalida);
@@ -64,8 +65,8 @@ public class RelatedModelsPartTwoTests
             producto.LineaDeProductos = SIF.LineaDeProductos.CreateLineaDeProductos("L1", "Ferreteria", "Piezas");
             var factura = SIF.Facturas.CreateFacturas(10, "Contado");
             factura.Clientes = new SIF.Clientes { Id = 1, Nombre = "Ana" };
-            factura.DetalleFacturas.Add(new SIF.DetalleFacturas { IdDetalleFactura = 1, IdProducto = "P1", Cantidad = 4, Importe = 2m, Productos = producto });
-            factura.DetalleFacturas.Add(new SIF.DetalleFacturas { IdDetalleFactura = 2, IdProducto = "P1", Cantidad = 6, Importe = 3m, Productos = producto });
+            factura.DetalleFacturas.Add(new SIF.DetalleFacturas { IdDetalleFactura = 1, IdProducto = "P1", Cantidad = 4, Importe = 2m });
+            factura.DetalleFacturas.Add(new SIF.DetalleFacturas { IdDetalleFactura = 2, IdProducto = "P1", Cantidad = 6, Importe = 3m });
             var devolucion = SIF.Devoluciones.CreateDevoluciones(10, "P1", 1m, "Roto", Day);
             devolucion.Productos = producto;
             factura.Devoluciones.Add(devolucion);

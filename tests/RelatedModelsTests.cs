@@ -237,10 +237,10 @@ public class RelatedModelsTests
         {
             var project = Pms.ProjectInfo.CreateProjectInfo("P1", "Intranet", 0, "E7");
             project.Category = Pms.Category.CreateCategory(3);
-            project.Employee = Pms.Employee.CreateEmployee("E7");
             project.ProjectDetails.Add(Pms.ProjectDetail.CreateProjectDetail(1));
             project.ProjectDetails.Add(Pms.ProjectDetail.CreateProjectDetail(2));
             ctx.AddToProjectInfoes(project);
+            ctx.Employees.AddObject(Pms.Employee.CreateEmployee("E7"));
             ctx.Stages.AddObject(Pms.Stage.CreateStage(1));
             Assert.Equal(8, ctx.SaveChanges());
         }
@@ -249,7 +249,7 @@ public class RelatedModelsTests
             var project = ctx.ProjectInfoes.Include("Category").Include("Employee").Include("ProjectDetails").Single(p => p.ProjectName == "Intranet");
             Assert.Equal(3, project.CategoryID);
             Assert.Equal(3, project.Category.CategoryID);
-            Assert.Equal(project.EmployeeID_PM, project.Employee.EmployeeID);
+            Assert.Equal("E7", project.Employee.EmployeeID);
             Assert.Equal(new[] { 1, 2 }, project.ProjectDetails.Select(d => d.Id).OrderBy(i => i));
             Assert.Equal(1, ctx.Stages.Count());
         }

@@ -99,8 +99,8 @@ public class RelatedModelsPartTwoTests
             var lob = IR.LobAllocation.CreateLobAllocation(2, 1, "AUTO", "Autos", 100m, 0, 0, 0, 0, 0, 0, 0, 0, 0, "ann", Day);
             var sched = IR.ExpenseLedgerPlanSchedLow.CreateExpenseLedgerPlanSchedLow(3, 1, 4, 0, 5, 6, Day, "ann", Day);
             sched.ScheduleTitle = IR.ScheduleTitle.CreateScheduleTitle(4, "Property", 0, "ann", Day, new byte[8]);
-            sched.GenericListItem = IR.GenericListItem.CreateGenericListItem(5, 1, "ann", Day, new byte[8]);
-            sched.GenericListItem1 = IR.GenericListItem.CreateGenericListItem(6, 1, "ann", Day, new byte[8]);
+            ctx.GenericListItems.AddObject(IR.GenericListItem.CreateGenericListItem(5, 1, "ann", Day, new byte[8]));
+            ctx.GenericListItems.AddObject(IR.GenericListItem.CreateGenericListItem(6, 1, "ann", Day, new byte[8]));
             plan.LobAllocations.Add(lob);
             plan.ExpenseLedgerPlanSchedLows.Add(sched);
             var item = IR.ExpenseLedgerItem.CreateExpenseLedgerItem(7, 1, "FIRE", 4, 2, "M", Day, Day.AddYears(1), Day, 2500m, "ann", Day, 3);

@@ -13,9 +13,10 @@ public class NewContextsTests
     public void CarIsFoundByItsUserWithItsRefuellings()
     {
         var userId = Guid.NewGuid();
+        var carId = Guid.NewGuid();
         using (var ctx = new ASPNETDBEntities1())
         {
-            var car = Car.CreateCar(Guid.NewGuid(), "Seat", 12000.5m, "B-1234");
+            var car = Car.CreateCar(carId, "Seat", 12000.5m, "B-1234");
             car.aspnet_Users = aspnet_Users.Createaspnet_Users(userId);
             car.Refuelling.Add(Refuelling.CreateRefuelling(1));
             car.Refuelling.Add(Refuelling.CreateRefuelling(2));
@@ -32,7 +33,12 @@ public class NewContextsTests
             car.aspnet_UsersReference.Load();
             Assert.Equal(userId, car.aspnet_Users.UserId);
             Assert.Null(ctx.Car.Single(c => c.Make == "Fiat").aspnet_Users);
+            car.Id = carId;
+            car.LicensePlate = "B-5678";
+            ctx.SaveChanges();
         }
+        using (var ctx = new ASPNETDBEntities1())
+            Assert.Equal("B-5678", ctx.Car.Single(c => c.Id == carId).LicensePlate);
     }
 
     [Fact]

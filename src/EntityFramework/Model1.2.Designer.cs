@@ -52,9 +52,12 @@ namespace EntityFramework
             }
             set
             {
-                this.ReportPropertyChanging("ORDERID");
-                _ORDERID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ORDERID");
+                if (_ORDERID != value)
+                {
+                    this.ReportPropertyChanging("ORDERID");
+                    _ORDERID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ORDERID");
+                }
             }
         }
 
@@ -73,9 +76,12 @@ namespace EntityFramework
             }
             set
             {
-                this.ReportPropertyChanging("PRODUCTID");
-                _PRODUCTID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("PRODUCTID");
+                if (_PRODUCTID != value)
+                {
+                    this.ReportPropertyChanging("PRODUCTID");
+                    _PRODUCTID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("PRODUCTID");
+                }
             }
         }
 
@@ -243,9 +249,12 @@ namespace EntityFramework
             }
             set
             {
-                this.ReportPropertyChanging("ORDERID");
-                _ORDERID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ORDERID");
+                if (_ORDERID != value)
+                {
+                    this.ReportPropertyChanging("ORDERID");
+                    _ORDERID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ORDERID");
+                }
             }
         }
 
@@ -606,9 +615,12 @@ namespace EntityFramework
             }
             set
             {
-                this.ReportPropertyChanging("EMPLOYEEID");
-                _EMPLOYEEID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("EMPLOYEEID");
+                if (_EMPLOYEEID != value)
+                {
+                    this.ReportPropertyChanging("EMPLOYEEID");
+                    _EMPLOYEEID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("EMPLOYEEID");
+                }
             }
         }
 
@@ -991,9 +1003,12 @@ namespace EntityFramework
             }
             set
             {
-                this.ReportPropertyChanging("PRODUCTID");
-                _PRODUCTID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("PRODUCTID");
+                if (_PRODUCTID != value)
+                {
+                    this.ReportPropertyChanging("PRODUCTID");
+                    _PRODUCTID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("PRODUCTID");
+                }
             }
         }
 
@@ -1040,9 +1055,12 @@ namespace EntityFramework
             }
             set
             {
-                this.ReportPropertyChanging("REGIONID");
-                _REGIONID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("REGIONID");
+                if (_REGIONID != value)
+                {
+                    this.ReportPropertyChanging("REGIONID");
+                    _REGIONID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("REGIONID");
+                }
             }
         }
 
@@ -1089,9 +1107,12 @@ namespace EntityFramework
             }
             set
             {
-                this.ReportPropertyChanging("SUPPLIERID");
-                _SUPPLIERID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("SUPPLIERID");
+                if (_SUPPLIERID != value)
+                {
+                    this.ReportPropertyChanging("SUPPLIERID");
+                    _SUPPLIERID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("SUPPLIERID");
+                }
             }
         }
 
@@ -1138,9 +1159,12 @@ namespace EntityFramework
             }
             set
             {
-                this.ReportPropertyChanging("TERRITORYID");
-                _TERRITORYID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("TERRITORYID");
+                if (_TERRITORYID != value)
+                {
+                    this.ReportPropertyChanging("TERRITORYID");
+                    _TERRITORYID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("TERRITORYID");
+                }
             }
         }
 

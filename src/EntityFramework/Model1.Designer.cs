@@ -381,11 +381,14 @@ namespace EntityFramework
             }
             set
             {
-                this.OnCATEGORYIDChanging(value);
-                this.ReportPropertyChanging("CATEGORYID");
-                this._CATEGORYID = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("CATEGORYID");
-                this.OnCATEGORYIDChanged();
+                if (_CATEGORYID != value)
+                {
+                    this.OnCATEGORYIDChanging(value);
+                    this.ReportPropertyChanging("CATEGORYID");
+                    this._CATEGORYID = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("CATEGORYID");
+                    this.OnCATEGORYIDChanged();
+                }
             }
         }
         private global::System.Int32 _CATEGORYID;
@@ -531,11 +534,14 @@ namespace EntityFramework
             }
             set
             {
-                this.OnCUSTOMERIDChanging(value);
-                this.ReportPropertyChanging("CUSTOMERID");
-                this._CUSTOMERID = StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("CUSTOMERID");
-                this.OnCUSTOMERIDChanged();
+                if (_CUSTOMERID != value)
+                {
+                    this.OnCUSTOMERIDChanging(value);
+                    this.ReportPropertyChanging("CUSTOMERID");
+                    this._CUSTOMERID = StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("CUSTOMERID");
+                    this.OnCUSTOMERIDChanged();
+                }
             }
         }
         private global::System.String _CUSTOMERID;
@@ -851,11 +857,14 @@ namespace EntityFramework
             }
             set
             {
-                this.OnEMPLOYEEIDChanging(value);
-                this.ReportPropertyChanging("EMPLOYEEID");
-                this._EMPLOYEEID = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("EMPLOYEEID");
-                this.OnEMPLOYEEIDChanged();
+                if (_EMPLOYEEID != value)
+                {
+                    this.OnEMPLOYEEIDChanging(value);
+                    this.ReportPropertyChanging("EMPLOYEEID");
+                    this._EMPLOYEEID = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("EMPLOYEEID");
+                    this.OnEMPLOYEEIDChanged();
+                }
             }
         }
         private global::System.Int32 _EMPLOYEEID;
@@ -1313,11 +1322,14 @@ namespace EntityFramework
             }
             set
             {
-                this.OnORDERIDChanging(value);
-                this.ReportPropertyChanging("ORDERID");
-                this._ORDERID = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ORDERID");
-                this.OnORDERIDChanged();
+                if (_ORDERID != value)
+                {
+                    this.OnORDERIDChanging(value);
+                    this.ReportPropertyChanging("ORDERID");
+                    this._ORDERID = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ORDERID");
+                    this.OnORDERIDChanged();
+                }
             }
         }
         private global::System.Int32 _ORDERID;

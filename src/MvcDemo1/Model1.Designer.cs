@@ -24,7 +24,7 @@ namespace MvcDemo1 {
         [System.Data.Entity.Core.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
         public int SysNo {
             get { return _SysNo; }
-            set { ReportPropertyChanging("SysNo"); _SysNo = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value); ReportPropertyChanged("SysNo"); }
+            set { if (_SysNo != value) { ReportPropertyChanging("SysNo"); _SysNo = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value); ReportPropertyChanged("SysNo"); } }
         }
         [System.Runtime.Serialization.DataMemberAttribute]
         [System.Data.Entity.Core.Objects.DataClasses.EdmScalarProperty]

@@ -43,9 +43,12 @@ namespace WpfApplication1
             }
             set
             {
-                this.ReportPropertyChanging("EmployeeID");
-                this._EmployeeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("EmployeeID");
+                if (_EmployeeID != value)
+                {
+                    this.ReportPropertyChanging("EmployeeID");
+                    this._EmployeeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("EmployeeID");
+                }
             }
         }
         private int _EmployeeID;
@@ -63,9 +66,12 @@ namespace WpfApplication1
             }
             set
             {
-                this.ReportPropertyChanging("LastName");
-                this._LastName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("LastName");
+                if (_LastName != value)
+                {
+                    this.ReportPropertyChanging("LastName");
+                    this._LastName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("LastName");
+                }
             }
         }
         private string _LastName;
@@ -83,9 +89,12 @@ namespace WpfApplication1
             }
             set
             {
-                this.ReportPropertyChanging("FirstName");
-                this._FirstName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("FirstName");
+                if (_FirstName != value)
+                {
+                    this.ReportPropertyChanging("FirstName");
+                    this._FirstName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("FirstName");
+                }
             }
         }
         private string _FirstName;
@@ -689,9 +698,12 @@ namespace WpfApplication1
             }
             set
             {
-                this.ReportPropertyChanging("OrderID");
-                this._OrderID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("OrderID");
+                if (_OrderID != value)
+                {
+                    this.ReportPropertyChanging("OrderID");
+                    this._OrderID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("OrderID");
+                }
             }
         }
         private int _OrderID;
@@ -981,9 +993,12 @@ namespace WpfApplication1
             }
             set
             {
-                this.ReportPropertyChanging("ProductID");
-                this._ProductID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ProductID");
+                if (_ProductID != value)
+                {
+                    this.ReportPropertyChanging("ProductID");
+                    this._ProductID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ProductID");
+                }
             }
         }
         private int _ProductID;
@@ -1001,9 +1016,12 @@ namespace WpfApplication1
             }
             set
             {
-                this.ReportPropertyChanging("UnitPrice");
-                this._UnitPrice = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("UnitPrice");
+                if (_UnitPrice != value)
+                {
+                    this.ReportPropertyChanging("UnitPrice");
+                    this._UnitPrice = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("UnitPrice");
+                }
             }
         }
         private decimal _UnitPrice;
@@ -1021,9 +1039,12 @@ namespace WpfApplication1
             }
             set
             {
-                this.ReportPropertyChanging("Quantity");
-                this._Quantity = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("Quantity");
+                if (_Quantity != value)
+                {
+                    this.ReportPropertyChanging("Quantity");
+                    this._Quantity = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("Quantity");
+                }
             }
         }
         private short _Quantity;
@@ -1041,9 +1062,12 @@ namespace WpfApplication1
             }
             set
             {
-                this.ReportPropertyChanging("Discount");
-                this._Discount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("Discount");
+                if (_Discount != value)
+                {
+                    this.ReportPropertyChanging("Discount");
+                    this._Discount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("Discount");
+                }
             }
         }
         private float _Discount;
@@ -1087,9 +1111,12 @@ namespace WpfApplication1
             }
             set
             {
-                this.ReportPropertyChanging("OrderID");
-                this._OrderID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("OrderID");
+                if (_OrderID != value)
+                {
+                    this.ReportPropertyChanging("OrderID");
+                    this._OrderID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("OrderID");
+                }
             }
         }
         private int _OrderID;

@@ -116,11 +116,13 @@ namespace BusinessApplication1.Web {
                 return _receipt;
             }
             set {
-                OnreceiptChanging(value);
-                ReportPropertyChanging("receipt");
-                _receipt = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("receipt");
-                OnreceiptChanged();
+                if (_receipt != value) {
+                    OnreceiptChanging(value);
+                    ReportPropertyChanging("receipt");
+                    _receipt = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("receipt");
+                    OnreceiptChanged();
+                }
             }
         }
         private global::System.Int64 _receipt;
@@ -185,11 +187,13 @@ namespace BusinessApplication1.Web {
                 return _staffid;
             }
             set {
-                OnstaffidChanging(value);
-                ReportPropertyChanging("staffid");
-                _staffid = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("staffid");
-                OnstaffidChanged();
+                if (_staffid != value) {
+                    OnstaffidChanging(value);
+                    ReportPropertyChanging("staffid");
+                    _staffid = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("staffid");
+                    OnstaffidChanged();
+                }
             }
         }
         private global::System.Int32 _staffid;

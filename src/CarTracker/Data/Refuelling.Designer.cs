@@ -45,9 +45,12 @@ namespace CarTracker.Data
             }
             set
             {
-                this.ReportPropertyChanging("Id");
-                this._Id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("Id");
+                if (_Id != value)
+                {
+                    this.ReportPropertyChanging("Id");
+                    this._Id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("Id");
+                }
             }
         }
         private global::System.Int32 _Id;

@@ -45,9 +45,12 @@ namespace CarTracker.Data
             }
             set
             {
-                this.ReportPropertyChanging("UserId");
-                this._UserId = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("UserId");
+                if (_UserId != value)
+                {
+                    this.ReportPropertyChanging("UserId");
+                    this._UserId = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("UserId");
+                }
             }
         }
         private global::System.Guid _UserId;

@@ -121,9 +121,12 @@ namespace SilverlightApplication1.Web
             }
             set
             {
-                this.ReportPropertyChanging("Id");
-                _Id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("Id");
+                if (_Id != value)
+                {
+                    this.ReportPropertyChanging("Id");
+                    _Id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("Id");
+                }
             }
         }
         private int _Id;

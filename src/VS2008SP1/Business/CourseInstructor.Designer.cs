@@ -42,9 +42,12 @@ namespace VS2008SP1.Business
             }
             set
             {
-                this.ReportPropertyChanging("Id");
-                _Id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("Id");
+                if (_Id != value)
+                {
+                    this.ReportPropertyChanging("Id");
+                    _Id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("Id");
+                }
             }
         }
         private global::System.Int32 _Id;

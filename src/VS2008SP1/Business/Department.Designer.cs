@@ -42,9 +42,12 @@ namespace VS2008SP1.Business
             }
             set
             {
-                this.ReportPropertyChanging("DepartmentID");
-                _DepartmentID = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("DepartmentID");
+                if (_DepartmentID != value)
+                {
+                    this.ReportPropertyChanging("DepartmentID");
+                    _DepartmentID = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("DepartmentID");
+                }
             }
         }
         private global::System.Int32 _DepartmentID;

@@ -42,9 +42,12 @@ namespace VS2008SP1.Business
             }
             set
             {
-                this.ReportPropertyChanging("EnrollmentID");
-                _EnrollmentID = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("EnrollmentID");
+                if (_EnrollmentID != value)
+                {
+                    this.ReportPropertyChanging("EnrollmentID");
+                    _EnrollmentID = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("EnrollmentID");
+                }
             }
         }
         private global::System.Int32 _EnrollmentID;

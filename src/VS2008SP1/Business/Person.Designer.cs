@@ -48,9 +48,12 @@ namespace VS2008SP1.Business
             }
             set
             {
-                this.ReportPropertyChanging("PersonID");
-                _PersonID = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("PersonID");
+                if (_PersonID != value)
+                {
+                    this.ReportPropertyChanging("PersonID");
+                    _PersonID = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("PersonID");
+                }
             }
         }
         private global::System.Int32 _PersonID;

@@ -38,7 +38,9 @@ public class NewContextsTests
             ctx.SaveChanges();
         }
         using (var ctx = new ASPNETDBEntities1())
+        {
             Assert.Equal("B-5678", ctx.Car.Single(c => c.Id == carId).LicensePlate);
+        }
     }
 
     [Fact]
